@@ -1,0 +1,19 @@
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using Sekretariat.DlaRatownika;
+using Sekretariat.Edoreczenia;
+using System.Windows.Forms;
+using static Sekretariat.Edoreczenia.skrytkiFRM;
+
+namespace Sekretariat.Administracja
+{
+    public partial class ParametryFRM : MojaForma
+    {
+        /// <summary>
+        /// Parameterless, void callbacks; each takes the method that reloads the matching list.
+        /// </summary>
+        public delegate void OdswiezListeEdoreczenia();
+        public delegate void OdswiezListeEmail();
+        public delegate void OdswiezListeKsef();
+    }
+}

@@ -1,0 +1,148 @@
+using Sekretariat.Base.DataBase;
+using Sekretariat.Base.Enum.Slowniki;
+using Sekretariat.Slowniki;
+using System;
+using System.Windows.Forms;
+
+namespace Sekretariat.Słowniki
+{
+    public partial class SlownikiFRM : MojaForma
+    {
+        SlownikClass slownik;
+        public SlownikiFRM(SlownikTyp typ, bool wartosciowy)
+        {
+            InitializeComponent();
+
+            slownik = new SlownikClass(typ);
+            TextWindow(typ);
+
+            GrupygridControl.DataSource = slownik.View;
+
+            // Lists without values hide the value column. The column still stays bound to
+            // ValueXlm.
+            if (!wartosciowy) WartoscgridColumn.Visible = false;
+
+        }
+
+        private void TextWindow(SlownikTyp typ)
+        {
+            switch (typ)
+            {
+                case SlownikTyp.Miasta:
+                    this.Text = "Miasta"; break;
+                case SlownikTyp.Rejon:
+                    this.Text = "Rejony"; break;
+
+                case SlownikTyp.MPK:
+                    this.Text = "MPK"; break;
+                case SlownikTyp.WyrazenieWyp:
+                    this.Text = "Okres Wypowiedzenia"; break;
+                case SlownikTyp.WyposażenieGrupy:
+                    this.Text = "Wyposaźenie grupy"; break;
+                case SlownikTyp.WyposażenieStatusy:
+                    this.Text = "Wyposaźenie statusy"; break;
+                case SlownikTyp.WyposażenieTypy:
+                    this.Text = "Wyposaźenie typy"; break;
+                case SlownikTyp.Spolki:
+                    this.Text = "Spółki"; break;
+                case SlownikTyp.Temat:
+                    this.Text = "Temat"; break;
+                case SlownikTyp.StatusDelegacji:
+                    this.Text = "Status delegacji"; break;
+                case SlownikTyp.KategorieZadan:
+                    this.Text = "Kategorie zadań"; break;
+                case SlownikTyp.PriorytetZadan  :
+                    this.Text = "Priorytety zadań"; break;
+
+
+
+
+
+                // Types not listed here keep the designer title "Słownik".
+                default:
+                    break;
+            }
+        }
+
+        private void KasabuttonEdit_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        {
+            switch (e.Button.Caption)
+            {
+                // These cases match the button Caption set in the designer ("Dodaj", "Usuń"), not
+                // the tooltip text. A caption renamed in the designer silently stops the button
+                // from working.
+                case "Dodaj":
+                    slownik.Add();
+                    GrupygridControl.RefreshDataSource();
+                    break;
+                case "Usuń":
+                    // Nothing happens when no row is focused or the focused row is not a Slowniki.
+                    if (RodzajePrzesylkigridView.GetFocusedRow() is Sekretariat.Base.DataBase.Slowniki i)
+                    {
+                        if (MsgYesNo( "Czy na pewno usunąć  " + i.Nazwa + " ?")==DialogResult.Yes )
+                        {
+                            // The usage check runs after the user confirms, so a row that is still
+                            // in use is refused only after the prompt.
+                            if (slownik.MoznaUsunac(i))
+                            {
+                                slownik.Delete(i);
+                                GrupygridControl.RefreshDataSource();
+                            }
+                            else
+                            {
+                                MsgInfo("Nie można usunąć. Istnieje korespondencja z nim powiązana.");
+                            }
+                        }
+                    }
+
+                    break;
+
+
+                default:
+                    break;
+            }
+        }
+
+        private void AnulujsimpleButton_Click(object sender, EventArgs e)
+        {
+            // Closes without calling Save.
+            this.Close();
+        }
+
+        private void ZapiszsimpleButton_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                slownik.Save();
+                // The form closes only after Save succeeds. On an exception it stays open with the
+                // edits kept.
+                this.Close();
+            }
+            catch (Exception ex)
+            {
+
+                ShowDialogInfo(ex);
+            }
+        }
+
+        private void GrupygridView_RowUpdated(object sender, DevExpress.XtraGrid.Views.Base.RowObjectEventArgs e)
+        {
+            var row = (Sekretariat.Base.DataBase.Slowniki)e.Row;
+
+            // Only rows with Id 0, which have not been saved yet, are checked for duplicate names.
+            // Renaming an existing row skips this check.
+            if (row.Id == 0)
+            {
+                if (!slownik.MoznaDodac(row))
+                {
+                    MsgInfo("Instnieje już slownik o nazwie " + row.Nazwa + ". Zmień nazwę aby odblokować zapis. ");
+                    // Save stays disabled until a later update of a new row passes MoznaDodac.
+                    // That is the only place it is turned back on.
+                    ZapiszsimpleButton.Enabled = false;
+                }
+                else ZapiszsimpleButton.Enabled = true;
+
+            }
+        }
+    }
+}

@@ -1,0 +1,91 @@
+namespace Sekretariat.Base.Enum.Administracja
+{
+    /// <summary>
+    /// Setting keys. The seed script writes Conf rows whose Name matches these member names letter
+    /// for letter, including the ł in NumeracjaMaskaWysłana and SeparatorWysłana. Renaming a member
+    /// breaks the match with existing rows, and not every member has a seeded row.
+    /// </summary>
+    public enum KonfiguracjaNode
+    {
+        /// <summary>
+        /// The values are implicit. Adding a member anywhere but the end shifts the numbers of all
+        /// later members.
+        /// </summary>
+        NumeracjaMaskaOtrzymana,
+        NumeracjaMaskaWysłana,
+        SeparatorOtrzymana,
+        SeparatorWysłana,
+        PowiadomieniaEmail,
+        PowiadomieniaNazwa, 
+        PowiadomieniaSMTP, 
+        PowiadomieniaHaslo,
+        ZapisywanieZalacznikow, 
+        MaxRozmiarZalacznika, 
+        MaskaDelegacja, 
+        SeparatorDelegacja, 
+        FolderZalacznikow, 
+        DPIZalacznikow, 
+        Sprawy, 
+        LogowanieAD, 
+        CzlonAutonumeracjiKontrahenta, 
+        DopelnienieZeramiKontrahenta, 
+        LoginSMS, 
+        SMSHaslo, 
+        SMSNadawca, 
+        SciezkaBackupu, 
+        AutonumeracjaKontrahentow,
+        UmowyMaska,
+        SeparatorUmow,
+        PrzypominajOUmowach,
+        UzywajPodajnikaADF, 
+        WysylanieKorespondencji,
+        DomslnyStatusOtrzymanej,
+        DomyslnyStatusWysylanej,
+        DomRodzajDokOtrzymana,
+        DomRodzajDokWyslana,
+        TypObrazuSkanowania,
+        BuforowanieKontrahentow,
+        PotwierdzeniePrzeczytaniaEmail, 
+        PojedynczyEmail,
+        ZasobyMaska,
+        ZasobySeparator,
+        WydrukiCR,
+        AdresSerweraArchiwum,
+        SegregatorWWW,
+        AneksyMaska,
+        AneksySeparator,
+        BlokujPrzekazywanieWF,
+        IloscDniWObiegu,
+        DniLiczoneOd,
+        DomyslnyStatusWysylanejEmail,
+        WszyscyWidzaNowegoKontrahenta,
+        WysylajDWMaila,
+        ImportEmailOtrzymanaServer,
+        ImportEmailOtrzymanaPort,
+        ImportEmailOtrzymanaSSL  ,
+        ImportEmailOtrzymanaLogin ,
+        ImportEmailOtrzymanaHaslo ,
+        ImportEmailOtrzymanaEml   ,
+        ImportEmailOtrzymanaKon   ,
+        ImportEmailOtrzymanaJako  ,
+        FolderOtrzymanaImport,
+        PodgladPdf,
+        ImportEmailKontrahentWg,
+        PowiadomieniaEmailSSL,
+        ZalacznikiNaDysku,
+        PowiadomieniaEmailPort,
+        WysylajExchangeService,
+        ZapisNazwyNrKorespondencji,
+        LiczenieMiejscaArchiwum,
+        RachunkiMaska,
+        RachunkiSeparator,
+        KorespondencjaUprawnieniaWg,
+        UmowyUprawnieniaWg,
+        OdpowiedzDo,
+        DomyslnaBramkaSMS,
+        TokenSMSAPI,
+        KsefWizualizacjaMF,
+        KsefPodgladHtml
+
+    }
+}

@@ -1,0 +1,8 @@
+namespace SMSAPI.Properties {
+    internal sealed partial class Settings {
+        
+        public Settings()
+        {
+        }
+    }
+}
