@@ -131,7 +131,7 @@ namespace Sekretariat.Base
             // changing the document-wide defaults.
             PageSetup pageSetup = document.DefaultPageSetup.Clone();
             pageSetup.PageFormat = PageFormat.A4;
-            pageSetup.Orientation = Orientation.Portrait;
+            pageSetup.Orientation = MigraDoc.DocumentObjectModel.Orientation.Portrait;
             pageSetup.PageWidth = Unit.FromMillimeter(210);
             pageSetup.PageHeight = Unit.FromMillimeter(297);
             pageSetup.TopMargin = Unit.FromPoint(30);

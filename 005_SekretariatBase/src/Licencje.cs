@@ -236,13 +236,13 @@ namespace Sekretariat.Base
 
         public static string EnumToStringWithNewLine()
         {
-            var enumValues = Enum.GetValues(typeof(ModuleType)).Cast<ModuleType>();
+            var enumValues = System.Enum.GetValues(typeof(ModuleType)).Cast<ModuleType>();
             return string.Join(Environment.NewLine, enumValues);
         }
 
         public static object[] EnumToObjectArray()
         {
-            var enumValues = Enum.GetValues(typeof(ModuleType));
+            var enumValues = System.Enum.GetValues(typeof(ModuleType));
             return enumValues.Cast<object>().ToArray();
         }
 

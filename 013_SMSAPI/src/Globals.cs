@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace SMSAPI
 {
-   internal class Globals
+   public class Globals
    {
       public static string Username = "";
       public static string Password = "";

@@ -352,6 +352,10 @@ public System.Data.Linq.Table<ZadaniaOdbiorcy> ZadaniaOdbiorcies
 {
 	get { return this.GetTable<ZadaniaOdbiorcy>(); }
 }
+public System.Data.Linq.Table<LogiFormatek> LogiFormateks
+{
+	get { return this.GetTable<LogiFormatek>(); }
+}
 	}
 
 [global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.ZmianyObiektow")]

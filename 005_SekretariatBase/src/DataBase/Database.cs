@@ -6,7 +6,7 @@ namespace Sekretariat.Base.DataBase
     public partial class Database
     {
         private SQL sql = new SQL("Zarządzanie bazą danych");
-        private Conf conf = new Conf();
+        private Sekretariat.Base.Conf conf = new Sekretariat.Base.Conf();
         public string NazwaBazy { get { return conf._BazaSQL; } }
         public Database()
         {

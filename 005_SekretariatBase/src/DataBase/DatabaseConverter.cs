@@ -15,7 +15,7 @@ namespace Sekretariat.Base.DataBase{
         /// Read only by OptymalizacjaSQL, where its database name is placed into the maintenance
         /// script.
         /// </summary>
-        readonly Conf conf = new Conf();
+        readonly Sekretariat.Base.Conf conf = new Sekretariat.Base.Conf();
         /// <summary>
         /// A single DataContext carries every command. All the commands therefore enlist in the
         /// same TransactionScope that Converse opens.

@@ -1,0 +1,147 @@
+namespace Sekretariat.Base.BIRServiceReference
+{
+    using System.ServiceModel;
+    using System.ServiceModel.Channels;
+    using System.Runtime.Serialization;
+
+    /// <summary>
+    /// Search parameters of DaneSzukaj: one identifier is given, the others stay null.
+    /// </summary>
+    [DataContract(Name = "ParametryWyszukiwania", Namespace = "http://CIS/BIR/PUBL/2014/07/DataContract")]
+    public class ParametryWyszukiwania
+    {
+        [DataMember(EmitDefaultValue = false)]
+        public string Nip { get; set; }
+
+        [DataMember(EmitDefaultValue = false)]
+        public string Regon { get; set; }
+    }
+
+    [MessageContract(WrapperName = "PobierzCaptcha", WrapperNamespace = "http://CIS/BIR/2014/07", IsWrapped = true)]
+    public class PobierzCaptchaRequest
+    {
+    }
+
+    [MessageContract(WrapperName = "PobierzCaptchaResponse", WrapperNamespace = "http://CIS/BIR/2014/07", IsWrapped = true)]
+    public class PobierzCaptchaResponse
+    {
+        [MessageBodyMember(Namespace = "http://CIS/BIR/2014/07", Order = 0)]
+        public string PobierzCaptchaResult;
+    }
+
+    [MessageContract(WrapperName = "SprawdzCaptcha", WrapperNamespace = "http://CIS/BIR/2014/07", IsWrapped = true)]
+    public class SprawdzCaptchaRequest
+    {
+        [MessageBodyMember(Namespace = "http://CIS/BIR/2014/07", Order = 0)]
+        public string pCaptcha;
+    }
+
+    [MessageContract(WrapperName = "SprawdzCaptchaResponse", WrapperNamespace = "http://CIS/BIR/2014/07", IsWrapped = true)]
+    public class SprawdzCaptchaResponse
+    {
+        [MessageBodyMember(Namespace = "http://CIS/BIR/2014/07", Order = 0)]
+        public bool SprawdzCaptchaResult;
+    }
+
+    [MessageContract(WrapperName = "SetValue", WrapperNamespace = "http://CIS/BIR/2014/07", IsWrapped = true)]
+    public class SetValueRequest
+    {
+        [MessageBodyMember(Namespace = "http://CIS/BIR/2014/07", Order = 0)]
+        public string pNazwaParametru;
+
+        [MessageBodyMember(Namespace = "http://CIS/BIR/2014/07", Order = 1)]
+        public string pWartoscParametru;
+    }
+
+    [MessageContract(WrapperName = "SetValueResponse", WrapperNamespace = "http://CIS/BIR/2014/07", IsWrapped = true)]
+    public class SetValueResponse
+    {
+        [MessageBodyMember(Namespace = "http://CIS/BIR/2014/07", Order = 0)]
+        public string SetValueResult;
+    }
+
+    [MessageContract(WrapperName = "GetValue", WrapperNamespace = "http://CIS/BIR/2014/07", IsWrapped = true)]
+    public class GetValueRequest
+    {
+        [MessageBodyMember(Namespace = "http://CIS/BIR/2014/07", Order = 0)]
+        public string pNazwaParametru;
+
+        public GetValueRequest()
+        {
+        }
+
+        public GetValueRequest(string pNazwaParametru)
+        {
+            this.pNazwaParametru = pNazwaParametru;
+        }
+    }
+
+    [MessageContract(WrapperName = "GetValueResponse", WrapperNamespace = "http://CIS/BIR/2014/07", IsWrapped = true)]
+    public class GetValueResponse
+    {
+        [MessageBodyMember(Namespace = "http://CIS/BIR/2014/07", Order = 0)]
+        public string GetValueResult;
+    }
+
+    /// <summary>
+    /// Client of the GUS BIR service (IUslugaBIRzewnPubl) over the binding and address that
+    /// BIRRequest builds in code. GetValue takes the parameter name and returns its value.
+    /// </summary>
+    public class UslugaBIRzewnPublClient : ClientBase<IUslugaBIRzewnPubl>, IUslugaBIRzewnPubl
+    {
+        public UslugaBIRzewnPublClient(Binding binding, EndpointAddress remoteAddress) :
+                base(binding, remoteAddress)
+        {
+        }
+
+        PobierzCaptchaResponse IUslugaBIRzewnPubl.PobierzCaptcha(PobierzCaptchaRequest request)
+        {
+            return base.Channel.PobierzCaptcha(request);
+        }
+
+        SprawdzCaptchaResponse IUslugaBIRzewnPubl.SprawdzCaptcha(SprawdzCaptchaRequest request)
+        {
+            return base.Channel.SprawdzCaptcha(request);
+        }
+
+        SetValueResponse IUslugaBIRzewnPubl.SetValue(SetValueRequest request)
+        {
+            return base.Channel.SetValue(request);
+        }
+
+        GetValueResponse IUslugaBIRzewnPubl.GetValue(GetValueRequest request)
+        {
+            return base.Channel.GetValue(request);
+        }
+
+        public string GetValue(string pNazwaParametru)
+        {
+            return ((IUslugaBIRzewnPubl)this).GetValue(new GetValueRequest(pNazwaParametru)).GetValueResult;
+        }
+
+        public string Zaloguj(string pKluczUzytkownika)
+        {
+            return base.Channel.Zaloguj(pKluczUzytkownika);
+        }
+
+        public bool Wyloguj(string pIdentyfikatorSesji)
+        {
+            return base.Channel.Wyloguj(pIdentyfikatorSesji);
+        }
+
+        public string DaneSzukaj(ParametryWyszukiwania pParametryWyszukiwania)
+        {
+            return base.Channel.DaneSzukaj(pParametryWyszukiwania);
+        }
+
+        public string DanePobierzPelnyRaport(string pRegon, string pNazwaRaportu)
+        {
+            return base.Channel.DanePobierzPelnyRaport(pRegon, pNazwaRaportu);
+        }
+
+        public string DaneKomunikat()
+        {
+            return base.Channel.DaneKomunikat();
+        }
+    }
+}
