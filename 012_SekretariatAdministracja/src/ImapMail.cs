@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using MailKit;
 using MailKit.Net.Imap;
 using MailKit.Search;
 using Sekretariat.Base.DataBase;

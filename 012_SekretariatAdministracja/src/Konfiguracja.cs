@@ -292,16 +292,16 @@ using System.Linq;
         {
             get
             {
-                var s = lista.Where(w => w.Name == Base.Enum.Administracja.KonfiguracjaNode.PowiadomieniaOdpowiedzDo.ToString()).FirstOrDefault();
+                var s = lista.Where(w => w.Name == Base.Enum.Administracja.KonfiguracjaNode.OdpowiedzDo.ToString()).FirstOrDefault();
                 return s == null ? "" : s.Value;
             }
             set
             {
-                var s = lista.Where(w => w.Name == Base.Enum.Administracja.KonfiguracjaNode.PowiadomieniaOdpowiedzDo.ToString()).FirstOrDefault();
+                var s = lista.Where(w => w.Name == Base.Enum.Administracja.KonfiguracjaNode.OdpowiedzDo.ToString()).FirstOrDefault();
                 if (s == null)
                 {
                     s = new Base.DataBase.Conf();
-                    s.Name = Base.Enum.Administracja.KonfiguracjaNode.PowiadomieniaOdpowiedzDo.ToString();
+                    s.Name = Base.Enum.Administracja.KonfiguracjaNode.OdpowiedzDo.ToString();
                     s.Value = value;
                     lista.Add(s);
                     dc.Confs.InsertOnSubmit(s);
@@ -442,18 +442,16 @@ using System.Linq;
         {
             get 
             {
-                // The stored key is the enum name FolderZalicznikow, which is spelt differently
-                // from this property. Renaming the enum member would leave existing rows unread.
-                var s = lista.Where(w => w.Name == Base.Enum.Administracja.KonfiguracjaNode.FolderZalicznikow.ToString()).FirstOrDefault();
+                var s = lista.Where(w => w.Name == Base.Enum.Administracja.KonfiguracjaNode.FolderZalacznikow.ToString()).FirstOrDefault();
                 return s == null ? "" : s.Value;
             }
             set 
             {
-                var s = lista.Where(w => w.Name == Base.Enum.Administracja.KonfiguracjaNode.FolderZalicznikow.ToString()).FirstOrDefault();
+                var s = lista.Where(w => w.Name == Base.Enum.Administracja.KonfiguracjaNode.FolderZalacznikow.ToString()).FirstOrDefault();
                 if (s == null)
                 {
                     s = new Base.DataBase.Conf();
-                    s.Name = Base.Enum.Administracja.KonfiguracjaNode.FolderZalicznikow.ToString();
+                    s.Name = Base.Enum.Administracja.KonfiguracjaNode.FolderZalacznikow.ToString();
                     s.Value = value;
                     lista.Add(s);
                     dc.Confs.InsertOnSubmit(s);
@@ -472,18 +470,18 @@ using System.Linq;
         {
             get
             {
-                var s = lista.Where(w => w.Name == Base.Enum.Administracja.KonfiguracjaNode.DPIZalicznikow.ToString()).FirstOrDefault();
+                var s = lista.Where(w => w.Name == Base.Enum.Administracja.KonfiguracjaNode.DPIZalacznikow.ToString()).FirstOrDefault();
                 // Defaults to 0 when unset. Int16.Parse throws on empty text and on values outside
                 // -32768 to 32767.
                 return s == null ? (short)0 : Int16.Parse(s.Value);
             }
             set 
             {
-                var s = lista.Where(w => w.Name == Base.Enum.Administracja.KonfiguracjaNode.DPIZalicznikow.ToString()).FirstOrDefault();
+                var s = lista.Where(w => w.Name == Base.Enum.Administracja.KonfiguracjaNode.DPIZalacznikow.ToString()).FirstOrDefault();
                 if (s == null)
                 {
                     s = new Base.DataBase.Conf();
-                    s.Name = Base.Enum.Administracja.KonfiguracjaNode.DPIZalicznikow.ToString();
+                    s.Name = Base.Enum.Administracja.KonfiguracjaNode.DPIZalacznikow.ToString();
                     s.Value = value.ToString();
                     lista.Add(s);
                     dc.Confs.InsertOnSubmit(s);
@@ -701,17 +699,17 @@ using System.Linq;
         {
             get 
             {
-                var s = lista.Where(w => w.Name == Base.Enum.Administracja.KonfiguracjaNode.DomyslnaAutonumeracjaKontrahentow.ToString()).FirstOrDefault();
+                var s = lista.Where(w => w.Name == Base.Enum.Administracja.KonfiguracjaNode.AutonumeracjaKontrahentow.ToString()).FirstOrDefault();
                 // A missing row gives false.
                 return s == null ? false : Convert.ToBoolean(s.Value);
             }
             set
             {
-                var s = lista.Where(w => w.Name == Base.Enum.Administracja.KonfiguracjaNode.DomyslnaAutonumeracjaKontrahentow.ToString()).FirstOrDefault();
+                var s = lista.Where(w => w.Name == Base.Enum.Administracja.KonfiguracjaNode.AutonumeracjaKontrahentow.ToString()).FirstOrDefault();
                 if (s == null)
                 {
                     s = new Base.DataBase.Conf();
-                    s.Name = Base.Enum.Administracja.KonfiguracjaNode.DomyslnaAutonumeracjaKontrahentow.ToString();
+                    s.Name = Base.Enum.Administracja.KonfiguracjaNode.AutonumeracjaKontrahentow.ToString();
                     s.Value = value.ToString();
                     lista.Add(s);
                     dc.Confs.InsertOnSubmit(s);
@@ -730,16 +728,16 @@ using System.Linq;
         {
             get 
             {
-                var s = lista.Where(w => w.Name == Base.Enum.Administracja.KonfiguracjaNode.MaskaUmowy.ToString()).FirstOrDefault();
+                var s = lista.Where(w => w.Name == Base.Enum.Administracja.KonfiguracjaNode.UmowyMaska.ToString()).FirstOrDefault();
                 return s == null ? "" : s.Value;
             }
             set 
             {
-                var s = lista.Where(w => w.Name == Base.Enum.Administracja.KonfiguracjaNode.MaskaUmowy.ToString()).FirstOrDefault();
+                var s = lista.Where(w => w.Name == Base.Enum.Administracja.KonfiguracjaNode.UmowyMaska.ToString()).FirstOrDefault();
                 if (s == null)
                 {
                     s = new Base.DataBase.Conf();
-                    s.Name = Base.Enum.Administracja.KonfiguracjaNode.MaskaUmowy.ToString();
+                    s.Name = Base.Enum.Administracja.KonfiguracjaNode.UmowyMaska.ToString();
                     s.Value = value;
                     lista.Add(s);
                     dc.Confs.InsertOnSubmit(s);
@@ -844,9 +842,9 @@ using System.Linq;
             get 
             {
                 var s = lista.Where(w => w.Name == Base.Enum.Administracja.KonfiguracjaNode.WysylanieKorespondencji.ToString()).FirstOrDefault();
-                // Email is the default. Enum.Parse is case-sensitive here and throws if the stored
+                // TAK is the default. Enum.Parse is case-sensitive here and throws if the stored
                 // name is not a member of WysylanieKorespondencji. It also accepts numeric text.
-                return s == null ? Base.Enum.Korespondencja.WysylanieKorespondencji.Email : (Base.Enum.Korespondencja.WysylanieKorespondencji)Enum.Parse(typeof(Base.Enum.Korespondencja.WysylanieKorespondencji),s.Value);
+                return s == null ? Base.Enum.Korespondencja.WysylanieKorespondencji.TAK : (Base.Enum.Korespondencja.WysylanieKorespondencji)Enum.Parse(typeof(Base.Enum.Korespondencja.WysylanieKorespondencji),s.Value);
             }
             set 
             {
@@ -875,18 +873,17 @@ using System.Linq;
         {
             get 
             {
-                // The stored key is SaveImageAsTypeSkanowania, not the property name. tifMulti is
-                // the default when unset.
-                var s = lista.Where(w => w.Name == Base.Enum.Administracja.KonfiguracjaNode.SaveImageAsTypeSkanowania.ToString()).FirstOrDefault();
-                return s == null ? Base.Enum.Skaner.TypObrazu.tifMulti : (Base.Enum.Skaner.TypObrazu)Enum.Parse(typeof(Base.Enum.Skaner.TypObrazu), s.Value);
+                // BW is the default when unset.
+                var s = lista.Where(w => w.Name == Base.Enum.Administracja.KonfiguracjaNode.TypObrazuSkanowania.ToString()).FirstOrDefault();
+                return s == null ? Base.Enum.Skaner.TypObrazu.BW : (Base.Enum.Skaner.TypObrazu)Enum.Parse(typeof(Base.Enum.Skaner.TypObrazu), s.Value);
             }
             set 
             {
-                var s = lista.Where(w => w.Name == Base.Enum.Administracja.KonfiguracjaNode.SaveImageAsTypeSkanowania.ToString()).FirstOrDefault();
+                var s = lista.Where(w => w.Name == Base.Enum.Administracja.KonfiguracjaNode.TypObrazuSkanowania.ToString()).FirstOrDefault();
                 if (s == null)
                 {
                     s = new Base.DataBase.Conf();
-                    s.Name = Base.Enum.Administracja.KonfiguracjaNode.SaveImageAsTypeSkanowania.ToString();
+                    s.Name = Base.Enum.Administracja.KonfiguracjaNode.TypObrazuSkanowania.ToString();
                     s.Value = value.ToString();
                     lista.Add(s);
                     dc.Confs.InsertOnSubmit(s);
@@ -1160,17 +1157,17 @@ using System.Linq;
         {
             get
             {
-                var s = lista.Where(x => x.Name == Base.Enum.Administracja.KonfiguracjaNode.WydrukiCrystalReports.ToString()).FirstOrDefault();
+                var s = lista.Where(x => x.Name == Base.Enum.Administracja.KonfiguracjaNode.WydrukiCR.ToString()).FirstOrDefault();
                 return (s == null) ? false : Convert.ToBoolean(s.Value);
             }
             set
             {
-                var s = lista.Where(x => x.Name == Base.Enum.Administracja.KonfiguracjaNode.WydrukiCrystalReports.ToString()).FirstOrDefault();
+                var s = lista.Where(x => x.Name == Base.Enum.Administracja.KonfiguracjaNode.WydrukiCR.ToString()).FirstOrDefault();
 
                 if (s == null)
                 {
                     s = new Base.DataBase.Conf();
-                    s.Name = Base.Enum.Administracja.KonfiguracjaNode.WydrukiCrystalReports.ToString();
+                    s.Name = Base.Enum.Administracja.KonfiguracjaNode.WydrukiCR.ToString();
                     s.Value = value.ToString();
                     lista.Add(s);
                     dc.Confs.InsertOnSubmit(s);
@@ -1339,16 +1336,16 @@ using System.Linq;
         {
             get
             {
-                var s = lista.Where(x => x.Name == Base.Enum.Administracja.KonfiguracjaNode.BlokujPrzekazywanieWorkFlow.ToString()).FirstOrDefault();
+                var s = lista.Where(x => x.Name == Base.Enum.Administracja.KonfiguracjaNode.BlokujPrzekazywanieWF.ToString()).FirstOrDefault();
                 // Blocking is on by default when no row exists.
                 return (s == null) ? true : Convert.ToBoolean(s.Value);
             }
             set {
-                var s = lista.Where(x => x.Name == Base.Enum.Administracja.KonfiguracjaNode.BlokujPrzekazywanieWorkFlow.ToString()).FirstOrDefault();
+                var s = lista.Where(x => x.Name == Base.Enum.Administracja.KonfiguracjaNode.BlokujPrzekazywanieWF.ToString()).FirstOrDefault();
                 if (s == null)
                 {
                     s = new Base.DataBase.Conf();
-                    s.Name = Base.Enum.Administracja.KonfiguracjaNode.BlokujPrzekazywanieWorkFlow.ToString();
+                    s.Name = Base.Enum.Administracja.KonfiguracjaNode.BlokujPrzekazywanieWF.ToString();
                     s.Value = value.ToString();
                     lista.Add(s);
                     dc.Confs.InsertOnSubmit(s);
@@ -1722,17 +1719,17 @@ using System.Linq;
         {
             get 
             {
-                var s = lista.Where(x => x.Name == Base.Enum.Administracja.KonfiguracjaNode.ImportEmailOtrzymanaNowyKontrahent.ToString()).FirstOrDefault();
+                var s = lista.Where(x => x.Name == Base.Enum.Administracja.KonfiguracjaNode.ImportEmailOtrzymanaKon.ToString()).FirstOrDefault();
                 // Defaults to the literal "Twórz nowego". Callers compare against this text.
                 return (s == null) ? "Twórz nowego" : s.Value;
             }
             set 
             {
-                var s = lista.Where(x => x.Name == Base.Enum.Administracja.KonfiguracjaNode.ImportEmailOtrzymanaNowyKontrahent.ToString()).FirstOrDefault();
+                var s = lista.Where(x => x.Name == Base.Enum.Administracja.KonfiguracjaNode.ImportEmailOtrzymanaKon.ToString()).FirstOrDefault();
                 if (s == null)
                 {
                     s = new Base.DataBase.Conf();
-                    s.Name = Base.Enum.Administracja.KonfiguracjaNode.ImportEmailOtrzymanaNowyKontrahent.ToString();
+                    s.Name = Base.Enum.Administracja.KonfiguracjaNode.ImportEmailOtrzymanaKon.ToString();
                     s.Value = value;
                     lista.Add(s);
                     dc.Confs.InsertOnSubmit(s);
@@ -2122,9 +2119,9 @@ using System.Linq;
             get 
             {
                 var s = lista.Where(x => x.Name == Base.Enum.Administracja.KonfiguracjaNode.KorespondencjaUprawnieniaWg.ToString()).FirstOrDefault();
-                // The default is the name of the Users member of KorespondencjaUprawnieniaWg,
+                // The default is the name of the Uprawnień member of KorespondencjaUprawnieniaWg,
                 // stored and compared as text.
-                return (s == null) ? Base.Enum.Administracja.KorespondencjaUprawnieniaWg.Users.ToString() : s.Value;
+                return (s == null) ? Base.Enum.Administracja.KorespondencjaUprawnieniaWg.Uprawnień.ToString() : s.Value;
             }
             set 
             {
@@ -2148,8 +2145,8 @@ using System.Linq;
             get 
             {
                 var s = lista.Where(x => x.Name == Base.Enum.Administracja.KonfiguracjaNode.UmowyUprawnieniaWg.ToString()).FirstOrDefault();
-                // The default is the name of the Users member of UmowyUprawnieniaWg.
-                return (s == null) ? Base.Enum.Administracja.UmowyUprawnieniaWg.Users.ToString() : s.Value;
+                // The default is the name of the Uprawnień member of UmowyUprawnieniaWg.
+                return (s == null) ? Base.Enum.Administracja.UmowyUprawnieniaWg.Uprawnień.ToString() : s.Value;
             }
             set 
             {

@@ -344,7 +344,7 @@ namespace Sekretariat.Administracja
         public bool IstniejeNumer(String NumerPelny, TypEwidencji typ)
         {
             dc = new BazaDataContext(conf.Polaczenie());
-            if (typ == TypEwidencji.Otrzymane)
+            if (typ == TypEwidencji.Otrzymana)
             {
                 Otrzymana ot = dc.Otrzymanas.Where(w => w.NumerPelny == NumerPelny).FirstOrDefault();
                 if (ot == null)
@@ -352,7 +352,7 @@ namespace Sekretariat.Administracja
                 else
                     return true;
             }
-            else if (typ == TypEwidencji.Wyslane)
+            else if (typ == TypEwidencji.Wyslana)
             {
                 Wyslana ws = dc.Wyslanas.Where(w => w.NumerPelny == NumerPelny).FirstOrDefault();
                 if (ws == null)
@@ -360,7 +360,7 @@ namespace Sekretariat.Administracja
                 else
                     return true;
             }
-            else if (typ == TypEwidencji.Delegacje)
+            else if (typ == TypEwidencji.Delegacja)
             {
                 Delegacja del = dc.Delegacjas.Where(w => w.NumerPelny == NumerPelny).FirstOrDefault();
                 if (del == null)
@@ -368,7 +368,7 @@ namespace Sekretariat.Administracja
                 else
                     return true;
             }
-            else if (typ == TypEwidencji.MowyZlecenia)
+            else if (typ == TypEwidencji.Umowy)
             {
                 Umowa uma = dc.Umowas.Where(w => w.NumerPelny == NumerPelny).FirstOrDefault();
                 if (uma == null)
@@ -384,7 +384,7 @@ namespace Sekretariat.Administracja
                 else
                     return true;
             }
-            else if (typ == TypEwidencji.MowyZleceniaAneksy)
+            else if (typ == TypEwidencji.Aneksy)
             {
                 UmowaAneksy any = dc.UmowaAneksies.Where(w => w.NumerPelny == NumerPelny).FirstOrDefault();
                 if (any == null)
@@ -392,7 +392,7 @@ namespace Sekretariat.Administracja
                 else
                     return true;
             }
-            else if (typ == TypEwidencji.MowyZleceniaRachunki)
+            else if (typ == TypEwidencji.Rachunki)
             {
                 UmowaRachunki rac = dc.UmowaRachunkis.Where(w => w.NumerPelny == NumerPelny).FirstOrDefault();
                 if (rac == null)
@@ -413,31 +413,31 @@ namespace Sekretariat.Administracja
             // Every branch below reads dc. A public method must create the context before this
             // method is called.
             String Numer = "1";
-            if (typ == TypEwidencji.Otrzymane)
+            if (typ == TypEwidencji.Otrzymana)
             {
                 Otrzymana ot = dc.Otrzymanas.Where(w => w.Maska == Maska).OrderByDescending(o => o.Numer).FirstOrDefault();
                 if (ot != null)
                     Numer = (ot.Numer + 1).ToString();
             }
-            if (typ == TypEwidencji.Wyslane)
+            if (typ == TypEwidencji.Wyslana)
             {
                 Wyslana ws = dc.Wyslanas.Where(w => w.Maska == Maska).OrderByDescending(o => o.Numer).FirstOrDefault();
                 if (ws != null)
                     Numer = (ws.Numer + 1).ToString();
             }
-            if (typ == TypEwidencji.Delegacje)
+            if (typ == TypEwidencji.Delegacja)
             {
                 Delegacja del = dc.Delegacjas.Where(w => w.Maska == Maska).OrderByDescending(o => o.Numer).FirstOrDefault();
                 if (del != null)
                     Numer = (del.Numer + 1).ToString();
             }
-            if (typ == TypEwidencji.MowyZlecenia)
+            if (typ == TypEwidencji.Umowy)
             {
                 Umowa uma = dc.Umowas.Where(w => w.Maska == Maska).OrderByDescending(o => o.Numer).FirstOrDefault();
                 if (uma != null)
                     Numer = (uma.Numer + 1).ToString();
             }
-            if (typ == TypEwidencji.MowyZleceniaAneksy)
+            if (typ == TypEwidencji.Aneksy)
             {
                 UmowaAneksy uma = dc.UmowaAneksies.Where(w => w.Maska == Maska).OrderByDescending(o => o.Numer).FirstOrDefault();
                 if (uma != null)
@@ -449,7 +449,7 @@ namespace Sekretariat.Administracja
                 if (zas != null)
                     Numer = (zas.Numer + 1).ToString();
             }
-            if (typ == TypEwidencji.MowyZleceniaRachunki)
+            if (typ == TypEwidencji.Rachunki)
             {
                 UmowaRachunki rac = dc.UmowaRachunkis.Where(w => w.Maska == Maska).OrderByDescending(o => o.Numer).FirstOrDefault();
                 if (rac != null)
@@ -465,31 +465,31 @@ namespace Sekretariat.Administracja
         private string Numerx(string Maska, int Dopelnienie, TypEwidencji typ)
         {
             String Numer = "1";
-            if (typ == TypEwidencji.Otrzymane)
+            if (typ == TypEwidencji.Otrzymana)
             {
                 Otrzymana ot = dc.Otrzymanas.Where(w => w.Maska == Maska).OrderByDescending(o => o.Numer).FirstOrDefault();
                 if (ot != null)
                     Numer = (ot.Numer + 1).ToString();
             }
-            if (typ == TypEwidencji.Wyslane)
+            if (typ == TypEwidencji.Wyslana)
             {
                 Wyslana ws = dc.Wyslanas.Where(w => w.Maska == Maska).OrderByDescending(o => o.Numer).FirstOrDefault();
                 if (ws != null)
                     Numer = (ws.Numer + 1).ToString();
             }
-            if (typ == TypEwidencji.Delegacje)
+            if (typ == TypEwidencji.Delegacja)
             {
                 Delegacja del = dc.Delegacjas.Where(w => w.Maska == Maska).OrderByDescending(o => o.Numer).FirstOrDefault();
                 if (del != null)
                     Numer = (del.Numer + 1).ToString();
             }
-            if (typ == TypEwidencji.MowyZlecenia)
+            if (typ == TypEwidencji.Umowy)
             {
                 Umowa uma = dc.Umowas.Where(w => w.Maska == Maska).OrderByDescending(o => o.Numer).FirstOrDefault();
                 if (uma != null)
                     Numer = (uma.Numer + 1).ToString();
             }
-            if (typ == TypEwidencji.MowyZleceniaAneksy)
+            if (typ == TypEwidencji.Aneksy)
             {
                 UmowaAneksy uma = dc.UmowaAneksies.Where(w => w.Maska == Maska).OrderByDescending(o => o.Numer).FirstOrDefault();
                 if (uma != null)
@@ -501,7 +501,7 @@ namespace Sekretariat.Administracja
                 if (zas != null)
                     Numer = (zas.Numer + 1).ToString();
             }
-            if (typ == TypEwidencji.MowyZleceniaRachunki)
+            if (typ == TypEwidencji.Rachunki)
             {
                 UmowaRachunki rac = dc.UmowaRachunkis.Where(w => w.Maska == Maska).OrderByDescending(o => o.Numer).FirstOrDefault();
                 if (rac != null)

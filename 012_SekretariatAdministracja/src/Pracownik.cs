@@ -94,7 +94,7 @@ namespace Sekretariat.Administracja
         public List<Sekretariat.Base.DataBase.Slowniki> GetDzialy()
         {
             return new List<Sekretariat.Base.DataBase.Slowniki>
-                (dc.Slownikis.Where(w => w.Typ == Base.Enum.Slowniki.SlownikTyp.Operatorzy.ToString())
+                (dc.Slownikis.Where(w => w.Typ == Base.Enum.Slowniki.SlownikTyp.Dzialy.ToString())
                     .OrderBy(o => o.Nazwa));
         }
 
@@ -104,7 +104,7 @@ namespace Sekretariat.Administracja
             if (operat == null)
                 throw new Base.InfoException("Nieznaleziono pracownika w bazie");
 
-            _zmiany = new Base.ZmianyObiektowClass(TypEwidencji.Operatorzy, operat);
+            _zmiany = new Base.ZmianyObiektowClass(TypEwidencji.Pracownik, operat);
             // GUID.Value throws if the stored account has no GUID.
             ListaZmian = new List<Sekretariat.Base.DataBase.ZmianyObiektow>(_zmiany.GetZmianyObiektu(operat.GUID.Value));
         }
@@ -128,7 +128,7 @@ namespace Sekretariat.Administracja
             operat.LicencjaSekretariat = false;
             // The insert is only queued; nothing reaches the database before Zapisz.
             dc.Operatorzies.InsertOnSubmit(operat);
-            _zmiany = new Base.ZmianyObiektowClass(TypEwidencji.Operatorzy, operat);
+            _zmiany = new Base.ZmianyObiektowClass(TypEwidencji.Pracownik, operat);
             ListaZmian = new List<Sekretariat.Base.DataBase.ZmianyObiektow>(_zmiany.GetZmianyObiektu(operat.GUID.Value));
         }
 
@@ -137,9 +137,9 @@ namespace Sekretariat.Administracja
             // ID stays 0 until the first submit, so this tells creation from editing and must run
             // before SubmitChanges.
             if (operat.ID == 0)
-                _zmiany.DodajNowaZmiane(ZmianyNaObiekcie.Utworzenie, "Nowy pracownik", operat.GUID.Value);
+                _zmiany.DodajNowaZmiane(ZmianyNaObiekcie.Wprowadzona, "Nowy pracownik", operat.GUID.Value);
             else
-                _zmiany.DodajNowaZmiane(ZmianyNaObiekcie.Edycja, "Edycja pracownika", operat.GUID.Value);
+                _zmiany.DodajNowaZmiane(ZmianyNaObiekcie.Zmiana, "Edycja pracownika", operat.GUID.Value);
 
             // The account is submitted before permissions and history are saved; a failure in
             // either leaves the account saved.

@@ -26,6 +26,8 @@ namespace Sekretariat.Base.DataBase
 		
 		private string _Nazwa;
 		
+		private string _HTML;
+		
 		private EntityRef<Wyslana> _Wyslana;
 		
 		public ZalacznikiWyslane()
@@ -105,6 +107,24 @@ namespace Sekretariat.Base.DataBase
 					this.SendPropertyChanging();
 					this._Nazwa = value;
 					this.SendPropertyChanged("Nazwa");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_HTML", DbType="NVarChar(MAX)", UpdateCheck=UpdateCheck.Never)]
+		public string HTML
+		{
+			get
+			{
+				return this._HTML;
+			}
+			set
+			{
+				if ((this._HTML != value))
+				{
+					this.SendPropertyChanging();
+					this._HTML = value;
+					this.SendPropertyChanged("HTML");
 				}
 			}
 		}
