@@ -26,7 +26,7 @@ namespace Sekretariat.Słowniki
             dc = new BazaDataContext();
             view = new List<Slowniki>(
                 from o in dc.Slownikis
-                where o.Typ == SlownikTyp.ST_DZIAL.ToString()
+                where o.Typ == SlownikTyp.Dzialy.ToString()
                 orderby o.Nazwa
                 select o);
             // Loads operators with no department, ordered by code.
@@ -40,7 +40,7 @@ namespace Sekretariat.Słowniki
         {
             Slowniki dzial = new Slowniki();
             dzial.Nazwa = "Uzupełnij nazwę";
-            dzial.Typ = SlownikTyp.ST_DZIAL.ToString();
+            dzial.Typ = SlownikTyp.Dzialy.ToString();
             dc.Slownikis.InsertOnSubmit(dzial);
             view.Add(dzial);
         }
@@ -83,7 +83,7 @@ namespace Sekretariat.Słowniki
             dc = new BazaDataContext();
             view = new List<Slowniki>(
                  from o in dc.Slownikis
-                 where o.Typ == SlownikTyp.ST_DZIAL.ToString()
+                 where o.Typ == SlownikTyp.Dzialy.ToString()
                  orderby o.Nazwa
                  select o);
         }

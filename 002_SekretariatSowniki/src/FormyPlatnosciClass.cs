@@ -25,7 +25,7 @@ namespace Sekretariat.Słowniki
             dc = new BazaDataContext();
             view = new List<Slowniki>(
                 from o in dc.Slownikis
-                where o.Typ == SlownikTyp.ST_FORMA_PLATNOSCI.ToString()
+                where o.Typ == SlownikTyp.FormaPlatnosci.ToString()
                 orderby o.Nazwa
                 select o);
         }
@@ -34,7 +34,7 @@ namespace Sekretariat.Słowniki
         {
             Slowniki form = new Slowniki();
             form.Nazwa = "Uzupełnij nazwę";
-            form.Typ = SlownikTyp.ST_FORMA_PLATNOSCI.ToString();
+            form.Typ = SlownikTyp.FormaPlatnosci.ToString();
             // New terms start with a count of 7.
             XElement ile = new XElement("Ilosc");
             ile.Value = "7";

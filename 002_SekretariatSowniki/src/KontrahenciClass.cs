@@ -31,7 +31,7 @@ namespace Sekretariat.Słowniki
         public static Sekretariat.Base.DataBase.Kontrahenci DodajNowegoKontrahenta(string Nazwa, string Email, Sekretariat.Base.DataBase.Operatorzy Operator, string czlonKodu)
         {
             BazaDataContext bazaDataContext = new BazaDataContext();
-            ZmianyObiektowClass zmianyObiektowClass = new ZmianyObiektowClass(TypEwidencji.Kontrahenci, Operator);
+            ZmianyObiektowClass zmianyObiektowClass = new ZmianyObiektowClass(TypEwidencji.Kontrahent, Operator);
             Sekretariat.Base.DataBase.Kontrahenci kontrahenci = new Sekretariat.Base.DataBase.Kontrahenci();
             kontrahenci.AdresKodpocztowy = "";
             kontrahenci.AdresKraj = "";
@@ -68,7 +68,7 @@ namespace Sekretariat.Słowniki
             bazaDataContext.Kontrahencis.InsertOnSubmit(kontrahenci);
             // The audit entry needs the Guid, so the Guid is assigned first. The change log is
             // saved only after SubmitChanges succeeds, so a failed insert leaves no audit record.
-            zmianyObiektowClass.DodajNowaZmiane(Sekretariat.Base.DataBase.ZmianyNaObiekcie.Dodanie, "Nowy kontrahent", kontrahenci.Guid.Value);
+            zmianyObiektowClass.DodajNowaZmiane(Sekretariat.Base.DataBase.ZmianyNaObiekcie.Wprowadzona, "Nowy kontrahent", kontrahenci.Guid.Value);
             int num = 0;
             // Max over an empty table or all-null Autonumer gives null, so numbering then starts
             // at 1.
@@ -99,7 +99,7 @@ namespace Sekretariat.Słowniki
             if (string.IsNullOrEmpty(nazwa)) return null;
 
             BazaDataContext bazaDataContext = new BazaDataContext();
-            ZmianyObiektowClass zmianyObiektowClass = new ZmianyObiektowClass(TypEwidencji.Kontrahenci, Operator);
+            ZmianyObiektowClass zmianyObiektowClass = new ZmianyObiektowClass(TypEwidencji.Kontrahent, Operator);
             Sekretariat.Base.DataBase.Kontrahenci kontrahenci = new Sekretariat.Base.DataBase.Kontrahenci();
 
             // KSEF adres L1 zwykle "ul. Nazwa 12" - rozkladamy na ulice i numer domu
@@ -225,7 +225,7 @@ namespace Sekretariat.Słowniki
             kontrahenci.Pracownik = Operator.ID;
             kontrahenci.Guid = Guid.NewGuid();
             bazaDataContext.Kontrahencis.InsertOnSubmit(kontrahenci);
-            zmianyObiektowClass.DodajNowaZmiane(Sekretariat.Base.DataBase.ZmianyNaObiekcie.Dodanie, "Nowy kontrahent z KSEF", kontrahenci.Guid.Value);
+            zmianyObiektowClass.DodajNowaZmiane(Sekretariat.Base.DataBase.ZmianyNaObiekcie.Wprowadzona, "Nowy kontrahent z KSEF", kontrahenci.Guid.Value);
 
             int num = 0;
             if (bazaDataContext.Kontrahencis.Max((Sekretariat.Base.DataBase.Kontrahenci w) => w.Autonumer).HasValue)
@@ -325,14 +325,14 @@ namespace Sekretariat.Słowniki
                 }
             }
 
-            ZmianyObiektowClass zmianyObiektowClass = new ZmianyObiektowClass(TypEwidencji.Kontrahenci, Operator);
+            ZmianyObiektowClass zmianyObiektowClass = new ZmianyObiektowClass(TypEwidencji.Kontrahent, Operator);
 
             if (nowy)
             {
                 kontrahent.DataWprowadzenia = DateTime.Now;
                 kontrahent.Guid = Guid.NewGuid();
                 context.Kontrahencis.InsertOnSubmit(kontrahent);
-                zmianyObiektowClass.DodajNowaZmiane(Sekretariat.Base.DataBase.ZmianyNaObiekcie.Dodanie, "Nowy kontrahent", kontrahent.Guid.Value);
+                zmianyObiektowClass.DodajNowaZmiane(Sekretariat.Base.DataBase.ZmianyNaObiekcie.Wprowadzona, "Nowy kontrahent", kontrahent.Guid.Value);
             }
             else
             {
@@ -341,7 +341,7 @@ namespace Sekretariat.Słowniki
                 // edit.
                 if (kontrahent.Guid == null)
                     kontrahent.Guid = Guid.NewGuid();
-                zmianyObiektowClass.DodajNowaZmiane(Sekretariat.Base.DataBase.ZmianyNaObiekcie.Aktualizacja, "Edycja kontrahenta", kontrahent.Guid.Value);
+                zmianyObiektowClass.DodajNowaZmiane(Sekretariat.Base.DataBase.ZmianyNaObiekcie.Zmiana, "Edycja kontrahenta", kontrahent.Guid.Value);
             }
 
             kontrahent.Aktywny = dane.Aktywny;
@@ -460,11 +460,11 @@ namespace Sekretariat.Słowniki
                 throw new InfoException("Nie mozna usunac kontrahenta - jest powiazany z: " + string.Join(", ", powiazania.ToArray()) + ". Rozwaz dezaktywacje zamiast usuwania.");
             }
 
-            ZmianyObiektowClass zmianyObiektowClass = new ZmianyObiektowClass(TypEwidencji.Kontrahenci, Operator);
+            ZmianyObiektowClass zmianyObiektowClass = new ZmianyObiektowClass(TypEwidencji.Kontrahent, Operator);
             // The audit entry is written only if the partner has a Guid. A record without one is
-            // deleted with no change logged. The entry is recorded with the Aktualizacja type.
+            // deleted with no change logged. The entry is recorded with the Zmiana type.
             if (kontrahent.Guid != null)
-                zmianyObiektowClass.DodajNowaZmiane(Sekretariat.Base.DataBase.ZmianyNaObiekcie.Aktualizacja, "Usuniecie kontrahenta", kontrahent.Guid.Value);
+                zmianyObiektowClass.DodajNowaZmiane(Sekretariat.Base.DataBase.ZmianyNaObiekcie.Zmiana, "Usuniecie kontrahenta", kontrahent.Guid.Value);
 
             context.Kontrahencis.DeleteOnSubmit(kontrahent);
             context.SubmitChanges();
@@ -489,12 +489,12 @@ namespace Sekretariat.Słowniki
             kontrahent.Aktywny = false;
             kontrahent.DataModyfikacji = DateTime.Now;
             kontrahent.Pracownik = Operator.ID;
-            ZmianyObiektowClass zmianyObiektowClass = new ZmianyObiektowClass(TypEwidencji.Kontrahenci, Operator);
+            ZmianyObiektowClass zmianyObiektowClass = new ZmianyObiektowClass(TypEwidencji.Kontrahent, Operator);
             // Older rows may lack a Guid, and the audit entry needs one, so one is assigned and
             // saved together with the deactivation.
             if (kontrahent.Guid == null)
                 kontrahent.Guid = Guid.NewGuid();
-            zmianyObiektowClass.DodajNowaZmiane(Sekretariat.Base.DataBase.ZmianyNaObiekcie.Aktualizacja, "Dezaktywacja kontrahenta", kontrahent.Guid.Value);
+            zmianyObiektowClass.DodajNowaZmiane(Sekretariat.Base.DataBase.ZmianyNaObiekcie.Zmiana, "Dezaktywacja kontrahenta", kontrahent.Guid.Value);
             context.SubmitChanges();
             zmianyObiektowClass.Save();
 

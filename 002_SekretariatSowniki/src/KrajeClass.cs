@@ -27,14 +27,14 @@ namespace Sekretariat.Słowniki
 
             // The enum member name is used as the stored Typ text, so renaming it hides existing
             // rows.
-            grupy = new List<Base.DataBase.Slowniki>(dc.Slownikis.Where(w => w.Typ == SlownikTyp.KrajeKontrahetow.ToString()).OrderBy(o => o.Nazwa).ToList());
+            grupy = new List<Base.DataBase.Slowniki>(dc.Slownikis.Where(w => w.Typ == SlownikTyp.Kraje.ToString()).OrderBy(o => o.Nazwa).ToList());
         }
 
         public void AddGroup()
         {
             Base.DataBase.Slowniki grupa = new Base.DataBase.Slowniki();
             grupa.Nazwa = "Wpisz nazwę";
-            grupa.Typ = SlownikTyp.KrajeKontrahetow.ToString();
+            grupa.Typ = SlownikTyp.Kraje.ToString();
 
             dc.Slownikis.InsertOnSubmit(grupa);
             grupy.Add(grupa);

@@ -26,7 +26,7 @@ namespace Sekretariat.Słowniki
             dc = new BazaDataContext();
             view = new List<Slowniki>(
                 from o in dc.Slownikis
-                where o.Typ == SlownikTyp.ST_RODZAJ_DOKUMENTU.ToString()
+                where o.Typ == SlownikTyp.RodzajeDokumentow.ToString()
                 orderby o.Nazwa
                 select o);
         }
@@ -35,7 +35,7 @@ namespace Sekretariat.Słowniki
         {
             Slowniki rodzaj = new Slowniki();
             rodzaj.Nazwa = "Uzupełnij nazwę";
-            rodzaj.Typ = SlownikTyp.ST_RODZAJ_DOKUMENTU.ToString();
+            rodzaj.Typ = SlownikTyp.RodzajeDokumentow.ToString();
             // ValueXlm is set to "3" before Value is replaced by the Symbol element.
             rodzaj.ValueXlm = "3";
             XElement symbol = new XElement("Symbol");

@@ -25,7 +25,7 @@ namespace Sekretariat.Słowniki
             dc = new BazaDataContext();
             grupy = new List<Slowniki>(
                 from o in dc.Slownikis
-                where o.Typ == SlownikTyp.ST_RODZAJ_PRZESYLKI.ToString()
+                where o.Typ == SlownikTyp.RodzajePrzesylki.ToString()
                 orderby o.Nazwa
                 select o);
         }
@@ -34,7 +34,7 @@ namespace Sekretariat.Słowniki
         {
             Slowniki group = new Slowniki();
             group.Nazwa = "Wpisz nazwę";
-            group.Typ = SlownikTyp.ST_RODZAJ_PRZESYLKI.ToString();
+            group.Typ = SlownikTyp.RodzajePrzesylki.ToString();
             // A new parcel type starts with a value of 0 so the Wartosc element is always present.
             XElement value = new XElement("Wartosc");
             value.Value = "0";

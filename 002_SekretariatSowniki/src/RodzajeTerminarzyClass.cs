@@ -25,14 +25,14 @@ namespace Sekretariat.Słowniki
             dc = new BazaDataContext();
 
             // Loaded once, sorted by name; later adds are appended unsorted.
-            grupy = new List<Base.DataBase.Slowniki>(dc.Slownikis.Where(w => w.Typ == SlownikTyp.RodzajeTerminarzy.ToString()).OrderBy(o => o.Nazwa).ToList());
+            grupy = new List<Base.DataBase.Slowniki>(dc.Slownikis.Where(w => w.Typ == SlownikTyp.TerminarzRodzaj.ToString()).OrderBy(o => o.Nazwa).ToList());
         }
 
         public void AddGroup()
         {
             Base.DataBase.Slowniki grupa = new Base.DataBase.Slowniki();
             grupa.Nazwa = "Wpisz nazwę";
-            grupa.Typ = SlownikTyp.RodzajeTerminarzy.ToString();
+            grupa.Typ = SlownikTyp.TerminarzRodzaj.ToString();
 
             dc.Slownikis.InsertOnSubmit(grupa);
             grupy.Add(grupa);

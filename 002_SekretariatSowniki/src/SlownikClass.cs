@@ -47,6 +47,10 @@ namespace Sekretariat.Słowniki
             {
                 return _typ;
             }
+            set
+            {
+                _typ = value;
+            }
         }
 
         public SlownikClass(SlownikTyp _typ)
@@ -82,6 +86,10 @@ namespace Sekretariat.Słowniki
             // The entry must belong to this context, or DeleteOnSubmit fails.
             _dc.Slownikis.DeleteOnSubmit(rodzaj);
         }
+        public void DeleteGroup(Slowniki grupa)
+        {
+            Delete(grupa);
+        }
 
         public void Save()
         {
@@ -90,12 +98,17 @@ namespace Sekretariat.Słowniki
 
         public virtual Boolean MoznaDodac(Slowniki Obiekt)
         {
-            return true;
+            // Duplicate rule: name and type together. The check sees only saved rows, so unsaved
+            // duplicates in the view pass.
+            Slowniki s = _dc.Slownikis.Where(w => w.Typ == Obiekt.Typ && w.Nazwa == Obiekt.Nazwa).FirstOrDefault();
+            return s == null;
         }
 
         public virtual Boolean MoznaUsunac(Slowniki Obiekt)
         {
-            return true;
+            // An entry counts as in use when any form log row references its Id in Typ.
+            LogiFormatek s = _dc.LogiFormateks.Where(w => w.Typ == Obiekt.Id).FirstOrDefault();
+            return s == null;
         }
 
 

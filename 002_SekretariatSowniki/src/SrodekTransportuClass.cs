@@ -24,7 +24,7 @@ namespace Sekretariat.Słowniki
             dc = new BazaDataContext();
             grupy = new List<Slowniki>(
                 from o in dc.Slownikis
-                where o.Typ == SlownikTyp.ST_SPOSOB_WYSLANIA.ToString()
+                where o.Typ == SlownikTyp.SrodekTransportu.ToString()
                 orderby o.Nazwa
                 select o);
         }
@@ -37,7 +37,7 @@ namespace Sekretariat.Słowniki
         {
             Slowniki group = new Slowniki();
             group.Nazwa = "Wpisz nazwę";
-            group.Typ = SlownikTyp.ST_SPOSOB_WYSLANIA.ToString();
+            group.Typ = SlownikTyp.SrodekTransportu.ToString();
             dc.Slownikis.InsertOnSubmit(group);
             grupy.Add(group);
         }

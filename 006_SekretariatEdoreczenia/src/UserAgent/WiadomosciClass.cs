@@ -216,7 +216,7 @@ namespace Sekretariat.Edoreczenia.UserAgent
 
                 if (odczytanoKorespondencje==null)
                 {
-                    odczytanoKorespondencje = new OdczytanoKorespondencje();
+                    odczytanoKorespondencje = new Base.Database.OdczytanoKorespondencje();
                     odczytanoKorespondencje.Typ = "Edoreczen";
                     odczytanoKorespondencje.Korespondencja = korespondencja.Id;
                     odczytanoKorespondencje.Operator= pracownik.ID;

@@ -1,10 +1,8 @@
 using Newtonsoft.Json;
 using Org.BouncyCastle.Crypto.Digests;
-using Sekretariat.Base.Modules.HttpController.Imports;
 using Sekretariat.Edoreczenia.SearchEngineModel.Model;
 using Sekretariat.Edoreczenia.UserAgent.Client;
 using Sekretariat.Edoreczenia.UserAgent.Model;
-using Sekretariat.Slowniki.AdaptacjaEPUAP.Edoreczenia;
 using System;
 using System.Collections.Generic;
 using System.IO;
