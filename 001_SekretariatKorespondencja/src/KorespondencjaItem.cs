@@ -32,21 +32,21 @@ namespace Sekretariat.Korespondencja
             // renaming an enum member hides existing rows.
             return new List<Sekretariat.Base.DataBase.Slowniki>(
                    (from w in _dc.Slownikis
-                    where w.Typ == Sekretariat.Base.Enum.Slowniki.SlownikTyp.RodzajDokumentu.ToString() orderby w.Nazwa select w).ToList());
+                    where w.Typ == Sekretariat.Base.Enum.Slowniki.SlownikTyp.RodzajeDokumentow.ToString() orderby w.Nazwa select w).ToList());
         }
 
         public List<Sekretariat.Base.DataBase.Slowniki> GetDzialy()
         {
             return new List<Sekretariat.Base.DataBase.Slowniki>(
                    (from w in _dc.Slownikis
-                    where w.Typ == Sekretariat.Base.Enum.Slowniki.SlownikTyp.Dzial.ToString() orderby w.Nazwa select w).ToList());
+                    where w.Typ == Sekretariat.Base.Enum.Slowniki.SlownikTyp.Dzialy.ToString() orderby w.Nazwa select w).ToList());
         }
 
         public List<Sekretariat.Base.DataBase.Slowniki> GetRodzajPrzesylki()
         {
             return new List<Sekretariat.Base.DataBase.Slowniki>(
                    (from w in _dc.Slownikis
-                    where w.Typ == Sekretariat.Base.Enum.Slowniki.SlownikTyp.RodzajPrzesylki.ToString() orderby w.Nazwa select w).ToList());
+                    where w.Typ == Sekretariat.Base.Enum.Slowniki.SlownikTyp.RodzajePrzesylki.ToString() orderby w.Nazwa select w).ToList());
         }
 
         public List<Sekretariat.Base.DataBase.Slowniki> GetSprawy()
@@ -54,7 +54,7 @@ namespace Sekretariat.Korespondencja
             // Unlike the other lists, cases are not sorted by name.
             var zapytanie = new List<Sekretariat.Base.DataBase.Slowniki>(
                    (from w in _dc.Slownikis
-                    where w.Typ == Sekretariat.Base.Enum.Slowniki.SlownikTyp.Dekret.ToString()
+                    where w.Typ == Sekretariat.Base.Enum.Slowniki.SlownikTyp.ST_SPRAWA.ToString()
                     select w));
             // An unsaved entry with an empty name is appended last, giving the caller a blank
             // choice; it is never inserted into the database.

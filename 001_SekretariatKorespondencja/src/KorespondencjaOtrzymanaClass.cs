@@ -1,5 +1,4 @@
 using Sekretariat.Base;
-using Sekretariat.Base.Calculations;
 using Sekretariat.Base.DataBase;
 using Sekretariat.Base.Enum.Administracja;
 using Sekretariat.Base.Enum.Slowniki;
@@ -82,7 +81,7 @@ namespace Sekretariat.Korespondencja
                 {
                     // In operator mode, visibility is decided by department or by the operator's
                     // own entries. Otherwise it is decided by case (Sprawa) rights in SprawyPrawa.
-                    if (konfiguracja.UmowyUprawnieniaWg == UmowyUprawnieniaWg.Operator.ToString())
+                    if (konfiguracja.KorespondencjaUprawnieniaWg == KorespondencjaUprawnieniaWg.Uprawnień.ToString())
                     {
                         Rights uprawnienia = new Rights(Operator);
 
@@ -241,7 +240,7 @@ namespace Sekretariat.Korespondencja
                 }
                 else
                 {
-                    if (konfiguracja.UmowyUprawnieniaWg == UmowyUprawnieniaWg.Operator.ToString())
+                    if (konfiguracja.KorespondencjaUprawnieniaWg == KorespondencjaUprawnieniaWg.Uprawnień.ToString())
                     {
                         Rights uprawnienia = new Rights(Operator);
 
@@ -440,12 +439,12 @@ namespace Sekretariat.Korespondencja
         }
 
         /// <summary>
-        /// Additional statuses are the dictionary entries of type StatusyKorOtrzymanych. The caller
+        /// Additional statuses are the dictionary entries of type StatusDodatkowy. The caller
         /// gets its own list copy.
         /// </summary>
         public List<Slowniki> GetDodatkoweStatusy()
         {
-            List<Slowniki> statusy = new List<Slowniki>(dc.Slownikis.Where(w => w.Typ == SlownikTyp.StatusyKorOtrzymanych.ToString()));
+            List<Slowniki> statusy = new List<Slowniki>(dc.Slownikis.Where(w => w.Typ == SlownikTyp.StatusDodatkowy.ToString()));
             return new List<Slowniki>(statusy.ToList());
         }
 

@@ -69,7 +69,7 @@ namespace Sekretariat.Korespondencja
                     // Department mode. The operator's visibility depends on the department right
                     // checked below. Any other configuration value falls through to case-based
                     // rights.
-                    if (konfiguracja.UmowyUprawnieniaWg == Base.Enum.Administracja.UmowyUprawnieniaWg.Dzial.ToString())
+                    if (konfiguracja.KorespondencjaUprawnieniaWg == Base.Enum.Administracja.KorespondencjaUprawnieniaWg.Uprawnień.ToString())
                     {
                         Administracja.Rights rights = new Administracja.Rights(Operator);
                         if (rights.IsAvailable("[Z] Widzi kor. założoną przez dział"))
@@ -222,7 +222,7 @@ namespace Sekretariat.Korespondencja
                 }  //for sekretariat
                 else
                 {
-                    if (konfiguracja.UmowyUprawnieniaWg == Base.Enum.Administracja.UmowyUprawnieniaWg.Dzial.ToString())
+                    if (konfiguracja.KorespondencjaUprawnieniaWg == Base.Enum.Administracja.KorespondencjaUprawnieniaWg.Uprawnień.ToString())
                     {
                         Administracja.Rights rights = new Administracja.Rights(Operator);
                         if (rights.IsAvailable("[Z] Widzi kor. założoną przez dział"))
@@ -414,12 +414,12 @@ namespace Sekretariat.Korespondencja
             }
         }//oznacz jako ow.
         /// <summary>
-        /// Returns the dictionary entries of type Status as a new list. Changing the list does not
+        /// Returns the dictionary entries of type StatusDodatkowy as a new list. Changing the list does not
         /// touch the context's table.
         /// </summary>
         public List<Slowniki> GetDodatkoweStatusy()
         {
-            var i = new List<Slowniki>(dc.Slownikis.Where(w => w.Typ == Base.Enum.Slowniki.SlownikTyp.Status.ToString()));
+            var i = new List<Slowniki>(dc.Slownikis.Where(w => w.Typ == Base.Enum.Slowniki.SlownikTyp.StatusDodatkowy.ToString()));
             return new List<Slowniki>(i.ToList());
         }
         #region Importowanie załączników

@@ -2,7 +2,6 @@ using Sekretariat.Administracja;
 using Sekretariat.Base;
 using Sekretariat.Base.DataBase;
 using Sekretariat.Base.Enum.Administracja;
-using Sekretariat.Base.Enum.Tworzenie;
 using System;
 using System.Collections.Generic;
 using System.Data.Linq;
@@ -242,11 +241,11 @@ namespace Sekretariat.Korespondencja
                 korespondencja.Maska = nrdokumentu.GetMaska(konfiguracja.NumeracjaMaskaOtrzymana, Convert.ToChar(konfiguracja.SeparatorOtrzymana), TypEwidencji.Otrzymana, korespondencja.DataWprowadzenia.Value.Date, ope,RodzajDokumentu,korespondencja.Spolka);
                 korespondencja.Numer = nrdokumentu.GetNumer(korespondencja.Maska, TypEwidencji.Otrzymana);
                 korespondencja.NumerPelny = nrdokumentu.GetNumerPelny(korespondencja.Maska, Convert.ToChar(konfiguracja.SeparatorOtrzymana), TypEwidencji.Otrzymana, korespondencja.DataWprowadzenia.Value.Date);
-                zmiany.DodajNowaZmiane(ZmianyNaObiekcie.Dodanie, "Nowa korespondencja status:" + korespondencja.Status, korespondencja.GUID.Value);
+                zmiany.DodajNowaZmiane(ZmianyNaObiekcie.Wprowadzona, "Nowa korespondencja status:" + korespondencja.Status, korespondencja.GUID.Value);
             }
             else
             {
-                zmiany.DodajNowaZmiane(ZmianyNaObiekcie.Dodanie, "Edycja korespondencji status:" + korespondencja.Status, korespondencja.GUID.Value);
+                zmiany.DodajNowaZmiane(ZmianyNaObiekcie.Wprowadzona, "Edycja korespondencji status:" + korespondencja.Status, korespondencja.GUID.Value);
                 // The modified members are only written to the console and have no effect on what
                 // is saved.
                 var modifiedMembersz = dc.Otrzymanas.GetModifiedMembers(korespondencja);

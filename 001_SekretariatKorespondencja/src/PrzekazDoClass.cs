@@ -7,6 +7,14 @@ using System.Linq;
 namespace Sekretariat.Korespondencja
 {
     /// <summary>
+    /// Rodzaj adresata przekazania: dział albo operator.
+    /// </summary>
+    public enum PrzekazTyp
+    {
+        Dzial, Operator
+    }
+
+    /// <summary>
     /// <para>Use: Klasa do zarządzania przekazaniami</para>
     /// </summary>
     public class PrzekazDoClass

@@ -70,7 +70,7 @@ namespace Sekretariat.Korespondencja
 		public WyslanaItem(Wyslana kore, Operatorzy ope)
 		{
 			dc = new BazaDataContext();
-			zmiany = new ZmianyObiektowClass(TypEwidencji.Korespondencja_wychodzaca, ope);
+			zmiany = new ZmianyObiektowClass(TypEwidencji.Wyslana, ope);
 			this.ope = ope;
 			if (kore == null) Nowa(); else Edycja(kore);
 			// The change history is read only when the entry has a GUID; new entries always get
@@ -87,7 +87,7 @@ namespace Sekretariat.Korespondencja
 		public WyslanaItem(int Korespondencja, Operatorzy ope)
 		{
 			dc = new BazaDataContext();
-			zmiany = new ZmianyObiektowClass(TypEwidencji.Korespondencja_wychodzaca, ope);
+			zmiany = new ZmianyObiektowClass(TypEwidencji.Wyslana, ope);
 			this.ope = ope;
 			var kore = dc.Wyslanas.Where(w => w.Id == Korespondencja).FirstOrDefault();
 			if (kore == null) Nowa(); else Edycja(kore);
@@ -163,11 +163,11 @@ namespace Sekretariat.Korespondencja
 			// The mask is rebuilt from the entry date, operator, document kind and company before
 			// the full number is built from it, so the number always follows the current
 			// configuration.
-			korespondencja.Maska = nrdokumentu.ZmianaNumeracjiNowaMaska(konfiguracja.NumeracjaMaskaWysłana, Convert.ToChar(konfiguracja.SeparatorWysłana), TypEwidencji.Korespondencja_wychodzaca, korespondencja.DataWprowadzenia.Value.Date, ope, this.RodzajDokumentu, korespondencja.Spolka);
-			string nrNowy = nrdokumentu.ZmianaNumeracjiNowyNrPelny(korespondencja.Maska, Convert.ToChar(konfiguracja.SeparatorWysłana), TypEwidencji.Korespondencja_wychodzaca, korespondencja.DataWprowadzenia.Value.Date, NowyNumer);
+			korespondencja.Maska = nrdokumentu.ZmianaNumeracjiNowaMaska(konfiguracja.NumeracjaMaskaWysłana, Convert.ToChar(konfiguracja.SeparatorWysłana), TypEwidencji.Wyslana, korespondencja.DataWprowadzenia.Value.Date, ope, this.RodzajDokumentu, korespondencja.Spolka);
+			string nrNowy = nrdokumentu.ZmianaNumeracjiNowyNrPelny(korespondencja.Maska, Convert.ToChar(konfiguracja.SeparatorWysłana), TypEwidencji.Wyslana, korespondencja.DataWprowadzenia.Value.Date, NowyNumer);
 			// Throws before any field is changed, so a duplicate number leaves the entry
 			// untouched.
-			if (nrdokumentu.IstniejeNumer(nrNowy, TypEwidencji.Korespondencja_wychodzaca)) throw new InfoException("Numer " + nrNowy + " istnieje już w bazie.");
+			if (nrdokumentu.IstniejeNumer(nrNowy, TypEwidencji.Wyslana)) throw new InfoException("Numer " + nrNowy + " istnieje już w bazie.");
 			korespondencja.NumerPelny = nrNowy;
 			korespondencja.Numer = NowyNumer;
 		}
@@ -182,14 +182,14 @@ namespace Sekretariat.Korespondencja
 			{
 				// Numbering happens only on first save (Id 0); the mask, number and full number
 				// are computed from DataWprowadzenia, which must therefore be set before Save.
-				korespondencja.Maska = nrdokumentu.GetMaska(konfiguracja.NumeracjaMaskaWysłana, Convert.ToChar(konfiguracja.SeparatorWysłana), TypEwidencji.Korespondencja_wychodzaca, korespondencja.DataWprowadzenia.Value.Date, ope, this.RodzajDokumentu, korespondencja.Spolka);
-				korespondencja.Numer = nrdokumentu.GetNumer(korespondencja.Maska, TypEwidencji.Korespondencja_wychodzaca);
-				korespondencja.NumerPelny = nrdokumentu.GetNumerPelny(korespondencja.Maska, Convert.ToChar(konfiguracja.SeparatorWysłana), TypEwidencji.Korespondencja_wychodzaca, korespondencja.DataWprowadzenia.Value.Date);
-				zmiany.DodajNowaZmiane(ZmianyNaObiekcie.Dodano, "Nowa korespondencja status:" + korespondencja.Status, korespondencja.GUID.Value);
+				korespondencja.Maska = nrdokumentu.GetMaska(konfiguracja.NumeracjaMaskaWysłana, Convert.ToChar(konfiguracja.SeparatorWysłana), TypEwidencji.Wyslana, korespondencja.DataWprowadzenia.Value.Date, ope, this.RodzajDokumentu, korespondencja.Spolka);
+				korespondencja.Numer = nrdokumentu.GetNumer(korespondencja.Maska, TypEwidencji.Wyslana);
+				korespondencja.NumerPelny = nrdokumentu.GetNumerPelny(korespondencja.Maska, Convert.ToChar(konfiguracja.SeparatorWysłana), TypEwidencji.Wyslana, korespondencja.DataWprowadzenia.Value.Date);
+				zmiany.DodajNowaZmiane(ZmianyNaObiekcie.Wprowadzona, "Nowa korespondencja status:" + korespondencja.Status, korespondencja.GUID.Value);
 			}
 			else
 			{
-				zmiany.DodajNowaZmiane(ZmianyNaObiekcie.Dodano, "Edycja korespondencji status:" + korespondencja.Status, korespondencja.GUID.Value);
+				zmiany.DodajNowaZmiane(ZmianyNaObiekcie.Wprowadzona, "Edycja korespondencji status:" + korespondencja.Status, korespondencja.GUID.Value);
 			}
 			//Zapis ogólny
 			zmiany.Save();
@@ -216,7 +216,7 @@ namespace Sekretariat.Korespondencja
 				});
 			}
 			//Dodanie z bazy danych z sekretariatu
-			foreach (var pobrany in dc.Przekazanos.Where(w => w.Dokument == korespondencja.Id && w.Typ == TypEwidencji.Korespondencja_wychodzaca.ToString()).ToList())
+			foreach (var pobrany in dc.Przekazanos.Where(w => w.Dokument == korespondencja.Id && w.Typ == TypEwidencji.Wyslana.ToString()).ToList())
 			{
 				// Rows read from the database are flagged as non-department so later removal can
 				// queue them for deletion.
@@ -274,7 +274,7 @@ namespace Sekretariat.Korespondencja
 				Operatorzy Operator = (Operatorzy)Obiekt;
 				przekazano.Operator = Operator.ID;
 			}
-			przekazano.Typ = TypEwidencji.Korespondencja_wychodzaca.ToString();
+			przekazano.Typ = TypEwidencji.Wyslana.ToString();
 			_przekazanoList.Add(przekazano);
 		}
 
@@ -285,7 +285,7 @@ namespace Sekretariat.Korespondencja
 			var przekazanonowy = new Przekazano();
 			przekazanonowy.Grupa = przekazano.Grupa;
 			przekazanonowy.Operator = przekazano.Operator;
-			przekazanonowy.Typ = TypEwidencji.Korespondencja_wychodzaca.ToString();
+			przekazanonowy.Typ = TypEwidencji.Wyslana.ToString();
 			_przekazanoList.Add(przekazanonowy);
 		}
 
@@ -297,7 +297,7 @@ namespace Sekretariat.Korespondencja
 			try
 			{
 				TrescMail tresc = new TrescMail();
-				KorespondencjaData kore = korespondencja;
+				KorespondencjaData kore = (KorespondencjaData)korespondencja;
 				// 26.03.2018 - Jeżeli użytkownik o to poprosi wysłać jeden email do wszystkich kontrahentów - na podstawie
 				//informacji z : Metody do usunięcia duplikatów w emailach i wysłania na jeden zbiorczy email
 				if (!konfiguracja.PojedynczyEmail)
@@ -335,7 +335,7 @@ namespace Sekretariat.Korespondencja
 		public void WyslijEmailDoKontrahenta()
 		{
 			TrescMail tresc = new TrescMail();
-			KorespondencjaData kore = korespondencja;
+			KorespondencjaData kore = (KorespondencjaData)korespondencja;
 			foreach (var email in Mail.GetAdresyKorespondencjiWysylanejKontrahent(this.dc, kore))
 			{
 				// The operator's own address is passed where the other method passes the copy
@@ -346,7 +346,7 @@ namespace Sekretariat.Korespondencja
 				konfiguracja.PowiadomieniaOdpowiedzDo);
 			}
 			//Dodanie zmiany obiektu do zmian
-			zmiany.DodajNowaZmiane(ZmianyNaObiekcie.Wyslano, "Wysłano korespondencję do kontrahenta emailem", korespondencja.GUID.Value);
+			zmiany.DodajNowaZmiane(ZmianyNaObiekcie.Wysłana, "Wysłano korespondencję do kontrahenta emailem", korespondencja.GUID.Value);
 			zmiany.Save();
 			// Save afterwards adds a second history line ("Edycja") besides the "Wyslano" one
 			// recorded here.

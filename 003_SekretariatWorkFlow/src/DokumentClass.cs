@@ -4,7 +4,7 @@ using System.Linq;
 using Sekretariat.Base.DataBase;
 using Sekretariat.Base;
 using Sekretariat.Administracja;
-using Sekretariat.Slowniki;
+using Sekretariat.Słowniki;
 
 namespace Sekretariat.WorkFlow
 {

@@ -56,7 +56,7 @@ namespace Sekretariat.WorkFlow
             { 
                 // The three checks are separate ifs, not else-ifs. They act as a switch only
                 // because the WidokDokumentow names differ from each other.
-                if (widok == WidokDokumentow.DokZalegle.ToString())
+                if (widok == WidokDokumentow.DoOpisania.ToString())
             {
                 // The LEFT OUTER JOIN to ObiegDokumentow can give one row per routing entry. GROUP
                 // BY over every selected column folds them into one row per document. The date
@@ -77,7 +77,7 @@ namespace Sekretariat.WorkFlow
                 p = new object[] { _pracownik.Opert.ID, okres.From.Date.ToString("yyyy-MM-dd"), okres.To.Date.ToString("yyyy-MM-dd") };
             }
 
-                if (widok ==WidokDokumentow.DokOpisane.ToString()  )
+                if (widok ==WidokDokumentow.Opisane.ToString()  )
             {
                 s = "SET DATEFORMAT ymd " +
                                                 "SELECT     Dokumenty.Id, Dokumenty.Guid, Dokumenty.DataWystawienia,  Dokumenty.DataWprowadzenia, Dokumenty.Numer, \r\n" +
@@ -90,7 +90,7 @@ namespace Sekretariat.WorkFlow
                     ")   GROUP BY Dokumenty.Id, Dokumenty.Guid, Dokumenty.DataWystawienia,  Dokumenty.DataWprowadzenia, Dokumenty.Numer, \r\n                      Dokumenty.SygnaturaCzasu, Dokumenty.NumerPelny, DefinicjeDokumentow.Symbol + '-' + DefinicjeDokumentow.Nazwa, dbo.Podmiot(Dokumenty.Id), \r\n                      dbo.StatusDokumentu(Dokumenty.Status),Dokumenty.ArchiwizacjaTyp,Dokumenty.Temat\r\n                  HAVING  (Dokumenty.DataWprowadzenia BETWEEN CONVERT(DATETIME, {1}, 102) AND CONVERT(DATETIME, {2}, 102))";
                 p = new object[] { _pracownik.Opert.ID, okres.From.Date.ToString("yyyy-MM-dd"), okres.To.Date.ToString("yyyy-MM-dd") };
             }
-                if (widok ==WidokDokumentow.WszystkieDokumenty.ToString()  )
+                if (widok ==WidokDokumentow.Wszystkie.ToString()  )
             {
                 // Here {0} is used twice: a document shows if it was routed to the employee or was
                 // created by them. Because of the OR, a document the employee created but never

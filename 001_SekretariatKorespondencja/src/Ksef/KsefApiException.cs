@@ -15,7 +15,7 @@ namespace Sekretariat.Korespondencja.Ksef
     /// </summary>
     public class KsefApiException : Exception
     {
-        public KsefApiException(int statusHttp, int? kod, string opis, string szczegoly, int? retryAfterSekund)
+        public KsefApiException(int statusHttp, int? kod, string opis, string szczegoly = null, int? retryAfterSekund = null)
             : base(Zloz(statusHttp, kod, opis, szczegoly))
         {
             StatusHttp = statusHttp;

@@ -534,7 +534,7 @@ namespace Sekretariat.Korespondencja.Ksef
 				{
 					// Pooling is off so the probe opens a new physical connection instead of
 					// reusing a pooled one.
-					SqlConnectionStringBuilder polaczenie = new SqlConnectionStringBuilder(new Conf().Polaczenie()) { Pooling = false };
+					SqlConnectionStringBuilder polaczenie = new SqlConnectionStringBuilder(new Sekretariat.Base.Conf().Polaczenie()) { Pooling = false };
 					using (SqlConnection polaczenieSql = new SqlConnection(polaczenie.ConnectionString))
 					using (SqlCommand proba = new SqlCommand("SELECT 1", polaczenieSql))
 					{
@@ -1133,18 +1133,5 @@ WHERE z.Nazwa LIKE '%-%-%-%.xml'
 				_cel.Report(wartosc);
 			}
 		}
-	}
-
-	/// <summary>Blad okna eksportu: ponowne pobranie tego samego przedzialu moze sie powiesc (klucz, niezgodny skrot, uszkodzona paczka, blad importu).</summary>
-	internal sealed class KsefBladOknaException : Exception
-	{
-		public KsefBladOknaException(string message) : base(message) { }
-		public KsefBladOknaException(string message, Exception inner) : base(message, inner) { }
-	}
-
-	/// <summary>Blad plikow tymczasowych (dostep, zapis, tworzenie katalogu) - problem lokalny, zglaszany osobnym komunikatem skrzynki.</summary>
-	internal sealed class KsefPlikiTymczasoweException : Exception
-	{
-		public KsefPlikiTymczasoweException(string message, Exception inner) : base(message, inner) { }
 	}
 }
