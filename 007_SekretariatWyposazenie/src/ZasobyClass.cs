@@ -391,11 +391,11 @@ FROM         Slowniki RIGHT OUTER JOIN
                 _zasob.Maska = _nrdokumentu.GetMaska( _konfiguracja.ZasobyMaska, Convert.ToChar( _konfiguracja.ZasobySeparator ), TypEwidencji.Zasoby, _zasob.Data.Value.Date, _pracownik, _zasob.Typ, "" );
                 _zasob.Numer = _nrdokumentu.GetNumer( _zasob.Maska, TypEwidencji.Zasoby );
                 _zasob.NumerPelny = _nrdokumentu.GetNumerPelny( _zasob.Maska, Convert.ToChar( _konfiguracja.ZasobySeparator ), TypEwidencji.Zasoby, _zasob.Data.Value.Date );
-                _zmiany.DodajNowaZmiane( ZmianyNaObiekcie.NowyObiekt, "Nowy zasób", _zasob.Guid.Value );
+                _zmiany.DodajNowaZmiane( ZmianyNaObiekcie.Wprowadzona, "Nowy zasób", _zasob.Guid.Value );
             }
             else
             {
-                _zmiany.DodajNowaZmiane( ZmianyNaObiekcie.EdycjaObiektu, "Edycja zasobu", _zasob.Guid.Value );
+                _zmiany.DodajNowaZmiane( ZmianyNaObiekcie.Zmiana, "Edycja zasobu", _zasob.Guid.Value );
             }
 
             _zmiany.Save();

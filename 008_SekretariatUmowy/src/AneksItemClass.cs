@@ -25,7 +25,7 @@ namespace Sekretariat.Umowy {
             // dereferences _aneks.Guid.Value; an annex id missing from the database leaves _aneks
             // null and the next line throws.
             Edycja(aneks);
-            _zmiany = new Base.ZmianyObiektowClass(TypEwidencji.Aneks, Pracownik);
+            _zmiany = new Base.ZmianyObiektowClass(TypEwidencji.Aneksy, Pracownik);
             ListaZmian = _zmiany.GetZmianyObiektu(_aneks.Guid.Value).ToList();
         }
 
@@ -38,7 +38,7 @@ namespace Sekretariat.Umowy {
                 Nowa(umowa);
             else
                 Edycja(aneks);
-            _zmiany = new Base.ZmianyObiektowClass(TypEwidencji.Aneks, Pracownik);
+            _zmiany = new Base.ZmianyObiektowClass(TypEwidencji.Aneksy, Pracownik);
             ListaZmian = _zmiany.GetZmianyObiektu(_aneks.Guid.Value).ToList();
         }
 
@@ -114,9 +114,9 @@ namespace Sekretariat.Umowy {
         /// a rejected number leaves Numer and NumerPelny unchanged. Requires Data to be set.
         /// </summary>
         public void ZmianaNumeracji(int NowyNumer) {
-            _aneks.Maska = _nrdokumentu.ZmianaNumeracjiNowaMaska(_konfiguracja.AneksyMaska, Convert.ToChar(_konfiguracja.AneksySeparator), TypEwidencji.Aneks, _aneks.Data.Value, _pracownik, "", "");
-            string nr = _nrdokumentu.ZmianaNumeracjiNowyNrPelny(_aneks.Maska, Convert.ToChar(_konfiguracja.AneksySeparator), TypEwidencji.Aneks, _aneks.Data.Value.Date, NowyNumer);
-            if (_nrdokumentu.IstniejeNumer(nr, TypEwidencji.Aneks))
+            _aneks.Maska = _nrdokumentu.ZmianaNumeracjiNowaMaska(_konfiguracja.AneksyMaska, Convert.ToChar(_konfiguracja.AneksySeparator), TypEwidencji.Aneksy, _aneks.Data.Value, _pracownik, "", "");
+            string nr = _nrdokumentu.ZmianaNumeracjiNowyNrPelny(_aneks.Maska, Convert.ToChar(_konfiguracja.AneksySeparator), TypEwidencji.Aneksy, _aneks.Data.Value.Date, NowyNumer);
+            if (_nrdokumentu.IstniejeNumer(nr, TypEwidencji.Aneksy))
                 throw new InfoException("Numer " + nr + " istnieje już w bazie.");
             _aneks.NumerPelny = nr;
             _aneks.Numer = NowyNumer;
@@ -128,13 +128,13 @@ namespace Sekretariat.Umowy {
         /// </summary>
         public void Save() {
             if (_aneks.Id == 0) {
-                _aneks.Maska = _nrdokumentu.GetMaska(_konfiguracja.AneksyMaska, Convert.ToChar(_konfiguracja.AneksySeparator), Base.Enum.Administracja.TypEwidencji.Aneks, _aneks.Data.Value.Date, _pracownik, "", "");
-                _aneks.Numer = _nrdokumentu.GetNumer(_aneks.Maska, Base.Enum.Administracja.TypEwidencji.Aneks);
-                _aneks.NumerPelny = _nrdokumentu.GetNumerPelny(_aneks.Maska, Convert.ToChar(_konfiguracja.AneksySeparator), Base.Enum.Administracja.TypEwidencji.Aneks, _aneks.Data.Value.Date);
-                _zmiany.DodajNowaZmiane(Base.DataBase.ZmianyNaObiekcie.New, "Nowy aneks", _aneks.Guid.Value);
+                _aneks.Maska = _nrdokumentu.GetMaska(_konfiguracja.AneksyMaska, Convert.ToChar(_konfiguracja.AneksySeparator), Base.Enum.Administracja.TypEwidencji.Aneksy, _aneks.Data.Value.Date, _pracownik, "", "");
+                _aneks.Numer = _nrdokumentu.GetNumer(_aneks.Maska, Base.Enum.Administracja.TypEwidencji.Aneksy);
+                _aneks.NumerPelny = _nrdokumentu.GetNumerPelny(_aneks.Maska, Convert.ToChar(_konfiguracja.AneksySeparator), Base.Enum.Administracja.TypEwidencji.Aneksy, _aneks.Data.Value.Date);
+                _zmiany.DodajNowaZmiane(Base.DataBase.ZmianyNaObiekcie.Wprowadzona, "Nowy aneks", _aneks.Guid.Value);
             }
             else {
-                _zmiany.DodajNowaZmiane(Base.DataBase.ZmianyNaObiekcie.Edit, "Edycja aneksu", _aneks.Guid.Value);
+                _zmiany.DodajNowaZmiane(Base.DataBase.ZmianyNaObiekcie.Zmiana, "Edycja aneksu", _aneks.Guid.Value);
             }
             // The change record is saved before the annex is submitted, so a failing SubmitChanges
             // still leaves the history entry written.

@@ -126,9 +126,9 @@ namespace Sekretariat.Umowy
         public void WczytajAneksyOperatora(int IdOperatora)
         {
             string query = "";
-            // Under the Operator rule, access comes from UmowyPrawa rows for the contract itself
+            // Under the Uprawnień rule, access comes from UmowyPrawa rows for the contract itself
             // with dostepna=1.
-            if (konfiguracja.UmowyUprawnieniaWg == Sekretariat.Base.Enum.Administracja.UmowyUprawnieniaWg.Operator.ToString())
+            if (konfiguracja.UmowyUprawnieniaWg == Sekretariat.Base.Enum.Administracja.UmowyUprawnieniaWg.Uprawnień.ToString())
                query = @"Select UmowaAneksy.Id as Id,UmowaAneksy.Guid, UmowaAneksy.Numer, UmowaAneksy.NumerPelny, UmowaAneksy.Maska, UmowaAneksy.Data, UmowaAneksy.Pracownik as PracownikId, 
                       UmowaAneksy.Przedmiot, UmowaAneksy.OkresOd, UmowaAneksy.OkresDo, UmowaAneksy.Wartosc, UmowaAneksy.Uwagi, 
                         dbo.AneksPodmiot(UmowaAneksy.Id) as Podmiot,UmowaAneksy.Archiwalna,UmowaAneksy.MPK, UmowaAneksy.Rejon, UmowaAneksy.Wojewodztwo, UmowaAneksy.Miasto, UmowaAneksy.OkresWypowiedzenia,
@@ -156,7 +156,7 @@ namespace Sekretariat.Umowy
         public void WczytajAneksyOperatora(int IdOperatora, int MiesiacOd, int MiesiacDo, int RokOd, int RokDo)
         {
             var query = "";
-            if (konfiguracja.UmowyUprawnieniaWg == Sekretariat.Base.Enum.Administracja.UmowyUprawnieniaWg.Operator.ToString())
+            if (konfiguracja.UmowyUprawnieniaWg == Sekretariat.Base.Enum.Administracja.UmowyUprawnieniaWg.Uprawnień.ToString())
             {
                 query = @"Select UmowaAneksy.Id as Id,UmowaAneksy.Guid, UmowaAneksy.Numer, UmowaAneksy.NumerPelny, UmowaAneksy.Maska, UmowaAneksy.Data, UmowaAneksy.Pracownik as PracownikId, 
                       UmowaAneksy.Przedmiot, UmowaAneksy.OkresOd, UmowaAneksy.OkresDo, UmowaAneksy.Wartosc, UmowaAneksy.Uwagi, 
@@ -189,7 +189,7 @@ namespace Sekretariat.Umowy
             var query = "";
             // Both branches must keep the same column list, because AneksDate is filled by column
             // name.
-            if (konfiguracja.UmowyUprawnieniaWg == Sekretariat.Base.Enum.Administracja.UmowyUprawnieniaWg.Operator.ToString())
+            if (konfiguracja.UmowyUprawnieniaWg == Sekretariat.Base.Enum.Administracja.UmowyUprawnieniaWg.Uprawnień.ToString())
             {
                 query = "SET DATEFORMAT ymd" + @"	Select UmowaAneksy.Id as Id,UmowaAneksy.Guid, UmowaAneksy.Numer, UmowaAneksy.NumerPelny, UmowaAneksy.Maska, UmowaAneksy.Data, UmowaAneksy.Pracownik as PracownikId, 
                       UmowaAneksy.Przedmiot, UmowaAneksy.OkresOd, UmowaAneksy.OkresDo, UmowaAneksy.Wartosc, UmowaAneksy.Uwagi, 

@@ -98,7 +98,7 @@ namespace Sekretariat.Umowy
             // The configuration decides how visibility is checked: by per-contract rows in
             // UmowyPrawa, or otherwise by the operator's rights to the contract's Sprawa. A
             // contract with a null Sprawa never matches the IN test in the second mode.
-            if (konfiguracja.UmowyUprawnieniaWg == UmowyUprawnieniaWg.Umowy.ToString())
+            if (konfiguracja.UmowyUprawnieniaWg == UmowyUprawnieniaWg.Uprawnień.ToString())
             {
                 // The INNER JOIN on UmowyPrawa keeps only contracts that have a rights row for
                 // this operator with dostepna=1.
@@ -120,7 +120,7 @@ namespace Sekretariat.Umowy
         public void WczytajUmowyOperatora(int IdOperatora, int MiesiacOd, int MiesiacDo, int RokOd, int RokDo)
         {
             var sqlCommand = "";
-            if (konfiguracja.UmowyUprawnieniaWg == UmowyUprawnieniaWg.Umowy.ToString())
+            if (konfiguracja.UmowyUprawnieniaWg == UmowyUprawnieniaWg.Uprawnień.ToString())
             sqlCommand = "SET DATEFORMAT ymd SELECT     Umowa.Id, Umowa.Guid, Umowa.Rodzaj, Umowa.Numer, Umowa.NumerPelny, Umowa.Maska, Umowa.Data, Umowa.Pracownik AS PracownikId, Umowa.Przedmiot, \r\n                      Umowa.OkresOd, Umowa.OkresDo, Umowa.Wartosc, Umowa.Uwagi, Slowniki.Nazwa AS RodzajNazwa, dbo.UmowaPodmiot(Umowa.Id) AS Podmiot, \r\n                      Umowa.Archiwalna, Umowa.MPK, Umowa.Rejon, Umowa.Wojewodztwo, Umowa.Miasto, Umowa.OkresWypowiedzenia, \r\n                      Umowa.Kontrahent AS KontrahentId, Umowa.Waloryzacja, Umowa.DataWaloryzacji, Umowa.NrUmowyDodatkowy, Umowa.Spolka,Sprawa.Nazwa as Sprawa,\r\n(SELECT isnull(Stuff((SELECT N', ' + imienazwisko from dbo.UmowaOsobyKontaktowe as kon where kon.Umowa=Umowa.Id FOR XML PATH(''),TYPE) .value('text()[1]','nvarchar(max)'),1,2,N''),'')) as OsobyKontaktowe,\r\n(Select  cast(count(Id) as bit) from dbo.UmowaAneksy where dbo.UmowaAneksy.Umowa=Umowa.Id) as IsAneksy,\r\n(Select cast(count(Id) as bit) from dbo.UmowaRachunki where dbo.UmowaRachunki.Umowa=Umowa.Id) as IsRachunki\r\nFROM         Umowa INNER JOIN\r\n                      UmowyPrawa ON Umowa.Id = UmowyPrawa.Umowa LEFT OUTER JOIN\r\n                      Slowniki ON Umowa.Rodzaj = Slowniki.Id LEFT OUTER JOIN\r\n                      Slowniki AS sprawa ON Umowa.Sprawa = sprawa.Id\r\n"
                 + "  where (Umowa.Data BETWEEN {0} AND {1}) and \r\n"
                 + "UmowyPrawa.dostepna=1 and UmowyPrawa.Operator ={2}";
@@ -137,7 +137,7 @@ namespace Sekretariat.Umowy
         public void WczytajUmowyOperatora(int IdOperatora, DateTime okresOd, DateTime okresDo)
         {
             var sqlCommand = "";
-            if (konfiguracja.UmowyUprawnieniaWg == UmowyUprawnieniaWg.Umowy.ToString())
+            if (konfiguracja.UmowyUprawnieniaWg == UmowyUprawnieniaWg.Uprawnień.ToString())
                 sqlCommand = "SET DATEFORMAT ymd SELECT     Umowa.Id, Umowa.Guid, Umowa.Rodzaj, Umowa.Numer, Umowa.NumerPelny, Umowa.Maska, Umowa.Data, Umowa.Pracownik AS PracownikId, Umowa.Przedmiot, \r\n                      Umowa.OkresOd, Umowa.OkresDo, Umowa.Wartosc, Umowa.Uwagi, Slowniki.Nazwa AS RodzajNazwa, dbo.UmowaPodmiot(Umowa.Id) AS Podmiot, \r\n                      Umowa.Archiwalna, Umowa.MPK, Umowa.Rejon, Umowa.Wojewodztwo, Umowa.Miasto, Umowa.OkresWypowiedzenia, \r\n                      Umowa.Kontrahent AS KontrahentId, Umowa.Waloryzacja, Umowa.DataWaloryzacji, Umowa.NrUmowyDodatkowy, Umowa.Spolka,Sprawa.Nazwa as Sprawa, Kontrahenci.Nip AS KontrahentNip, Kontrahenci.Pesel AS KontrahentPesel,\r\n(SELECT isnull(Stuff((SELECT N', ' + imienazwisko from dbo.UmowaOsobyKontaktowe as kon where kon.Umowa=Umowa.Id FOR XML PATH(''),TYPE) .value('text()[1]','nvarchar(max)'),1,2,N''),'')) as OsobyKontaktowe,\r\n(Select  cast(count(Id) as bit) from dbo.UmowaAneksy where dbo.UmowaAneksy.Umowa=Umowa.Id) as IsAneksy,\r\n(Select cast(count(Id) as bit) from dbo.UmowaRachunki where dbo.UmowaRachunki.Umowa=Umowa.Id) as IsRachunki\r\nFROM         Umowa INNER JOIN\r\n                      UmowyPrawa ON Umowa.Id = UmowyPrawa.Umowa LEFT OUTER JOIN\r\n                      Slowniki ON Umowa.Rodzaj = Slowniki.Id LEFT OUTER JOIN\r\n                      Slowniki AS sprawa ON Umowa.Sprawa = sprawa.Id LEFT OUTER JOIN Kontrahenci ON Umowa.Kontrahent = Kontrahenci.Id\r\n"
                 + "  where (Umowa.Data BETWEEN {0} AND {1}) and \r\n"
                 + "UmowyPrawa.dostepna=1 and UmowyPrawa.Operator ={2}";
@@ -172,7 +172,7 @@ namespace Sekretariat.Umowy
             string sqlCommand = "";
             // Must use the same rights mode as the main list so the ending list shows only
             // contracts the operator may see.
-            if (konfiguracja.UmowyUprawnieniaWg == UmowyUprawnieniaWg.Umowy.ToString())
+            if (konfiguracja.UmowyUprawnieniaWg == UmowyUprawnieniaWg.Uprawnień.ToString())
             {
                 // This variant is ordered by the rights row id, the other by contract id, so the
                 // two modes can list the same contracts in a different order.

@@ -165,7 +165,7 @@ namespace Sekretariat.Umowy
             {
                 Edycja(Umowa);
             }
-            _zmiany = new ZmianyObiektowClass(TypEwidencji.Umowa, Pracownik);
+            _zmiany = new ZmianyObiektowClass(TypEwidencji.Umowy, Pracownik);
             ListaZmian =
                 new List<ZmianyObiektow>(_zmiany.GetZmianyObiektu(_umowa.Guid.Value));
             GetUprawnienia();
@@ -181,7 +181,7 @@ namespace Sekretariat.Umowy
             _pracownik = Pracownik;
             Nowa();
             Kontynuacja(zrodlowa);
-            _zmiany = new ZmianyObiektowClass(TypEwidencji.Umowa, Pracownik);
+            _zmiany = new ZmianyObiektowClass(TypEwidencji.Umowy, Pracownik);
             ListaZmian =
                 new List<ZmianyObiektow>(_zmiany.GetZmianyObiektu(_umowa.Guid.Value));
             GetUprawnienia(zrodlowa);
@@ -252,11 +252,11 @@ namespace Sekretariat.Umowy
         public void ZmianaNumeracji(int NowyNumer)
         {
             _umowa.Maska = _nrdokumentu.ZmianaNumeracjiNowaMaska
-                (_konfiguracja.MaskaUmowy, Convert.ToChar(_konfiguracja.SeparatorUmow), TypEwidencji.Umowa, _umowa.Data.Value, _pracownik, _rodzaj.ValueXlm, _umowa.Spolka);
+                (_konfiguracja.MaskaUmowy, Convert.ToChar(_konfiguracja.SeparatorUmow), TypEwidencji.Umowy, _umowa.Data.Value, _pracownik, _rodzaj.ValueXlm, _umowa.Spolka);
             string nowyNumerPelny = _nrdokumentu.ZmianaNumeracjiNowyNrPelny
-                (_umowa.Maska, Convert.ToChar(_konfiguracja.SeparatorUmow), TypEwidencji.Umowa, _umowa.Data.Value.Date,
+                (_umowa.Maska, Convert.ToChar(_konfiguracja.SeparatorUmow), TypEwidencji.Umowy, _umowa.Data.Value.Date,
                  NowyNumer);
-            if (_nrdokumentu.IstniejeNumer(nowyNumerPelny, TypEwidencji.Umowa))
+            if (_nrdokumentu.IstniejeNumer(nowyNumerPelny, TypEwidencji.Umowy))
                 throw new InfoException("Numer " + nowyNumerPelny + " istnieje już w bazie.");
             _umowa.NumerPelny = nowyNumerPelny;
             _umowa.Numer = NowyNumer;
@@ -265,7 +265,7 @@ namespace Sekretariat.Umowy
         public List<Slowniki> GetRodzaje()
         {
             List<Slowniki> rodzaje =
-                new List<Slowniki>(_dc.Slownikis.Where(w => w.Typ==Sekretariat.Base.Enum.Slowniki.SlownikTyp.RodzajUmowy.ToString()
+                new List<Slowniki>(_dc.Slownikis.Where(w => w.Typ==Sekretariat.Base.Enum.Slowniki.SlownikTyp.RodzajeUmow.ToString()
                     && w.Anulowany != true).
                     OrderBy(o => o.Nazwa).ToList());
             return rodzaje;
@@ -340,16 +340,16 @@ namespace Sekretariat.Umowy
             if (_umowa.Id == 0)
             {
                 _umowa.Maska = _nrdokumentu.GetMaska
-                    (_konfiguracja.MaskaUmowy, Convert.ToChar(_konfiguracja.SeparatorUmow), TypEwidencji.Umowa, _umowa.Data.Value.Date, _pracownik, _rodzaj.ValueXlm, _umowa.Spolka);
-                _umowa.Numer = _nrdokumentu.GetNumer(_umowa.Maska, TypEwidencji.Umowa);
+                    (_konfiguracja.MaskaUmowy, Convert.ToChar(_konfiguracja.SeparatorUmow), TypEwidencji.Umowy, _umowa.Data.Value.Date, _pracownik, _rodzaj.ValueXlm, _umowa.Spolka);
+                _umowa.Numer = _nrdokumentu.GetNumer(_umowa.Maska, TypEwidencji.Umowy);
                 _umowa.NumerPelny = _nrdokumentu.GetNumerPelny
-                    (_umowa.Maska, Convert.ToChar(_konfiguracja.SeparatorUmow), TypEwidencji.Umowa,
+                    (_umowa.Maska, Convert.ToChar(_konfiguracja.SeparatorUmow), TypEwidencji.Umowy,
                      _umowa.Data.Value.Date);
-                _zmiany.DodajNowaZmiane(ZmianyNaObiekcie.Nowy, "Nowa umowa", _umowa.Guid.Value);
+                _zmiany.DodajNowaZmiane(ZmianyNaObiekcie.Wprowadzona, "Nowa umowa", _umowa.Guid.Value);
             }
             else
             {
-                _zmiany.DodajNowaZmiane(ZmianyNaObiekcie.Edycja, "Edycja umowy", _umowa.Guid.Value);
+                _zmiany.DodajNowaZmiane(ZmianyNaObiekcie.Zmiana, "Edycja umowy", _umowa.Guid.Value);
 
             }
             foreach (UmowaOsobyKontaktowe osoba in _osobyKontaktowe)

@@ -64,11 +64,11 @@ namespace Sekretariat.Archiwum
             // handled stay archived and the rest are not touched.
             foreach (KorespondencjaData kor in Korespondencja)
             {
-                // With a type other than Otrzymanych or Wyslanych neither branch runs, so the
+                // With a type other than Otrzymana or Wyslana neither branch runs, so the
                 // document is created but never saved.
                 DokumentClass DokumentClass = new DokumentClass(Segregator, null);
                 //---
-                if (Typ == TypEwidencji.Otrzymanych)
+                if (Typ == TypEwidencji.Otrzymana)
                 {
                     Otrzymana OtrzymanaKorespondencja = dc.Otrzymanas.Where(w => w.Id == kor.Id).FirstOrDefault();
                     if (OtrzymanaKorespondencja == null) throw new ErrorException("Nie odnaleziono korespondencji w bazie");
@@ -89,12 +89,12 @@ namespace Sekretariat.Archiwum
                     // onto the correspondence row.
                     DokumentClass.Zapisz();
 
-                    OtrzymanaKorespondencja.ArchiwizacjaTyp = TypArchiwum.Dokument.ToString();
+                    OtrzymanaKorespondencja.ArchiwizacjaTyp = TypArchiwum.Segregator.ToString();
                     OtrzymanaKorespondencja.ArchiwizacjaTypId = Segregator.Id;
                     OtrzymanaKorespondencja.ArchiwizacjaDokumentId = DokumentClass.Dokument.Id;
                 }
                 //---
-                if (Typ == TypEwidencji.Wyslanych)
+                if (Typ == TypEwidencji.Wyslana)
                 {
                     Wyslana WyslanaKorespondencja = dc.Wyslanas.Where(w => w.Id == kor.Id).FirstOrDefault();
                     if (WyslanaKorespondencja == null) throw new ErrorException("Nie odnaleziono korespondencji w bazie");
@@ -108,7 +108,7 @@ namespace Sekretariat.Archiwum
                     if (WyslanaKorespondencja.ZalacznikiWyslanes.Count > 0) DodajZalaczniki(WyslanaKorespondencja.ZalacznikiWyslanes.ToList(), DokumentClass);
                     DokumentClass.Zapisz();
 
-                    WyslanaKorespondencja.ArchiwizacjaTyp = TypArchiwum.Dokument.ToString();
+                    WyslanaKorespondencja.ArchiwizacjaTyp = TypArchiwum.Segregator.ToString();
                     WyslanaKorespondencja.ArchiwizacjaTypId = Segregator.Id;
                     WyslanaKorespondencja.ArchiwizacjaDokumentId = DokumentClass.Dokument.Id;
                 }
@@ -131,7 +131,7 @@ namespace Sekretariat.Archiwum
             {
                 DokumentClass DokumentClass = new DokumentClass(Teczka, null);
                 //---
-                if (Typ == TypEwidencji.Otrzymanych)
+                if (Typ == TypEwidencji.Otrzymana)
                 {
                     Otrzymana OtrzymanaKorespondencja = dc.Otrzymanas.Where(w => w.Id == kor.Id).FirstOrDefault();
                     if (OtrzymanaKorespondencja == null) throw new ErrorException("Nie odnaleziono korespondencji w bazie");
@@ -151,7 +151,7 @@ namespace Sekretariat.Archiwum
                     OtrzymanaKorespondencja.ArchiwizacjaDokumentId = DokumentClass.Dokument.Id;
                 }
                 //---
-                if (Typ == TypEwidencji.Wyslanych)
+                if (Typ == TypEwidencji.Wyslana)
                 {
                     Wyslana WyslanaKorespondencja = dc.Wyslanas.Where(w => w.Id == kor.Id).FirstOrDefault();
                     if (WyslanaKorespondencja == null) throw new ErrorException("Nie odnaleziono korespondencji w bazie");

@@ -6,7 +6,6 @@ using System.Linq;
 using Sekretariat.Base.DataBase;
 using Sekretariat.Base.Enum;
 using Sekretariat.Administracja;
-using Sekretariat.WorkFlow;
 
 namespace Sekretariat.Archiwum
 {

@@ -56,7 +56,7 @@ namespace Sekretariat.Archiwum
 
         private Administracja.Konfiguracja konfiguracja;
 
-        private Conf conf = new Conf();
+        private Sekretariat.Base.Conf conf = new Sekretariat.Base.Conf();
 
         public DokumentClass(Segregatory segregator, DokumentSQL dok)
         {
@@ -194,7 +194,7 @@ namespace Sekretariat.Archiwum
 
         public List<Slowniki> GetRodzajeDokumentow()
         {
-            return new List<Slowniki>(dc.Slownikis.Where(w => w.Typ == Sekretariat.Base.Enum.Slowniki.SlownikTyp.Rodzaje.ToString()).OrderBy(o => o.Nazwa).ToList());
+            return new List<Slowniki>(dc.Slownikis.Where(w => w.Typ == Sekretariat.Base.Enum.Slowniki.SlownikTyp.RodzajeDokumentow.ToString()).OrderBy(o => o.Nazwa).ToList());
         }
 
         public List<Slowniki> GetDzialy()

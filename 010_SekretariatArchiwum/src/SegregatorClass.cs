@@ -36,7 +36,7 @@ namespace Sekretariat.Archiwum
 
         private Administracja.Konfiguracja konfiguracja;
 
-        private Conf conf = new Conf();
+        private Sekretariat.Base.Conf conf = new Sekretariat.Base.Conf();
 
         /// <summary>
         /// With a null binder no context or list is created, so every other instance member except
@@ -131,14 +131,15 @@ namespace Sekretariat.Archiwum
         }
 
         /// <summary>
-        /// Returns percent used and fills the two ref values in megabytes. With space counting off,
-        /// both are 2000 and the result is 0. With no size or a size of 0, the ref values are left
-        /// as passed in.
+        /// Returns percent used and fills the two out values in megabytes. With space counting off,
+        /// both are 2000 and the result is 0. With no size or a size of 0, the out values are 0.
         /// </summary>
-        public decimal ProcentZajetosci(ref decimal Wolnych, ref decimal WielkoscSegrgatora)
+        public decimal ProcentZajetosci(out decimal Wolnych, out decimal WielkoscSegrgatora)
         {
             decimal procent = 0;
             decimal iloscMB = 0;
+            Wolnych = 0;
+            WielkoscSegrgatora = 0;
 
             if (!konfiguracja.LiczenieMiejscaArchiwum)
             {

@@ -36,7 +36,7 @@ namespace Sekretariat.Archiwum
         }
         Konfiguracja konfiguracja;
 
-        Conf conf = new Conf();
+        Sekretariat.Base.Conf conf = new Sekretariat.Base.Conf();
 
         #region Obsłga folderów
 
@@ -115,12 +115,14 @@ namespace Sekretariat.Archiwum
 
         /// <summary>
         /// Returns the used share of the folder in percent and sets free space and size through the
-        /// ref arguments.
+        /// out arguments.
         /// </summary>
-        public decimal ProcentZajetosci(ref decimal Wolnych, ref decimal WielkoscSegrgatora)
+        public decimal ProcentZajetosci(out decimal Wolnych, out decimal WielkoscSegrgatora)
         {
             decimal wr = 0;
             decimal bytes = 0;
+            Wolnych = 0;
+            WielkoscSegrgatora = 0;
             if (konfiguracja.LiczenieMiejscaArchiwum == false)
             {
                 // With space counting off, both outputs are fixed at 2000 and the percentage stays
@@ -137,8 +139,8 @@ namespace Sekretariat.Archiwum
                                 where Segregator={0}";
                 var suma = dcDok.ExecuteQuery<Int64>(sql, teczka.Id);
                 bytes = Convert.ToDecimal(suma.FirstOrDefault().ToString());
-                // A missing or non-positive size leaves the percentage 0 and the ref arguments
-                // unchanged; with size 200 and 3 used, the result is 1.5 and 197 free.
+                // A missing or non-positive size leaves the percentage and the out arguments
+                // 0; with size 200 and 3 used, the result is 1.5 and 197 free.
                 if (teczka.Wielkosc != null)
                     if (teczka.Wielkosc.Value > 0)
                     {

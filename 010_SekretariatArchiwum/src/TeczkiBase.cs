@@ -24,7 +24,7 @@ namespace Sekretariat.Archiwum
             set { lista = value; }
         }
 
-        Conf conf = new Conf();
+        Sekretariat.Base.Conf conf = new Sekretariat.Base.Conf();
 
         #region Obsłga folderów
 

@@ -51,7 +51,7 @@ namespace Sekretariat.Zadania
                 return dc.Zadanies.Where(z =>
                     z.Zlecajacy == opId
                     || dc.ZadaniaOdbiorcies.Any(o => o.ZadanieId == z.Id && o.OperatorId == opId)
-                    || dc.ZadaniaOdbiorcies.Any(o => o.ZadanieId == z.Id && o.Operatorzy.Dzial == dzial)
+                    || dc.ZadaniaOdbiorcies.Any(o => o.ZadanieId == z.Id && dc.Operatorzies.Any(x => x.ID == o.OperatorId && x.Dzial == dzial))
                     || dc.Operatorzies.Any(x => x.ID == z.Zlecajacy && x.Dzial == dzial));
             }
 
@@ -136,7 +136,7 @@ namespace Sekretariat.Zadania
         {
             // Only received and sent correspondence can be linked. Any other type throws before
             // the database is opened.
-            if (typ != TypEwidencji.KorespondencjaOtrzymana && typ != TypEwidencji.KorespondencjaWyslana)
+            if (typ != TypEwidencji.Otrzymana && typ != TypEwidencji.Wyslana)
                 throw new ArgumentOutOfRangeException(nameof(typ), typ, "Powiązanie zadania obsługuje tylko korespondencję otrzymaną i wysłaną.");
 
             // ObiektTyp holds the enum member name as text. Renaming a TypEwidencji member stops

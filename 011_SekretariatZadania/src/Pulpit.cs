@@ -1,9 +1,4 @@
-using Sekretariat.Administracja.Entity;
-using Sekretariat.Base.Entity.Korespondencja;
 using Sekretariat.Base.Enum.Administracja;
-using Sekretariat.Korespondencja.Entity;
-using Sekretariat.Umowy.Service;
-using Sekretariat.Zadania.Service;
 using System;
 using System.Data.Linq.SqlClient;
 

@@ -19,7 +19,7 @@ namespace Sekretariat.Zadania
         public const string BrakUprawnienDoUsuniecia =
             "Zadanie może usunąć zlecający albo osoba z prawem „[Z] Zadania:Kasowanie”.";
 
-        Conf conf = new Conf();
+        Sekretariat.Base.Conf conf = new Sekretariat.Base.Conf();
         BazaDataContext dc;
         Operatorzy op;
         Zadanie zadanie;
@@ -58,7 +58,7 @@ namespace Sekretariat.Zadania
 
             dc = new BazaDataContext(conf.Polaczenie());
 
-            zmiany = new ZmianyObiektowClass(TypEwidencji.Zadania, op);
+            zmiany = new ZmianyObiektowClass(TypEwidencji.Zadanie, op);
 
             if (id == 0)
                 Nowe();
@@ -137,12 +137,12 @@ namespace Sekretariat.Zadania
             if (!nowe)
                 throw new InvalidOperationException("Wypełnienie terminu odpowiedzi dotyczy tylko nowego zadania.");
 
-            if (typ != TypEwidencji.OtrzymaneEmail && typ != TypEwidencji.Wyslane)
+            if (typ != TypEwidencji.Otrzymana && typ != TypEwidencji.Wyslana)
                 throw new ArgumentOutOfRangeException("typ", typ, "Powiązanie zadania obsługuje tylko korespondencję otrzymaną i wysłaną.");
 
-            string kategoriaTyp = SlownikTyp.Deadline.ToString();
+            string kategoriaTyp = SlownikTyp.KategoriaZadania.ToString();
             string t = typ.ToString();
-            var pismo = typ == TypEwidencji.Wyslane
+            var pismo = typ == TypEwidencji.Wyslana
                 ?
                 dc.Wyslanas.Where(o => o.Id == pismoId).Select(o => new
                 {
@@ -180,7 +180,7 @@ namespace Sekretariat.Zadania
 
         public static List<Slowniki> GetSlownik(SlownikTyp typ)
         {
-            Conf conf = new Conf();
+            Sekretariat.Base.Conf conf = new Sekretariat.Base.Conf();
             BazaDataContext dc = new BazaDataContext(conf.Polaczenie());
 
             string t = typ.ToString();
@@ -324,12 +324,12 @@ namespace Sekretariat.Zadania
             jestOdbiorca = odbiorcyWBazie.Contains(op.ID);
 
             if (bylNowe)
-                zmiany.DodajNowaZmiane(ZmianyNaObiekcie.NoweDokumenty, "Nowe zadanie", zadanie.Guid);
+                zmiany.DodajNowaZmiane(ZmianyNaObiekcie.Wprowadzona, "Nowe zadanie", zadanie.Guid);
             else if (zmienionyParametr)
-                zmiany.DodajNowaZmiane(ZmianyNaObiekcie.ZmienionoDokument, "Edycja zadania", zadanie.Guid);
+                zmiany.DodajNowaZmiane(ZmianyNaObiekcie.Zmiana, "Edycja zadania", zadanie.Guid);
 
             if (zmianaStatusu)
-                zmiany.DodajNowaZmiane(ZmianyNaObiekcie.ZmienionoDokument, "Status: " + zadanie.Status, zadanie.Guid);
+                zmiany.DodajNowaZmiane(ZmianyNaObiekcie.Zmiana, "Status: " + zadanie.Status, zadanie.Guid);
 
             zmiany.Save();
         }
@@ -383,8 +383,8 @@ namespace Sekretariat.Zadania
                         Data = DateTime.Now,
                         Info = nazwaUsuniecia,
                         OperatorId = op.ID,
-                        Typ = ZmianyNaObiekcie.ZmienionoDokument.ToString(),
-                        TypObiektu = TypEwidencji.Zadania.ToString()
+                        Typ = ZmianyNaObiekcie.Zmiana.ToString(),
+                        TypObiektu = TypEwidencji.Zadanie.ToString()
                     });
 
                     dcUsuniecie.SubmitChanges();

@@ -38,6 +38,7 @@ CREATE TABLE [dbo].[Slowniki] (
     [Id]    int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [Typ]   varchar(25) NULL,
     [Nazwa] varchar(150) NULL,
+    [Anulowany] bit NULL,
     [Value] xml NULL
 )
 ~
@@ -274,6 +275,7 @@ CREATE TABLE [dbo].[ZalacznikiWyslane] (
     [Obiekt]    int NULL,
     [Zalacznik] varbinary(max) NULL,
     [Nazwa]     varchar(250) NULL,
+    [HTML]      nvarchar(max) NULL,
     [Guid]      uniqueidentifier NOT NULL DEFAULT NEWID()
 )
 ~

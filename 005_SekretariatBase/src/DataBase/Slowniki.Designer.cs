@@ -23,6 +23,8 @@ namespace Sekretariat.Base.DataBase
 		
 		private XElement _Value;
 		
+		private System.Nullable<bool> _Anulowany;
+		
 		private EntitySet<Operatorzy> _Operatorzies;
 
 		private EntitySet<SprawyPrawa> _SprawyPrawas;
@@ -275,6 +277,24 @@ namespace Sekretariat.Base.DataBase
 					this._Nazwa = value;
 					this.SendPropertyChanged("Nazwa");
 					this.OnNazwaChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Anulowany", DbType="Bit")]
+		public System.Nullable<bool> Anulowany
+		{
+			get
+			{
+				return this._Anulowany;
+			}
+			set
+			{
+				if ((this._Anulowany != value))
+				{
+					this.SendPropertyChanging();
+					this._Anulowany = value;
+					this.SendPropertyChanged("Anulowany");
 				}
 			}
 		}
