@@ -5,12 +5,12 @@ using Xunit;
 
 namespace Sekretariat.Tests
 {
+    [Collection("Baza")]
     public class BaseTests
     {
         [Fact]
         public void ConfBuildsConnectionStringsFromItsSettings()
         {
-            TestConf.Ustaw();
             var conf = new Conf();
             Assert.Equal("Data Source=127.0.0.1,14330;Initial Catalog=" + TestConf.Baza + ";User ID=sa; Password=", conf.Polaczenie());
             Assert.Contains("Initial Catalog=master;", conf.PolaczenieMaster());
