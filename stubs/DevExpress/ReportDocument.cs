@@ -93,6 +93,7 @@ namespace DevExpress.XtraReports.UI
             if (!report.RaiseBeforePrint()) { NewPage(); return; }
             NewPage();
             PrintReport(report, null);
+            FinishPage();
             report.RaiseAfterPrint();
         }
 
@@ -139,7 +140,7 @@ namespace DevExpress.XtraReports.UI
             float height = Math.Max(band.HeightF, bricks.Select(b => b.Bounds.Bottom).DefaultIfEmpty(0).Max());
             if (flowing && (breakPending || y + height > contentBottom && page.Bricks.Count > 0 && y > TopOfContent)) NewPage();
             if (flowing) breakPending = false;
-            float top = flowing ? y : band is BottomMarginBand ? report.PageHeightF - report.Margins.Bottom : 0;
+            float top = flowing ? y : band is BottomMarginBand ? report.PageHeightF - report.Margins.Bottom : band is PageFooterBand ? contentBottom : 0;
             float left = report.Margins.Left;
             foreach (var brick in bricks)
             {
@@ -173,10 +174,7 @@ namespace DevExpress.XtraReports.UI
 
         void FinishPage()
         {
-            float keep = y;
-            y = contentBottom;
-            foreach (var footer in report.Bands.OfType<PageFooterBand>()) PrintBand(footer, report.CurrentRow, true);
-            y = keep;
+            foreach (var footer in report.Bands.OfType<PageFooterBand>()) PrintBand(footer, report.CurrentRow, false);
         }
 
         /// <summary>Fills a control's bindings and lays it (and what it holds) out as bricks, relative to its band.</summary>
