@@ -4,7 +4,8 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 dotnet build Sekretariat.slnx -nologo -clp:ErrorsOnly
-if [ -f stubs/SqlServer/start.sh ]; then bash stubs/SqlServer/start.sh; fi
+bash stubs/SqlServer/start.sh
+bash stubs/services.sh
 export MONO_IOMAP=all
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 rc=0

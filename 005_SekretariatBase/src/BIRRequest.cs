@@ -35,10 +35,11 @@ namespace Sekretariat.Base
 
         public BIRRequest()
         {
-            var endpointAddressBuilder = new EndpointAddressBuilder(new EndpointAddress("https://wyszukiwarkaregon.stat.gov.pl/wsBIR/UslugaBIRzewnPubl.svc"));
+            var adres = new Uri(Properties.Settings.Default.AdresBIR);
+            var endpointAddressBuilder = new EndpointAddressBuilder(new EndpointAddress(adres));
             // MTOM encoding over transport security is set here because the endpoint is configured
             // in code instead of app.config.
-            var binding = new WSHttpBinding(SecurityMode.Transport)
+            var binding = new WSHttpBinding(adres.Scheme == Uri.UriSchemeHttps ? SecurityMode.Transport : SecurityMode.None)
             { MessageEncoding = WSMessageEncoding.Mtom };
 
             _birService = new UslugaBIRzewnPublClient(binding, endpointAddressBuilder.ToEndpointAddress());

@@ -37,7 +37,7 @@ namespace Sekretariat.Base
         {
             // The NIP and date go into the URL unescaped, so callers must pass only digits and a
             // date string the service accepts.
-            String url = "https://wl-api.mf.gov.pl/api/search/nip/" + nip + "?date=" + data;
+            String url = Properties.Settings.Default.AdresBialejListy + nip + "?date=" + data;
             String jsonResult = await GetJsonFromApi(url);
             return jsonResult;                 
         }
@@ -183,6 +183,9 @@ namespace Sekretariat.Base
             DodajWiersz(table, "Data wykreślenia odmowy rejestracji jako podatnika VAT", Napis(subject, "removalDate") ?? "-");
             DodajWiersz(table, "Podstawa prawna wykreślenia odmowy rejestracji jako podatnika VAT", Napis(subject, "removalBasis") ?? "-");
 
+            // Outside Windows PDFsharp finds no system fonts by itself; the package's fonts stand in.
+            if (PdfSharp.Fonts.GlobalFontSettings.FontResolver == null && Environment.OSVersion.Platform != PlatformID.Win32NT)
+                PdfSharp.Fonts.GlobalFontSettings.FontResolver = new PdfSharp.Snippets.Font.FailsafeFontResolver();
             PdfDocumentRenderer pdfRenderer = new PdfDocumentRenderer()
             {Document = document};
             pdfRenderer.RenderDocument();

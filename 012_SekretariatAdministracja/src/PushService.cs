@@ -272,7 +272,7 @@ namespace Sekretariat.Administracja
             string at = PobierzAccessToken(cred);
             if (string.IsNullOrEmpty(at)) return FcmWynik.BladAuth;
 
-            string url = "https://fcm.googleapis.com/v1/projects/" + cred.ProjectId + "/messages:send";
+            string url = Properties.Settings.Default.AdresFCM + cred.ProjectId + "/messages:send";
             using (var req = new HttpRequestMessage(HttpMethod.Post, url))
             {
                 req.Headers.Authorization = new AuthenticationHeaderValue("Bearer", at);
@@ -507,7 +507,7 @@ namespace Sekretariat.Administracja
                     ["android"] = new JObject { ["priority"] = "high" }
                 }
             };
-            string url = "https://fcm.googleapis.com/v1/projects/" + cred.ProjectId + "/messages:send";
+            string url = Properties.Settings.Default.AdresFCM + cred.ProjectId + "/messages:send";
             using (var req = new HttpRequestMessage(HttpMethod.Post, url))
             {
                 req.Headers.Authorization = new AuthenticationHeaderValue("Bearer", accessToken);

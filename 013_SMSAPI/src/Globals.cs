@@ -15,8 +15,8 @@ namespace SMSAPI
       private static SMSSender l_s;
       private static SMSSender l_s_ssl;
 
-      private static string ws_url = "http://sms-gateway.example/smswebservice_v2.php";
-      private static string ws_url_ssl = "https://sms-gateway.example/smswebservice_v2.php";
+      private static string ws_url = Properties.Settings.Default.SMSAPI_SMSSend_SMSSender;
+      private static string ws_url_ssl = Properties.Settings.Default.SMSAPI_SMSSend_SMSSenderSsl;
 
       public static SMSSender SMS()
       {

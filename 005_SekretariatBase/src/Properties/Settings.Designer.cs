@@ -32,5 +32,21 @@ namespace Sekretariat.Base.Properties {
                 return ((string)(this["ARCHIWUM01ConnectionString"]));
             }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://wyszukiwarkaregon.stat.gov.pl/wsBIR/UslugaBIRzewnPubl.svc")]
+        public string AdresBIR {
+            get {
+                return ((string)(this["AdresBIR"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://wl-api.mf.gov.pl/api/search/nip/")]
+        public string AdresBialejListy {
+            get {
+                return ((string)(this["AdresBialejListy"]));
+            }
+        }
     }
 }

@@ -21,5 +21,14 @@ namespace SMSAPI.Properties {
                 return ((string)(this["SMSAPI_SMSSend_SMSSender"]));        
             }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://sms-gateway.example/smswebservice_v2.php")]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        public string SMSAPI_SMSSend_SMSSenderSsl {
+            get {
+                return ((string)(this["SMSAPI_SMSSend_SMSSenderSsl"]));
+            }
+        }
     }
 }

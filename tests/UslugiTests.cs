@@ -1,0 +1,195 @@
+using System;
+using System.Configuration;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
+using Newtonsoft.Json.Linq;
+using Sekretariat.Administracja;
+using Sekretariat.Base;
+using Sekretariat.Base.DataBase;
+using Sekretariat.Korespondencja;
+using Sekretariat.Słowniki;
+using SMSAPI.SMSSend;
+using Xunit;
+
+namespace Sekretariat.Tests
+{
+    /// <summary>
+    /// The jobs that call outside services, against the stand-ins that stubs/services.sh starts:
+    /// Postfix and Dovecot for mail, stubs/Uslugi for SMS, GUS BIR, the VAT white list and FCM.
+    /// </summary>
+    static class Uslugi
+    {
+        public const string Adres = "http://127.0.0.1:14340";
+        public const string Skrzynka = "sekretariat@sekretariat.local";
+        public const string Haslo = "sekretariat";
+
+        /// <summary>
+        /// Points a part's address setting at the stand-in. Mono reads application settings only from the
+        /// starting program's .config, which under xunit.console is not this assembly's, so it is set in memory.
+        /// </summary>
+        public static void Ustaw(Assembly czesc, string ustawienie, string wartosc)
+        {
+            Type typ = czesc.GetTypes().Single(t => t.Name == "Settings" && t.Namespace.EndsWith(".Properties"));
+            ((SettingsBase)typ.GetProperty("Default").GetValue(null))[ustawienie] = wartosc;
+        }
+
+        /// <summary>A file that the stand-in records in its state folder.</summary>
+        public static string Stan(string plik)
+        {
+            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "stubs", "Uslugi", "bin", "stan", plik);
+        }
+
+        /// <summary>Saves a new received letter forwarded to the operator, as the letter screen does.</summary>
+        public static OtrzymanaItem NowePismo(Operatorzy operatorzy, string temat)
+        {
+            var kontrahent = KontrahenciClass.Zapisz(new KontrahentDane { Kod = temat.Substring(0, 20), Nazwa = "Nadawca " + temat, Aktywny = true }, operatorzy);
+            var pismo = new OtrzymanaItem(null, operatorzy);
+            pismo.Korespondencja.Temat = temat;
+            pismo.Korespondencja.Kontrahent = kontrahent.Id;
+            pismo.AddPrzekazano(operatorzy);
+            pismo.Save();
+            return pismo;
+        }
+
+        public static bool Czekaj(Func<bool> warunek)
+        {
+            for (int i = 0; i < 30 && !warunek(); i++) Thread.Sleep(1000);
+            return warunek();
+        }
+    }
+
+    public class UslugiTests
+    {
+        [Fact]
+        public void SmsIsSentAndAppearsInTheReport()
+        {
+            Uslugi.Ustaw(typeof(SMSAPI.Globals).Assembly, "SMSAPI_SMSSend_SMSSenderSsl", Uslugi.Adres + "/sms/smswebservice_v2.php");
+            SMSSender sms = SMSAPI.Globals.SMS_ssl();
+            Assert.NotEqual(1, sms.Balance("sekretariat", "zle").Status);
+            int saldo = int.Parse(sms.Balance("sekretariat", "sekretariat").val);
+            string tresc = "Zaproszenie " + Guid.NewGuid().ToString("N");
+            RetObject wynik = sms.SMSSendObject("sekretariat", "sekretariat", new SMSObject { from = "Sekretariat", to = "500 600 700", txt = tresc, delivdate = DateTime.Now.ToString("yyyy-MM-dd HH:mm"), smsid = "5" });
+            Assert.Equal(1, wynik.Status);
+            Assert.Equal(saldo - 15, int.Parse(sms.Balance("sekretariat", "sekretariat").val));
+
+            string dzis = DateTime.Now.ToShortDateString();
+            Row wiersz = sms.ReportGet("sekretariat", "sekretariat", dzis, dzis, 0, 1000000).Single(r => r.items.Contains(tresc));
+            Assert.Equal("5", wiersz.items[Array.IndexOf(wiersz.fields, "smsid")]);
+            Assert.Equal("500600700", wiersz.items[Array.IndexOf(wiersz.fields, "to")]);
+            Assert.Equal("Doręczona", wiersz.items[Array.IndexOf(wiersz.fields, "status")]);
+        }
+
+        [Fact]
+        public void ContractorIsFilledFromGusByNip()
+        {
+            Uslugi.Ustaw(typeof(DaneZGusBaseWorker).Assembly, "AdresBIR", Uslugi.Adres + "/bir/UslugaBIRzewnPubl.svc");
+            var firma = new DaneZGusBaseWorker("525-000-12-33", "");
+            Assert.Equal("PRZYKŁADOWE SP. Z O.O.", firma.NazwaSkrocona);
+            Assert.Equal("14012345800009", firma.REGON);
+            Assert.Equal(new[] { "Długa", "5", "12", "00950", "Warszawa" }, new[] { firma.Ulica, firma.NrDomu, firma.NrLokalu, firma.KodPocztowyS, firma.Miejscowosc });
+
+            var osoba = new DaneZGusBaseWorker("", "356789010");
+            Assert.Equal("6771004565", osoba.Nip);
+            Assert.Equal(new[] { "Krótka", "7", "3" }, new[] { osoba.Ulica, osoba.NrDomu, osoba.NrLokalu });
+
+            Assert.Contains("Nie znaleziono podmiotu", Assert.Throws<ApplicationException>(() => new DaneZGusBaseWorker("1234563218", "")).Message);
+        }
+
+        [Fact]
+        public async Task WhiteListCheckRendersItsPdf()
+        {
+            Uslugi.Ustaw(typeof(DaneZGusBaseWorker).Assembly, "AdresBialejListy", Uslugi.Adres + "/wl/api/search/nip/");
+            string dzis = DateTime.Now.ToString("yyyy-MM-dd");
+            string pdf = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdf");
+            new BialaListaWorkerClass().CreatePdf(await BialaListaWorkerClass.PobierzDaneKontrahenta("5250001233", dzis), pdf);
+            using (var dokument = UglyToad.PdfPig.PdfDocument.Open(pdf))
+            {
+                string tekst = string.Concat(dokument.GetPages().Select(s => s.Text));
+                Assert.Contains("5250001233", tekst);
+                Assert.Contains("61109010140000071219812874", tekst);
+                Assert.Contains("Czynny", tekst);
+            }
+
+            string brak = await BialaListaWorkerClass.PobierzDaneKontrahenta("1234563218", dzis);
+            Assert.Throws<InfoException>(() => new BialaListaWorkerClass().CreatePdf(brak, pdf + "2"));
+        }
+    }
+
+    [Collection("Baza")]
+    public class UslugiBazaTests
+    {
+        readonly BazaFixture baza;
+
+        public UslugiBazaTests(BazaFixture baza)
+        {
+            this.baza = baza;
+        }
+
+        [Fact]
+        public void NotificationMailArrivesInTheMailboxAndIsImportedAsAReceivedLetter()
+        {
+            var konfiguracja = new Konfiguracja();
+            konfiguracja.PowiadomieniaEmail = Uslugi.Skrzynka;
+            konfiguracja.PowiadomieniaHaslo = Uslugi.Haslo;
+            konfiguracja.PowiadomieniaNazwa = "Sekretariat";
+            konfiguracja.PowiadomieniaSMTP = "127.0.0.1";
+            konfiguracja.PowiadomieniaEmailPort = 2525;
+            konfiguracja.PowiadomieniaEmailSSL = false;
+            konfiguracja.ImportEmailOtrzymanaServer = "127.0.0.1";
+            konfiguracja.ImportEmailOtrzymanaPort = 1143;
+            konfiguracja.ImportEmailOtrzymanaSSL = false;
+            konfiguracja.ImportEmailOtrzymanaLogin = Uslugi.Skrzynka;
+            konfiguracja.ImportEmailOtrzymanaHaslo = Uslugi.Haslo;
+            konfiguracja.ImportEmailOtrzymanaJako = "Wszystkie maile";
+            konfiguracja.ImportEmailOtrzymanaNowyKontrahent = "Twórz nowego";
+            konfiguracja.ImportEmailKontrahentWg = "email";
+            konfiguracja.Save();
+            var administrator = baza.Administrator;
+            using (var dc = new BazaDataContext())
+            {
+                dc.Operatorzies.Single(o => o.ID == administrator.ID).Email = "kierownik@sekretariat.local";
+                dc.SubmitChanges();
+            }
+
+            string temat = "Pismo " + Guid.NewGuid().ToString("N");
+            Uslugi.NowePismo(administrator, temat).WyslijEmailNoMsg();
+
+            var import = new KorespondencjaOtrzymanaClass(administrator);
+            Func<Otrzymana> zaimportowane = () =>
+            {
+                using (var dc = new BazaDataContext())
+                    return dc.Otrzymanas.Where(o => o.Temat.StartsWith("PRZYCHODZĄCA") && o.Temat.EndsWith(temat)).FirstOrDefault();
+            };
+            Assert.True(Uslugi.Czekaj(() => { import.ImportujKorespondencjezEmail(new Konfiguracja(), null); return zaimportowane() != null; }));
+            using (var dc = new BazaDataContext())
+                Assert.Equal(Uslugi.Skrzynka, dc.Kontrahencis.Single(k => k.Id == zaimportowane().Kontrahent).KontaktEmail);
+        }
+
+        [Fact]
+        public void PushAboutAForwardedLetterReachesTheOperatorsDevice()
+        {
+            Uslugi.Ustaw(typeof(PushService).Assembly, "AdresFCM", Uslugi.Adres + "/fcm/v1/projects/");
+            var push = new PowiadomieniaPushData();
+            push.Aktywne = true;
+            push.ServiceAccountJson = File.ReadAllText(Uslugi.Stan("konto-fcm.json"));
+            push.Save();
+            PushService.UniewaznijPoswiadczenia();
+            string urzadzenie = "urzadzenie-" + Guid.NewGuid().ToString("N");
+            PushService.ZarejestrujUrzadzenie(baza.Administrator.ID, urzadzenie, "android", "1.0");
+
+            int pismo = Uslugi.NowePismo(baza.Administrator, "Push " + Guid.NewGuid().ToString("N")).Korespondencja.Id;
+            Func<JToken> wyslane = () => File.ReadAllLines(Uslugi.Stan("fcm.jsonl")).Select(JObject.Parse)
+                .Select(w => w["message"]).FirstOrDefault(w => (string)w["token"] == urzadzenie);
+            Assert.True(Uslugi.Czekaj(() => File.Exists(Uslugi.Stan("fcm.jsonl")) && wyslane() != null));
+            Assert.Equal(pismo.ToString(), (string)wyslane()["data"]["dokumentId"]);
+            Assert.True(Uslugi.Czekaj(() =>
+            {
+                using (var dc = new BazaDataContext())
+                    return dc.Przekazanos.Where(p => p.Dokument == pismo).ToList().All(p => p.WyslanoPush);
+            }));
+        }
+    }
+}
