@@ -264,7 +264,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void UpdateFooter()
         {
             var footer = GridControl.Footer;
-            if (!footer.Visible) return;
+            if (!footer.Visible || GridControl.DataSource == null) return;
             var parts = new List<string>();
             foreach (var column in Columns)
                 foreach (var item in column.Summary.Concat(new[] { column.SummaryItem }))

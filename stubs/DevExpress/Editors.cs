@@ -102,6 +102,9 @@ namespace DevExpress.XtraEditors
         public virtual string DisplayText => Properties.GetDisplayText(EditValue);
 
         /// <summary>Stores a value, asking EditValueChanging first; shows it unless it came from the inner control.</summary>
+        bool changing;
+        object pending;
+
         protected void SetEditValue(object value, bool show)
         {
             if (value is DBNull) value = null;
@@ -110,9 +113,20 @@ namespace DevExpress.XtraEditors
                 if (show) Show(value);
                 return;
             }
+            // A handler that sets the value already being changed to again must not start the change anew.
+            if (changing && Equals(pending, value)) return;
             var e = new ChangingEventArgs(editValue, value);
-            Properties.RaiseEditValueChanging(this, e);
-            EditValueChanging?.Invoke(this, e);
+            changing = true;
+            pending = value;
+            try
+            {
+                Properties.RaiseEditValueChanging(this, e);
+                EditValueChanging?.Invoke(this, e);
+            }
+            finally
+            {
+                changing = false;
+            }
             if (e.Cancel)
             {
                 Show(editValue);
