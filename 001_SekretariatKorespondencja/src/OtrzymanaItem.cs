@@ -237,7 +237,9 @@ namespace Sekretariat.Korespondencja
             if (korespondencja.Id == 0)
             {
                 // A number is assigned only on the first save. The mask comes first because both
-                // the counter and the full number are derived from it.
+                // the counter and the full number are derived from it. Callers that set only
+                // Rodzaj (imports, serial dispatch) get the document kind for the mask from it.
+                if (RodzajDokumentu == null) RodzajDokumentu = dc.Slownikis.Where(w => w.Id == korespondencja.Rodzaj).FirstOrDefault();
                 korespondencja.Maska = nrdokumentu.GetMaska(konfiguracja.NumeracjaMaskaOtrzymana, Convert.ToChar(konfiguracja.SeparatorOtrzymana), TypEwidencji.Otrzymana, korespondencja.DataWprowadzenia.Value.Date, ope,RodzajDokumentu,korespondencja.Spolka);
                 korespondencja.Numer = nrdokumentu.GetNumer(korespondencja.Maska, TypEwidencji.Otrzymana);
                 korespondencja.NumerPelny = nrdokumentu.GetNumerPelny(korespondencja.Maska, Convert.ToChar(konfiguracja.SeparatorOtrzymana), TypEwidencji.Otrzymana, korespondencja.DataWprowadzenia.Value.Date);

@@ -182,6 +182,9 @@ namespace Sekretariat.Korespondencja
 			{
 				// Numbering happens only on first save (Id 0); the mask, number and full number
 				// are computed from DataWprowadzenia, which must therefore be set before Save.
+				// Callers that set only Rodzaj (imports, serial dispatch) get the document kind
+				// for the mask from it.
+				if (RodzajDokumentu == null) RodzajDokumentu = dc.Slownikis.Where(w => w.Id == korespondencja.Rodzaj).FirstOrDefault();
 				korespondencja.Maska = nrdokumentu.GetMaska(konfiguracja.NumeracjaMaskaWysłana, Convert.ToChar(konfiguracja.SeparatorWysłana), TypEwidencji.Wyslana, korespondencja.DataWprowadzenia.Value.Date, ope, this.RodzajDokumentu, korespondencja.Spolka);
 				korespondencja.Numer = nrdokumentu.GetNumer(korespondencja.Maska, TypEwidencji.Wyslana);
 				korespondencja.NumerPelny = nrdokumentu.GetNumerPelny(korespondencja.Maska, Convert.ToChar(konfiguracja.SeparatorWysłana), TypEwidencji.Wyslana, korespondencja.DataWprowadzenia.Value.Date);

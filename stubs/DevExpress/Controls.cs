@@ -306,14 +306,17 @@ namespace DevExpress.XtraEditors
         {
             CheckOnClick = true;
             Items.Changed = Refill;
-            ItemCheck += (s, e) =>
+            base.ItemCheck += (s, e) =>
             {
                 if (e.Index < Items.Count) Items[e.Index].CheckState = e.NewValue;
                 ItemChecking?.Invoke(this, new XtraEditors.Controls.ItemCheckEventArgs(e.Index, e.NewValue));
+                ItemCheck?.Invoke(this, new XtraEditors.Controls.ItemCheckEventArgs(e.Index, e.NewValue));
             };
         }
 
         public new CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
+
+        public new event XtraEditors.Controls.ItemCheckEventHandler ItemCheck;
         public event XtraEditors.Controls.ItemCheckEventHandler ItemChecking;
 
         void Refill()

@@ -90,6 +90,7 @@ namespace DevExpress.XtraDiagram
         public bool CanSelect { get; set; } = true;
         public bool CanMove { get; set; } = true;
         public bool CanDelete { get; set; } = true;
+        public bool CanEdit { get; set; } = true;
         public DiagramAppearance Appearance { get; } = new DiagramAppearance();
         public DiagramControl Diagram { get; internal set; }
         public PointFloat Position { get => new PointFloat(X, Y); set { X = value.X; Y = value.Y; } }
@@ -378,7 +379,7 @@ namespace DevExpress.XtraDiagram
         {
             base.OnMouseDoubleClick(e);
             var item = CalcHitItem(e.Location);
-            if (item == null || !Editable) return;
+            if (item == null || !Editable || !item.CanEdit) return;
             CustomGetEditableItemProperties?.Invoke(this, new DiagramCustomGetEditableItemPropertiesEventArgs(item));
             using (var form = new Form { Text = "Tekst", Size = new Size(320, 110), FormBorderStyle = FormBorderStyle.FixedDialog, StartPosition = FormStartPosition.CenterParent })
             {

@@ -785,7 +785,7 @@ namespace DevExpress.XtraEditors
                 var button = new RadioButton { Text = item.Description, Tag = item, Enabled = item.Enabled && !Properties.ReadOnly, AutoSize = true };
                 button.CheckedChanged += (s, e) =>
                 {
-                    if (!button.Checked) return;
+                    if (!button.Checked || Equals(item.Value, EditValue)) return;
                     InnerChanged(item.Value);
                     SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
                 };

@@ -15,7 +15,7 @@ namespace DevExpress.XtraLayout
 {
     public class OptionsCustomizationForm
     {
-        public bool DesignTimeCustomizationFormPositionAndSize { get; set; }
+        public System.Drawing.Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
         public bool ShowLoadButton { get; set; } = true;
         public bool ShowSaveButton { get; set; } = true;
         public bool ShowPropertyGrid { get; set; }

@@ -316,3 +316,26 @@ namespace DevExpress.XtraEditors
         }
     }
 }
+
+namespace DevExpress.Utils
+{
+    /// <summary>A property grid for a picked object (OrganizatorListyFRM): the Windows Forms PropertyGrid.</summary>
+    public class XtraPropertyGrid : System.Windows.Forms.Control
+    {
+        public XtraPropertyGrid()
+        {
+            PropertyGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+            Controls.Add(PropertyGrid);
+        }
+
+        public System.Windows.Forms.PropertyGrid PropertyGrid { get; } = new System.Windows.Forms.PropertyGrid();
+    }
+
+    /// <summary>The named grid looks offered for picking; a plain stand-in that lists the names and keeps the grid as it is.</summary>
+    public class XAppearances
+    {
+        public string[] FormatNames { get; } = { "Default" };
+
+        public void LoadScheme(string name, XtraGrid.Views.Grid.GridView view) { }
+    }
+}

@@ -144,9 +144,18 @@ namespace DevExpress.XtraEditors.Controls
 
     public class CheckedListBoxItemCollection : ItemList<CheckedListBoxItem>
     {
+        public CheckedListBoxItem this[object value] => this.FirstOrDefault(i => Equals(i.Value, value));
+
         public CheckedListBoxItem Add(object value, bool isChecked)
         {
             var item = new CheckedListBoxItem(value, isChecked);
+            Add(item);
+            return item;
+        }
+
+        public CheckedListBoxItem Add(object value, string description, CheckState checkState, bool enabled)
+        {
+            var item = new CheckedListBoxItem(value, description, checkState) { Enabled = enabled };
             Add(item);
             return item;
         }

@@ -403,12 +403,17 @@ namespace Sekretariat.Base.DataBase
         public string Osoba { get; set; }
 
         // Adresy na kopertę z kontrahenta wczytanego przez WczytajAdresyKopert; bez wcześniejszego wczytania zwracają null.
-        public string AdresKopertaZOsoba => _adresKopertyWczytany
-            ? Wyslana.AdresNaKoperteZOsoba(_kontrahentKoperta, Osoba)
-            : null;
+        // The empty setters let the letter lists load rows into this class by member name.
+        public string AdresKopertaZOsoba
+        {
+            get { return _adresKopertyWczytany ? Wyslana.AdresNaKoperteZOsoba(_kontrahentKoperta, Osoba) : null; }
+            set { }
+        }
 
-        public string AdresKopertaOsobaZamiastNazwy => _adresKopertyWczytany
-            ? Wyslana.AdresNaKoperteOsobaZamiastNazwy(_kontrahentKoperta, Osoba)
-            : null;
+        public string AdresKopertaOsobaZamiastNazwy
+        {
+            get { return _adresKopertyWczytany ? Wyslana.AdresNaKoperteOsobaZamiastNazwy(_kontrahentKoperta, Osoba) : null; }
+            set { }
+        }
     }
 }
