@@ -91,7 +91,7 @@ namespace SqlServerStandIn
         public static NpgsqlConnection Open(string db)
         {
             string n = PgName(db);
-            var csb = new NpgsqlConnectionStringBuilder(PgBase) { Database = n, SearchPath = "dbo,pg_catalog,public", IncludeErrorDetail = true };
+            var csb = new NpgsqlConnectionStringBuilder(PgBase) { Database = n, SearchPath = "dbo,pg_catalog,public", IncludeErrorDetail = true, ConnectionIdleLifetime = 15 };
             var c = new NpgsqlConnection(csb.ConnectionString);
             c.Open();
             lock (prepared)

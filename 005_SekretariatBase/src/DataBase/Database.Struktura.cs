@@ -38,7 +38,7 @@ CREATE TABLE [dbo].[Slowniki] (
     [Id]    int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [Typ]   varchar(25) NULL,
     [Nazwa] varchar(150) NULL,
-    [Anulowany] bit NULL,
+    [Anulowany] bit NULL DEFAULT 0,
     [Value] xml NULL
 )
 ~

@@ -23,7 +23,7 @@ namespace Sekretariat.Base.DataBase
 		
 		private XElement _Value;
 		
-		private System.Nullable<bool> _Anulowany;
+		private System.Nullable<bool> _Anulowany = false;
 		
 		private EntitySet<Operatorzy> _Operatorzies;
 

@@ -1,0 +1,93 @@
+using System;
+using System.Linq;
+using Sekretariat.Umowy;
+using Xunit;
+
+namespace Sekretariat.Tests
+{
+    [Collection("Baza")]
+    public class UmowyTests
+    {
+        readonly BazaFixture baza;
+
+        public UmowyTests(BazaFixture baza)
+        {
+            this.baza = baza;
+        }
+
+        [Fact]
+        public void ContractWithAnAnnexAndABillIsNumberedAndListed()
+        {
+            var admin = baza.Administrator;
+            var umowa = new UmowaItemClass(null, admin);
+            umowa.Umowa.Rodzaj = umowa.GetRodzaje().First().Id;
+            umowa.Umowa.Przedmiot = "Sprzątanie biura";
+            umowa.Umowa.Pracownik = admin.ID;
+            umowa.Umowa.Archiwalna = false;
+            umowa.Save();
+            Assert.True(umowa.Umowa.Numer > 0);
+            Assert.False(string.IsNullOrEmpty(umowa.Umowa.NumerPelny));
+
+            var aneks = new AneksItemClass(null, admin, umowa.Umowa);
+            aneks.Aneks.Archiwalna = false;
+            aneks.Save();
+            var rachunek = new RachunekItemClass(null, admin, umowa.Umowa);
+            rachunek.Save();
+            Assert.Equal(umowa.Umowa.Id, rachunek.Rachunek.Umowa);
+
+            var lista = new ListaUmowClass();
+            lista.WczytajUmowy(DateTime.Today, DateTime.Today);
+            var wiersz = Assert.Single(lista.View, u => u.Id == umowa.Umowa.Id);
+            Assert.Equal(umowa.Umowa.NumerPelny, wiersz.NumerPelny);
+            Assert.True(wiersz.IsAneksy && wiersz.IsRachunki);
+            Assert.Equal(aneks.Aneks.NumerPelny, Assert.Single(ListaAneksowClass.GetAneksy(umowa.Umowa.Id)).NumerPelny);
+            Assert.Equal(rachunek.Rachunek.NumerPelny, Assert.Single(ListaRachunkowClass.GetRachunkiUmowy(umowa.Umowa.Id)).NumerPelny);
+            Assert.False(string.IsNullOrEmpty(aneks.Aneks.NumerPelny) || string.IsNullOrEmpty(rachunek.Rachunek.NumerPelny));
+        }
+
+        [Fact]
+        public void ContractIsSeenByOperatorsWithRightsAndRenewedForAYear()
+        {
+            var admin = baza.Administrator;
+            var pracownik = new Sekretariat.Administracja.Pracownik(0);
+            pracownik.Opert.Kod = "UMO2";
+            pracownik.Zapisz();
+            var umowa = new UmowaItemClass(null, admin);
+            umowa.Umowa.Rodzaj = umowa.GetRodzaje().First().Id;
+            umowa.Umowa.Archiwalna = false;
+            umowa.Umowa.OkresDo = new DateTime(2030, 3, 31);
+            umowa.Save();
+            Assert.Throws<Sekretariat.Base.InfoException>(() => new UmowaItemClass(umowa.Umowa, admin).ZmianaNumeracji(umowa.Umowa.Numer.Value));
+
+            var lista = new ListaUmowClass();
+            lista.WczytajUmowyOperatora(admin.ID, DateTime.Today, DateTime.Today);
+            Assert.Contains(lista.View, u => u.Id == umowa.Umowa.Id);
+            lista.WczytajUmowyOperatora(pracownik.Opert.ID, DateTime.Today, DateTime.Today);
+            Assert.DoesNotContain(lista.View, u => u.Id == umowa.Umowa.Id);
+            var aneks = new AneksItemClass(null, admin, umowa.Umowa);
+            aneks.Aneks.Archiwalna = false;
+            aneks.Save();
+            new RachunekItemClass(null, admin, umowa.Umowa).Save();
+            var aneksy = new ListaAneksowClass();
+            var rachunki = new ListaRachunkowClass();
+            foreach (var op in new[] { admin, pracownik.Opert })
+            {
+                aneksy.WczytajAneksyOperatora(op.ID, DateTime.Today, DateTime.Today);
+                rachunki.WczytajRachunkiOperatora(op.ID, DateTime.Today, DateTime.Today);
+                Assert.Equal(op == admin, aneksy.View.Any(a => a.UmowaId == umowa.Umowa.Id));
+                Assert.Equal(op == admin, rachunki.View.Any(r => r.Umowa == umowa.Umowa.Id));
+            }
+
+            var kontynuacja = new UmowaItemClass(admin, umowa.Umowa);
+            kontynuacja.Umowa.Archiwalna = false;
+            kontynuacja.Save();
+            Assert.Equal(new DateTime(2031, 3, 31), kontynuacja.Umowa.OkresDo);
+            bool blokada = false;
+            Assert.Equal(kontynuacja.Umowa.Id, new UmowaItemClass(umowa.Umowa, admin).UmowaPowiazana(ref blokada).Id);
+            Assert.True(blokada);
+            lista.WczytajUmowy(DateTime.Today, DateTime.Today);
+            lista.UsunUmowe(lista.View.Single(u => u.Id == kontynuacja.Umowa.Id));
+            Assert.Null(new UmowaItemClass(umowa.Umowa, admin).UmowaPowiazana(ref blokada));
+        }
+    }
+}
