@@ -6,14 +6,9 @@ using DevExpress.XtraBars.Helpers;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraGrid;
 using Sekretariat.Archiwum;
-using Sekretariat.Baner;
 using Sekretariat.Base;
 using Sekretariat.Base.Enum;
-using Sekretariat.Base.Terminarz;
-using Sekretariat.Dashboard;
-using Sekretariat.DashboardTests;
 using Sekretariat.Delegacje;
-using Sekretariat.Dokumentacja;
 using Sekretariat.Logowanie;
 using Sekretariat.Skaner;
 using Sekretariat.Słowniki;
@@ -30,22 +25,14 @@ using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraTabbedMdi;
 using Sekretariat.Base.Enum.WorkFlow;
-using Sekretariat.Base.Korespondencja.Wyszukiwarki;
-using Sekretariat.Base.Property;
-using Sekretariat.Base.Termin;
 using Sekretariat.Administracja;
 using Sekretariat.Base.Enum.Slowniki;
-using Sekretariat.Base.Interfejsy;
-using Sekretariat.Base.Korespondencja.Sprawy;
-using Sekretariat.Base.Korespondencja.Wersje;
-using Sekretariat.Base.Mailling;
-using Sekretariat.Base.Uzytkownik;
 using Sekretariat.Korespondencja;
 using Sekretariat.Mailling;
 using Sekretariat.Umowy;
 using Sekretariat.ISO;
-using Sekretariat.Base.Setting;
 using Sekretariat.SMS;
+using Sekretariat.Start;
 using Sekretariat.Zadania;
 using SkinHelper = DevExpress.XtraBars.Helpers.SkinHelper;
 
@@ -550,7 +537,7 @@ namespace Sekretariat
         {
             try
             {
-                SlownikiFRM f = new SlownikiFRM(SlownikTyp.Mpk, false);
+                SlownikiFRM f = new SlownikiFRM(SlownikTyp.MPK, false);
 
                 this.OpenForm(f, TypFormy.lista);
             }
@@ -602,7 +589,7 @@ namespace Sekretariat
         {
             try
             {
-                SlownikiFRM f = new SlownikiFRM(SlownikTyp.Grupy, false);
+                SlownikiFRM f = new SlownikiFRM(SlownikTyp.WyposazenieGrupy, false);
 
                 this.OpenForm(f, TypFormy.lista);
             }
@@ -615,7 +602,7 @@ namespace Sekretariat
         {
             try
             {
-                SlownikiFRM f = new SlownikiFRM(SlownikTyp.Statusy, false);
+                SlownikiFRM f = new SlownikiFRM(SlownikTyp.WyposazenieStatusy, false);
 
                 this.OpenForm(f, TypFormy.lista);
             }
@@ -631,7 +618,7 @@ namespace Sekretariat
         {
             try
             {
-                SlownikiFRM f = new SlownikiFRM(SlownikTyp.TypyQ, true);
+                SlownikiFRM f = new SlownikiFRM(SlownikTyp.WyposazenieTypy, true);
 
                 this.OpenForm(f, TypFormy.lista);
             }
@@ -951,7 +938,7 @@ namespace Sekretariat
         {
             try
             {
-                SlownikiFRM f = new SlownikiFRM(SlownikTyp.KategorieZadan, false);
+                SlownikiFRM f = new SlownikiFRM(SlownikTyp.KategoriaZadania, false);
 
                 this.OpenForm(f, TypFormy.lista);
             }
@@ -965,7 +952,7 @@ namespace Sekretariat
         {
             try
             {
-                SlownikiFRM f = new SlownikiFRM(SlownikTyp.PriorytetyZadan, false);
+                SlownikiFRM f = new SlownikiFRM(SlownikTyp.PriorytetZadania, false);
 
                 this.OpenForm(f, TypFormy.lista);
             }

@@ -22,7 +22,6 @@ using DevExpress.XtraRichEdit.API.Native;
 using Sekretariat.Administracja;
 using Sekretariat.Archiwum;
 using Sekretariat.Korespondencja;
-using Sekretariat.Slowniki;
 using Sekretariat.Wydruki;
 using Sekretariat.Wyjscie;
 using Sekretariat.Wyposazenie;
@@ -36,12 +35,9 @@ using DevExpress.XtraPdfViewer.Bookmarks;
 using Sekretariat.ISO;
 using System.Data.Linq;
 using Sekretariat.Delegacje;
-using Sekretariat.DataAccess;
 using Sekretariat.WorkFlow;
 using Sekretariat.Edoreczenia;
-using Sekretariat.Skaner_EU_1;
 using Sekretariat.Zadania;
-using Sekretariat.Terminarz;
 
 namespace Sekretariat
 {
@@ -50,6 +46,53 @@ namespace Sekretariat
         public Main()
         {            
             InitializeComponent();            
+        }
+
+        private Base.LoginClass login;
+        private Base.Licencje licencja;
+        private Base.SesjeClass sesja;
+
+        /// <summary>The signed-in operator, as the screens read it.</summary>
+        public Base.LoginClass _login { get { return login; } }
+
+        /// <summary>The active licence, as the screens read it (stamp, modules).</summary>
+        public Base.Licencje _licencja { get { return licencja; } }
+
+        /// <summary>The program's settings (Conf table), read again by OdswiezKonfiguracje.</summary>
+        public Konfiguracja _konfiguracja;
+
+        /// <summary>The signed-in operator with its rights.</summary>
+        public Pracownik Pracownik;
+
+        /// <summary>
+        /// Captions that a window holding a new, not yet saved object shows; its tab gets the add
+        /// icon while the caption is one of these.
+        /// </summary>
+        private static readonly HashSet<string> TytulyNowegoObiektu = new HashSet<string>
+        {
+            "Nowa korespondencja otrzymana", "Nowa korespondencja wysłana", "Nowa delegacja", "Nowy dokument ISO",
+            "Nowy zasób", "Nowa umowa", "Nowy aneks", "Nowy rachunek", "Nowa definicja", "Nowy dokument", "Nowe zadanie"
+        };
+
+        /// <summary>
+        /// The main window of a signed-in operator: the login hands over the operator, the licence
+        /// and the session it opened.
+        /// </summary>
+        public Main(Base.LoginClass login, Base.Licencje licencja, Base.SesjeClass sesja) : this()
+        {
+            this.login = login;
+            this.licencja = licencja;
+            this.sesja = sesja;
+            Pracownik = new Pracownik(login.Operator.ID);
+            OdswiezKonfiguracje();
+        }
+
+        /// <summary>
+        /// Reads the settings again, after ParametryFRM saved them.
+        /// </summary>
+        public void OdswiezKonfiguracje()
+        {
+            _konfiguracja = new Konfiguracja();
         }
         /// <summary>
         /// Item Ids run up to 148, and MaxItemId 149 must stay above the highest Id used, or newly
@@ -2205,101 +2248,87 @@ namespace Sekretariat
             this.PerformLayout();
         }
         #region pojedyncze okna
-        private void BackupBazDanychbarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new Backup());
-
-        }
-        private void ZmianaHaslabarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            Operator.Operatorzy.ZmianaHasla(Operator.Operatorzy.Login, this);
-        }
-        private void HistoriaLogowaniabarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new HistoriaLogowania());
-        }
-        private void PodgladTablicabarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            // This one is shown through FormShow, not as an MDI child.
-            Tabele.Tebela_manager forma = new Tabele.Tebela_manager();
-            WinFormsUtils.FormShow(this, forma);
-        }
         private void KonfiguracjabarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Konfiguracja dlg = new Konfiguracja();
-            WinFormsUtils.FormMdiChild(this, dlg);
-        }
-        private void barButtonItem1_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new Parametry_programu());
-        }
-        private void DefinicjeTerminarzybarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new DefinicjeTerminarzy_m());
-        }
-        private void barButtonItem2_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new SlownikInstytucji());
-        }
-        private void barButtonItem3_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new ListaSprawdzianow());
-        }
-        private void barButtonItem6_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            ArchiwizujWinFolder_f dlg = new ArchiwizujWinFolder_f();
-            WinFormsUtils.FormMdiChild(this, dlg);
-        }
+            try
+            {
+                KonfiguracjaFRM f = new KonfiguracjaFRM(this);
 
-        private void WylogujbarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            Wyloguj();
+                this.OpenForm(f, TypFormy.pozostale);
+            }
+            catch (Exception ex)
+            {
+                ShowDialogInfo(ex);
+            }
         }
-        private void barButtonItem5_ItemClick(object sender, ItemClickEventArgs e)
+        private void LicencjebarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            WinFormsUtils.FormMdiChild(this, new WysylacSMS_d());
+            try
+            {
+                LicencjeFRM f = new LicencjeFRM(this);
+
+                this.OpenForm(f, TypFormy.pozostale);
+            }
+            catch (Exception ex)
+            {
+                ShowDialogInfo(ex);
+            }
         }
-        private void WyslijSMSbarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
+        private void PracownicybarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // The dialog starts with no preset recipient data, passed as null and 0.
-            NowySmsDlg dlg = new NowySmsDlg(null, 0);
-            WinFormsUtils.FormMdiChild(this, dlg);
+            try
+            {
+                Sekretariat.Administracja.PracownicyFRM f = new Sekretariat.Administracja.PracownicyFRM(this);
+
+                this.OpenForm(f, TypFormy.lista);
+            }
+            catch (Exception ex)
+            {
+                ShowDialogInfo(ex);
+            }
         }
-        private void RodzajeUmowbarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
+        private void SesjebarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            WinFormsUtils.FormMdiChild(this, new Sekretariat.Umowy.Wyjscie_TypyUmow_m());
+            try
+            {
+                SesjeFRM f = new SesjeFRM(this);
+
+                this.OpenForm(f, TypFormy.lista);
+            }
+            catch (Exception ex)
+            {
+                ShowDialogInfo(ex);
+            }
         }
-        private void ListaUmowbarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
+        /// <summary>
+        /// Closing the main window ends the operator's session, so the access licence it held is
+        /// free again.
+        /// </summary>
+        private void Main_FormClosing(object sender, FormClosingEventArgs e)
         {
-            WinFormsUtils.FormMdiChild(this, new ListaUmow_f());
+            try
+            {
+                if (sesja != null)
+                    sesja.CloseSession();
+            }
+            catch (Exception ex)
+            {
+                ShowDialogInfo(ex);
+            }
         }
-        private void DokumentyISObarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new Places_d());
-        }
-        private void RodzajeDokumntówbarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new RodzajeDokumentów_m());
-        }
-        private void KsiegaJakoscibarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new KsiegaJakosci_d());
-        }   
         #endregion
         #region wyoplnienie menu wydrukow
         public void Slowniki()
         {
-            // Each option must read as "True" or "False", because bool.Parse throws on anything
-            // else and leaves the remaining items unchanged.
-            LicencjebarButtonItem.Enabled = bool.Parse(Start_f.sql.Opcje_odczytaj("licencja", "edycja").ToString());
-            PracownicybarButtonItem.Enabled = bool.Parse(Start_f.sql.Opcje_odczytaj("pracownicy", "edycja").ToString());
-            ListaMaillbarButtonItem.Enabled = bool.Parse(Start_f.sql.Opcje_odczytaj("mailing", "edycja").ToString());
-            // The inbox shares the mailing/edycja option with the mailing list, so one flag
-            // enables or disables both.
-            SkrzynkaOdbiorczabarButtonItem.Enabled = bool.Parse(Start_f.sql.Opcje_odczytaj("mailing", "edycja").ToString());
+            LicencjebarButtonItem.Enabled = Pracownik.Prawa.IsAvailable("Licencja");
+            PracownicybarButtonItem.Enabled = Pracownik.Prawa.IsAvailable("Pracownicy");
+            ListaMaillbarButtonItem.Enabled = Pracownik.Prawa.IsAvailable("Mailing");
+            // The inbox shares the Mailing right with the mailing list, so one right enables or
+            // disables both.
+            SkrzynkaOdbiorczabarButtonItem.Enabled = Pracownik.Prawa.IsAvailable("Mailing");
 
-            SkrzynakEdoreczeniabarButtonItem.Enabled = bool.Parse(Start_f.sql.Opcje_odczytaj("EDoreczenia", "edycja").ToString());
-        }              
+            SkrzynakEdoreczeniabarButtonItem.Enabled = licencja.LicencjaEdoreczenia;
+        }
         /// <summary>
         /// This forces the administrative and menu items visible, whatever visibility they had
         /// before.
@@ -2337,310 +2366,6 @@ namespace Sekretariat
 
             OprogramiebarButtonItem.Visibility = BarItemVisibility.Always;                                    
         }
-        #endregion
-        #region korespondencja
-        private void OtrzymanabarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new Korespondencja_d("otrzymanadokumenty"));
-        }
-        private void WyslanabarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new Korespondencja_d("wyslanadokumenty"));
-        }
-        private void RodzajPrzesyłkibarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new RodzajePrzesylek_m());
-        }
-        private void SeryjnaOtrzymanabarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new WysylkaSeryjna_f());
-        }
-        private void KorespondencjaSeryjnabarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            // The template path is relative to the current directory.
-            wordOpen("Korespondencja seryjna", "słowniki/Szablony/KorespondencjaSeryjna.doc");
-
-        }
-        #endregion
-        #region Delegacje
-        private void ListaDelegacjibarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new ListaDelegacji_f());
-        }
-        private void SrodekTransportubarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new SrodekTransportu_m());
-        }
-        private void KrajbarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new TypUczestnika_m());
-        }
-        private void StatusyDelegacjibarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new StatusDelegacji_m());
-        }
-        #endregion
-        #region Rejestr wyjscia
-        private void SkanowaniebarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new SkansowanieSeryjne_f());
-        }
-        private void ListaWybarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new Wyjscie_f());
-        }
-        #endregion
-        #region Skrzynka odbiorcza
-        private void ListaMaillbarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            // The mailing list opens in Nadawca mode.
-            MailingTest_d dlg = new MailingTest_d(null, MailingTest_d.MailingIta.Nadawca);
-            WinFormsUtils.FormMdiChild(this, dlg);
-        }
-        private void SkrzynkaOdbiorczabarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {            
-                Mailling.SkrzynkaOdbiorcza_f dlg = new Mailling.SkrzynkaOdbiorcza_f();
-                WinFormsUtils.FormMdiChild(this, dlg);            
-        }
-        #endregion
-        #region Archiwum
-        private void ArchiwumbarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new Archiwum_m());
-        }
-        private void TeczkibarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new Teczki_m());
-        }
-        private void ZnajdzbarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            XtraForm dlg = new Szukaj_f();
-            WinFormsUtils.FormMdiChild(this, dlg);
-        }
-        #endregion
-        #region Sprawy
-        private void ListaSprawbarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new Sekretariat.Slowniki.SzukajSpraw_m());
-        }
-        #endregion
-        #region Terminarze
-        private void TerminarzebarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new Terminarz_d("menager"));
-        }
-        private void barButtonItem4_ItemClick(object sender, ItemClickEventArgs e)
-        {
-
-            // The path is read from option Wordflow/sciezkamallet as stored.
-            string SciezkaWallet = Start_f.sql.Opcje_odczytaj("Wordflow", "sciezkamallet");
-
-
-            string cos=DataAccess.WallyPobierz(SciezkaWallet);
-            // The result is written relative to the current directory and overwrites any previous
-            // terminarze.xml. The Ustawienia folder must already exist, because WriteAllText does
-            // not create it.
-            File.WriteAllText("./Ustawienia/terminarze.xml", cos);
-
-            
-            // The absolute path is built from the same current directory, so it points at the file
-            // just written.
-            string sciezkaXML = (Directory.GetCurrentDirectory() + "/Ustawienia/terminarze.xml");
-            string sciezkaXSLT = (Directory.GetCurrentDirectory() + "/Ustawienia/analiza_terminarzy.xslt");
-            WinFormsUtils.HTmlOpen2( sciezkaXML, sciezkaXSLT);
-        }
-        private void RodzajeTerminarzybarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new TerminarzeRodzaje_m());
-        }
-
-        #endregion
-        #region Kontrahenci
-        private void GrupyKonbarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new GrupaKontr_m());
-        }
-        private void RodzajebarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new RodzajePracownikow_m());
-        }
-        private void DodatkoweStatusybarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new DodatkoweStatusy_m());
-        }
-        private void KontrahencibarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            // Contractors open maximized, unlike the other child windows, which use the helper's
-            // default state.
-            WinFormsUtils.FormMdiChild(this, new Kontrahenci_m(),FormWindowState.Maximized);
-            
-        }
-        private void PlatnoscibarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new PlatnosciKontrahenta_m());
-        }
-        private void DziałybarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new Dzial_m());
-        }
-        #endregion
-        #region Wyposazenie
-        private void ZasobybarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new LicencjeLista_f());
-        }
-
-        private void GrupybarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new GrupyZasobow_m());
-        }
-
-        private void StatusybarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new StatusyPrzedmiotow_m());
-        }
-
-        private void TypybarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new TypyZasobow_m());
-        }
-
-        private void ZasobyPracownicybarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-        }
-        #endregion
-        #region Opcje
-        private void OprogramiebarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new Okienka.HelpAbout().SerwisDW());
-        }
-        #endregion
-        #region wyglad
-        private void SkinnGalleryBarItem_GalleryItemClick(object sender, DevExpress.XtraBars.Ribbon.GalleryItemClickEventArgs e)
-        {
-            // DoubleBufferForms is called both before and after the change so repainting during
-            // the skin switch is buffered on each side.
-            DoubleBufferForms();
-            // skinzmien gates the whole change. When it is false, a gallery click only toggles
-            // double buffering and nothing is applied or saved.
-            if (skinzmien)
-            {
-                string stylnazwa = SkinnGalleryBarItem.Gallery.GetCheckedItem().Caption;
-                // The caption of the checked gallery item is used as the skin name. It is set
-                // globally, then pushed to each form in arrayList_Form separately.
-                UserLookAndFeel.Default.SkinName = stylnazwa;
-                PoprawForm();
-                if (arrayList_Form.Count != 0)
-                {
-                    foreach (XtraForm xtraForm in arrayList_Form)
-                    {
-                        xtraForm.LookAndFeel.SetSkinStyle(stylnazwa);
-                    }
-
-                }
-                PoprawForm();
-                // The chosen style is stored under wyglad/styl, so the same skin name is
-                // persisted.
-                Start_f.sql.OpcjeDodaj("wyglad", "styl", stylnazwa);
-            }
-
-
-            DoubleBufferForms();
-        }
-        /// <summary>
-        /// The five style buttons act as a radio group. Exactly one button ends up Down, namely the
-        /// clicked one, and every match resets PelenEkran_f.Regs to the primary screen's working
-        /// area.
-        /// </summary>
-        void StylebarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
-        {
-            DoubleBufferForms();
-            if (e.Item == FlatbarButtonItem)
-            {
-                PelenEkran_f.Regs = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea;
-                FlatbarButtonItem.Down = true;
-            }
-            else
-            {
-                FlatbarButtonItem.Down = false;
-            }
-
-            if (e.Item == Office2003barButtonItem)
-            {
-                PelenEkran_f.Regs = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea;
-                Office2003barButtonItem.Down = true;
-            }
-            else
-            {
-                Office2003barButtonItem.Down = false;
-            }
-
-            if (e.Item == SkinbarButtonItem)
-            {
-                PelenEkran_f.Regs = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea;
-                SkinbarButtonItem.Down = true;
-            }
-            else
-                SkinbarButtonItem.Down = false;
-
-            if (e.Item == Style3DbarButtonItem)
-            {
-                PelenEkran_f.Regs = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea;
-                Style3DbarButtonItem.Down = true;
-            }
-            else
-                Style3DbarButtonItem.Down = false;
-
-            if (e.Item == UltraFlatbarButtonItem)
-            {
-                PelenEkran_f.Regs = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea;
-                UltraFlatbarButtonItem.Down = true;
-            }
-            else
-                UltraFlatbarButtonItem.Down = false;
-
-            // The clicked item is remembered in ButtonBeforeDown.
-            ButtonBeforeDown = e.Item;
-            DoubleBufferForms();
-        }
-        #endregion
-        #region Funkcje
-        private void MainMenuribbonControl_Merge(object sender, RibbonMergeEventArgs e)
-        {
-        }
-        private void OkresWypowiedzeniabarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new Sekretariat.Umowy.Wypowiedzenie_m());
-        }
-        private void RejonybarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new Sekretariat.Umowy.Rejon_m());
-        }
-        private void MiastabarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new Sekretariat.Umowy.Miasto_m());
-        }
-        private void MPKbarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new Sekretariat.Umowy.MPK_m());
-        }
-        private void DiagramybarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WinFormsUtils.FormMdiChild(this, new Sekretariat.Wyjscie.RodzajeProcesu_m());
-        }
-        #endregion
-        #region SMS       
-        #endregion        
-        #region Wydruki
-        #region korespondencja
-        private void EdycjaWydrukubarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            // The button Tag carries the report name passed to edycja_wydruku, such as
-            // "KopertaDLReport". Every item wired here needs a non-null Tag, and the sender item
-            // must be a BarButtonItem, or the cast and ToString throw.
-            edycja_wydruku("raporty", ((BarButtonItem)e.Item).Tag.ToString());
-        }
-        #endregion
         #endregion
         #region Idle Activity
         public void Main_Load(object sender, EventArgs e)
@@ -2707,20 +2432,14 @@ namespace Sekretariat
             // The handler is attached here rather than in the designer, so minimizing only sends
             // the window back once Load has run.
             this.WindowStateChanged += Main_WindowStateChanged;
-            // bool.Parse accepts only "True" or "False", ignoring case. Any other stored value for
-            // IdleActivity/czy throws here, and the form load stops.
-            bool czyKasowacBazeTemp=bool.Parse(Start_f.sql.Opcje_odczytaj("IdleActivity", "czy").ToString());
-            if (czyKasowacBazeTemp)
-            {
-                // The stored value is read as whole minutes. For example, "15" gives an idle
-                // timeout of 15 minutes. A non-numeric value throws a FormatException.
-                int ile=int.Parse(Start_f.sql.Opcje_odczytaj("IdleActivity", "wartosc").ToString());
-                this.SetIdle(TimeSpan.FromMinutes(ile));
-            }
-            
-            // The title shows the logged-in operator, so it must run after
-            // Operator.Operatorzy.Login is set.
-            Text = string.Format("{0} - {1}", "Sekretariat", Operator.Operatorzy.Login);
+
+            // The saved look is applied once the main window exists; the login ran in the default
+            // look.
+            InitSkinGallery();
+            SetStyle(Properties.Settings.Default.Style);
+
+            // The title shows the logged-in operator.
+            Text = string.Format("{0} - {1}", "Sekretariat", login.Operator.Kod);
         }
         private void Main_WindowStateChanged(object sender, EventArgs e)
         {
@@ -2730,54 +2449,220 @@ namespace Sekretariat
                 this.SendToBack();
             }
         }
-        public void Start()
-        {
-            Wyswietl_Komunikat("Logowanie. Proszę czekać...");
-            Wygaszacz_f wygaszacz = new Wygaszacz_f();
-            WinFormsUtils.FormShow(this, wygaszacz);
-            wygaszacz.ShowProgressPanel();
-            // The outer task sleeps about one second in total and calls PoprawForm twice. The
-            // progress animation is started from it as a separate task.
-            Task wait_task = Task.Run(() =>
-            {
-                #region Funkcje
-                Thread.Sleep(500);
-                PoprawForm();               
-                Thread.Sleep(500);
-                PoprawForm();
-                #endregion
-                #region UstawianieKomunikatu
-                Task.Factory.StartNew(() =>
-                {
-                    int akt = 0;
-                    // i runs from 0 to 80, which is 81 steps. akt therefore grows 10, 20 … 810,
-                    // and the loop takes about 81 × 25 ms ≈ 2 s before the final 100 is sent.
-                    for (int i = 0; i <= 80; i++)
-                    {
-                        akt = akt + 10;
-                        Thread.Sleep(25);
-                        wygaszacz.Aktualizuj(akt);
-                    }
-                    Thread.Sleep(50);
-                    wygaszacz.Aktualizuj(100);
-                    Thread.Sleep(300);
-                    // The splash form is closed from the inner background task, not from the UI
-                    // thread.
-                    wygaszacz.Close();
-                });
-                #endregion
-            });
-            // The working area is captured before the update check runs, as the style buttons also
-            // do.
-            PelenEkran_f.Regs = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea;
+        #endregion
 
-            Aktualizacja jakas = new Aktualizacja();
-            // Aktualizacja.Ok runs on the UI thread while the outer task is still sleeping.
-            jakas.Ok();
-            // Wait covers only the outer task. The inner progress task started with StartNew is
-            // not awaited, so Start can return while the splash is still animating.
-            wait_task.Wait();
-        }
+        #region Windows Form Designer generated code
+        private System.ComponentModel.IContainer components = null;
+        private DevExpress.XtraBars.Ribbon.RibbonControl MainMenuribbonControl;
+        private DevExpress.XtraBars.BarStaticItem InfobarStaticItem;
+        private DevExpress.XtraBars.BarButtonItem KonfiguracjabarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem LicencjebarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem PracownicybarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem SesjebarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem GrupyKonbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem KontrahencibarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem PlatnoscibarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem RodzajebarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem DziałybarButtonItem;
+        private DevExpress.XtraBars.BarSubItem OpcjebarSubItem;
+        private DevExpress.XtraBars.BarButtonItem barButtonItem1;
+        private DevExpress.XtraBars.BarButtonItem barButtonItem2;
+        private DevExpress.XtraBars.BarButtonItem barButtonItem3;
+        private DevExpress.XtraBars.BarButtonItem BackupBazDanychbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem HistoriaLogowaniabarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem PodgladTablicabarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem OtrzymanabarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem WyslanabarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem RodzajPrzesyłkibarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem WysylkaSeryjnabarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem KorespondencjaSeryjnabarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem SrodekTransportubarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem KrajbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem ListaDelegacjibarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem SkanowaniebarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem ListaWybarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem ListaMaillbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem SegregatorybarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem TeczkibarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem ZnajdzbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem OprogramiebarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem ListaSprawbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem DefinicjeTerminarzybarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem RodzajeTerminarzybarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem TerminarzebarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem barButtonItem4;
+        private DevExpress.XtraBars.BarButtonItem ProcesybarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem DokumentyISObarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem ProcesyIsobarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem RodzajeDokumntówbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem KsiegaJakoscibarButtonItem;
+        private DevExpress.XtraBars.BarSubItem MenubarSubItem;
+        private DevExpress.XtraBars.BarButtonItem WylogujbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem ZmianaHaslabarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem ListaSMSbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem WyslijSMSbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem RodzajeUmowbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem ListaUmowbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem DefinicjeDokumentowbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem DokumentyWorkflowbarButtonItem;
+        private DevExpress.XtraBars.BarStaticItem WersjabarStaticItem;
+        private DevExpress.XtraBars.BarButtonItem DodatkoweStatusybarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem GrupyDokumentówbarButtonItem;
+        private DevExpress.XtraBars.BarSubItem SkinbarSubItem;
+        private DevExpress.XtraBars.BarButtonItem FlatbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem Office2003barButtonItem;
+        private DevExpress.XtraBars.BarButtonItem SkinbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem Style3DbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem UltraFlatbarButtonItem;
+        private DevExpress.XtraBars.RibbonGalleryBarItem SkinnGalleryBarItem;
+        private DevExpress.XtraBars.BarButtonItem OkresWypowiedzeniabarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem MPKbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem RejonybarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem MiastabarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem ZasobybarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem GrupybarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem StatusybarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem TypybarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem ZasobyPracownicybarButtonItem;
+        private DevExpress.XtraBars.BarSubItem EdycjaWydrukowbarSubItem;
+        private DevExpress.XtraBars.BarSubItem WydKorespondencjabarSubItem;
+        private DevExpress.XtraBars.BarButtonItem WydDziennikKorespondencjibarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem KorespondencjaOtrzymanaNumReportbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem KorespondencjaWyslanaReportbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem KorespondencjaWyslanaNumReportbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem barButtonItem5;
+        private DevExpress.XtraBars.BarButtonItem MetrykaDokumentuOtrzymanegobarButtonItem;
+        private DevExpress.XtraBars.BarSubItem KopertybarSubItem;
+        private DevExpress.XtraBars.BarSubItem KopertySubbarSubItem;
+        private DevExpress.XtraBars.BarButtonItem KopertaDLReportbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem KopertaC6ReportbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem KopertaC3ReportbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem KopertaC4ReportbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem KopertaC5ReportbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem KopertaC65ReportbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem KopertaB4ReportbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem KopertaB5ReportbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem KopertaB6ReportbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem Koperta9ReportbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem Koperta10ReportbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem Koperta11ReportbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem Koperta12ReportbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem Koperta14ReportbarButtonItem;
+        private DevExpress.XtraBars.BarSubItem KopertyA4barSubItem;
+        private DevExpress.XtraBars.BarButtonItem KopertaA4DLReportbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem KopertaA4C6ReportbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem KopertaA4C5ReportbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem KopertaA4C65ReportbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem KopertaA4B5ReportbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem KopertaA4B6ReportbarButtonItem;
+        private DevExpress.XtraBars.BarSubItem DelegacjebarSubItem;
+        private DevExpress.XtraBars.BarButtonItem WydDelegacjebarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem WydDelegacjabarButtonItem;
+        private DevExpress.XtraBars.BarSubItem RejestrWyjscbarSubItem;
+        private DevExpress.XtraBars.BarButtonItem ListaWyjscbarButtonItem;
+        private DevExpress.XtraBars.BarSubItem barSubItem1;
+        private DevExpress.XtraBars.BarButtonItem WydUmowybarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem Umowa1barButtonItem;
+        private DevExpress.XtraBars.BarButtonItem Umowa2barButtonItem;
+        private DevExpress.XtraBars.BarButtonItem Umowa3barButtonItem;
+        private DevExpress.XtraBars.BarButtonItem Umowa4barButtonItem;
+        private DevExpress.XtraBars.BarSubItem WyposazeniebarSubItem;
+        private DevExpress.XtraBars.BarButtonItem WydListaZasobowbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem WydProtokolPrzekazaniabarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem WydProtokolZasobubarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem EtykietabarButtonItem;
+        private DevExpress.XtraBars.BarSubItem WorkFLowbarSubItem;
+        private DevExpress.XtraBars.BarButtonItem MetrykDokumentuWorklofwbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem SpolkabarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem ZmianaStatusubarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem TematbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem barButtonItem6;
+        private DevExpress.XtraBars.BarButtonItem SkrzynkaOdbiorczabarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem StatusyDelegacjibarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem WorkFlowbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem ListaAneksowbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem ListaRachunkowbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem SkrzynakEdoreczeniabarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem PulpitbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem ListaZadanbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem KategorieZadanbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem PriorytetyZadanbarButtonItem;
+        private DevExpress.XtraBars.BarButtonItem KalendarzZadanbarButtonItem;
+        private DevExpress.XtraBars.Ribbon.RibbonPage KorespondencjaribbonPage;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup OtrzymanaribbonPageGroup;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup WyslanaribbonPageGroup;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup2;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup3;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup SkanowanieribbonPageGroup;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup11;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup27;
+        private DevExpress.XtraBars.Ribbon.RibbonPage ZadaniaribbonPage;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ZadaniaribbonPageGroup;
+        private DevExpress.XtraBars.Ribbon.RibbonPage DelegacjeribbonPage;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ListaDelegacji;
+        private DevExpress.XtraBars.Ribbon.RibbonPage RejestrWEWYribbonPage;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup6;
+        private DevExpress.XtraBars.Ribbon.RibbonPage MailingribbonPage;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup7;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup SkrzynkaOdbiorczaribbonPageGroup;
+        private DevExpress.XtraBars.Ribbon.RibbonPage ArchiwumribbonPage;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup8;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup9;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup10;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup28;
+        private DevExpress.XtraBars.Ribbon.RibbonPage UmowyribbonPage;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup23;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup AneksyribbonPageGroup;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ListaRachunkowribbonPageGroup;
+        private DevExpress.XtraBars.Ribbon.RibbonPage TerminarzeribbonPage;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup13;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup14;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup15;
+        private DevExpress.XtraBars.Ribbon.RibbonPage WyposazenieribbonPage1;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup12;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup22;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup19;
+        private DevExpress.XtraBars.Ribbon.RibbonPage ISOribbonPage;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup16;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup17;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup18;
+        private DevExpress.XtraBars.Ribbon.RibbonPage SMSribbonPage;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup20;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup21;
+        private DevExpress.XtraBars.Ribbon.RibbonPage SłownikiribbonPage;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup KontrahenciribbonPageGroup;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup GrypyribbonPageGroup;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup DziałyribbonPageGroup;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup DelegacjeribbonPageGroup;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ZadaniaSlownikiribbonPageGroup;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup TerminarzeSlownikiribbonPageGroup;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup RodzajeISOribbonPageGroup;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup RodzajeUmowribbonPageGroup;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup26;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup SlownikiWorkflowribbonPageGroup;
+        private DevExpress.XtraBars.Ribbon.RibbonPage WorkFlowribbonPage;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup24;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup25;
+        private DevExpress.XtraBars.Ribbon.RibbonPage EdoreczeniaribbonPage;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup29;
+        private DevExpress.XtraBars.Ribbon.RibbonPage AdministracjaribbonPage;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup KonfiguracjaribbonPageGroup;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup PracownicyribbonPageGroup;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup LicencjeribbonPageGroup;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup SesjeribbonPageGroup;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup OprogramieribbonPageGroup;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup OpcjeribbonPageGroup;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup WydrukiribbonPageGroup;
+        private DevExpress.XtraBars.Ribbon.RibbonPage WygladribbonPage;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup1;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup4;
+        private DevExpress.XtraBars.Ribbon.RibbonStatusBar ribbonStatusBar1;
+        private DevExpress.LookAndFeel.DefaultLookAndFeel defaultLookAndFeel1;
+        private DevExpress.XtraTabbedMdi.XtraTabbedMdiManager xtraTabbedMdiManager1;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup5;
+        private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage2;
+        private System.Drawing.SizeF AutoScaleDimensions;
+        private System.Drawing.Size ClientSize;
         #endregion
     }//klasa
 }

@@ -23,6 +23,8 @@ using DevExpress.XtraTabbedMdi;
 using Sekretariat.Base.DataBase;
 using DevExpress.UserSkins;
 using DevExpress.XtraBars.Helpers;
+using Sekretariat.Logowanie;
+using DesignerFRM = Sekretariat.Wydruki.DesignerFRM;
 namespace Sekretariat
 {
     public partial class Main : Sekretariat.MojaForma
@@ -65,8 +67,8 @@ namespace Sekretariat
                     break;
                 case "KorespondencjaWyslanaReport":
                     // The sent-mail report also needs the register type. Here it is always
-                    // Wyslane, matching the report kind.
-                    var korespondencjaWyslanaReport = new KorespondencjaWyslanaReport(licencja.Pieczatka, login.Operator.ToString(), new List<KorespondencjaData>(), Base.Enum.Administracja.TypEwidencji.Wyslane);
+                    // Wyslana, matching the report kind.
+                    var korespondencjaWyslanaReport = new KorespondencjaWyslanaReport(licencja.Pieczatka, login.Operator.ToString(), new List<KorespondencjaData>(), Base.Enum.Administracja.TypEwidencji.Wyslana);
                     var designerKorespondencjaWyslanaReport = new DesignerFRM(korespondencjaWyslanaReport);
                     designerKorespondencjaWyslanaReport.MdiParent = this;
                     designerKorespondencjaWyslanaReport.Show();
@@ -535,7 +537,7 @@ namespace Sekretariat
                 // Received and sent mail use the same list form, told apart only by TypEwidencji.
                 // For both to be open as separate tabs, the form must set a different caption for
                 // each type.
-                var frm = new Sekretariat.Korespondencja.KorespondencjaListaFRM(this, TypEwidencji.Odebrane);
+                var frm = new Sekretariat.Korespondencja.KorespondencjaListaFRM(this, TypEwidencji.Otrzymana);
                 OpenForm(frm, TypFormy.lista);
             }
             catch (Exception ex)
@@ -549,7 +551,7 @@ namespace Sekretariat
         {
             try
             {
-                var frm = new Sekretariat.Korespondencja.KorespondencjaListaFRM(this, TypEwidencji.Wyslane);
+                var frm = new Sekretariat.Korespondencja.KorespondencjaListaFRM(this, TypEwidencji.Wyslana);
                 OpenForm(frm, TypFormy.lista);
             }
             catch (Exception ex)
@@ -581,8 +583,8 @@ namespace Sekretariat
         {
             try
             {
-                // The serial dispatch form is opened here only for received mail (Odebrane).
-                var frm = new Sekretariat.Korespondencja.WysyłkaSeryjnaFRM(this, TypEwidencji.Odebrane);
+                // The serial dispatch form is opened here only for received mail (Otrzymana).
+                var frm = new Sekretariat.Korespondencja.WysyłkaSeryjnaFRM(this, TypEwidencji.Otrzymana);
                 OpenForm(frm, TypFormy.lista);
             }
             catch (Exception ex)

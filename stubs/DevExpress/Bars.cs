@@ -402,6 +402,8 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonMdiMergeStyle MdiMergeStyle { get; set; }
         public bool ShowToolbarCustomizeItem { get; set; }
         public RibbonQuickAccessToolbar Toolbar { get; } = new RibbonQuickAccessToolbar();
+        public BarItemLinkCollection QuickToolbarItemLinks => Toolbar.ItemLinks;
+        public bool AllowMinimizeRibbon { get; set; }
         public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
         public XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new XtraEditors.Repository.RepositoryItemCollection();
         public RibbonStatusBar StatusBar { get; set; }

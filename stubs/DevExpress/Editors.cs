@@ -183,7 +183,7 @@ namespace DevExpress.XtraEditors
         }
 
         public void SelectAll() => (Inner as TextBoxBase)?.SelectAll();
-        public void DoValidate() => Validate();
+        public bool DoValidate() => Validate();
         public bool Validate() { OnValidating(new CancelEventArgs()); return true; }
         public void Reset() => EditValue = null;
         public void ShowPopup() => OnShowPopup();

@@ -249,7 +249,9 @@ namespace DevExpress.XtraTreeList.Nodes
         public TreeListNode ParentNode => Parent as TreeListNode;
         public new TreeListNodes Nodes => new TreeListNodes(base.Nodes);
         public bool Expanded { get => IsExpanded; set { if (value) Expand(); else Collapse(); } }
-        public bool HasChildren => base.Nodes.Count > 0;
+        bool hasChildren;
+        /// <summary>Set when the node's children are loaded only on expanding.</summary>
+        public bool HasChildren { get => hasChildren || base.Nodes.Count > 0; set => hasChildren = value; }
 
         public object GetValue(TreeListColumn column)
         {

@@ -24,7 +24,7 @@ namespace Sekretariat.Administracja
             // keyed by number. Zapisz turns it back with Enum.Parse on that number's string.
             KolorZalacznikaradioGroup.EditValue = konfiguracja.TypObrazuSkanowania.GetHashCode();
             // AddRange appends, so items already in the list stay.
-            DomyslnyStatusKoresEmailcomboBoxEdit.Properties.Items.AddRange(SlownikClass.GetSlowniki(Base.Enum.Slowniki.SlownikTyp.StatusePisma));
+            DomyslnyStatusKoresEmailcomboBoxEdit.Properties.Items.AddRange(SlownikClass.GetSlowniki(Base.Enum.Slowniki.SlownikTyp.StatusDodatkowy));
             PdfViewcheckEdit.Checked = konfiguracja.PodgladPdf;
             ZalacznikiNaDyskucheckEdit.Checked = konfiguracja.ZalacznikiNaDysku;
             ZapisNazwyNrKorespondencjicheckEdit.Checked = konfiguracja.ZapisNazwyNrKorespondencji;
@@ -81,7 +81,7 @@ namespace Sekretariat.Administracja
             ImportOtrzymanaFolderbuttonEdit.Text = konfiguracja.FolderOtrzymanaImport;
             ImportOtrzymanaWgcomboBoxEdit.Text = konfiguracja.ImportEmailKontrahentWg;
 
-            SlownikClass slownik = new SlownikClass(Base.Enum.Slowniki.SlownikTyp.TypyPism);
+            SlownikClass slownik = new SlownikClass(Base.Enum.Slowniki.SlownikTyp.RodzajeDokumentow);
             // Adds a null entry to the view that both lookups below share, so it appears in both
             // lists. When a lookup's EditValue is null, Zapisz stores 0.
             slownik.View.Add(null);
@@ -398,13 +398,13 @@ namespace Sekretariat.Administracja
             // Convert.ToChar(string) needs exactly one character. A separator longer than one
             // character throws FormatException here, while an empty one skips the preview.
             if (SeparatorOtrzymanetextEdit.Text.Length != 0)
-                PrzykOtrzymanalabelControl.Text=nrdokumentu.GetPrzykladToString(FormatOtrzymanetextEdit.Text, Convert.ToChar(SeparatorOtrzymanetextEdit.Text), Base.Enum.Administracja.TypEwidencji.Otrzymane, DateTime.Now);
+                PrzykOtrzymanalabelControl.Text=nrdokumentu.GetPrzykladToString(FormatOtrzymanetextEdit.Text, Convert.ToChar(SeparatorOtrzymanetextEdit.Text), Base.Enum.Administracja.TypEwidencji.Otrzymana, DateTime.Now);
         }
 
         private void FormatFVInktextEdit_TextChanged(object sender, EventArgs e)
         {
             if (SeparatorWyslanetextEdit.Text.Length != 0)
-                PrzykladWyslanalabelControl.Text=nrdokumentu.GetPrzykladToString(FormatWyslanetextEdit.Text, Convert.ToChar(SeparatorWyslanetextEdit.Text), Base.Enum.Administracja.TypEwidencji.Wyslane, DateTime.Now);
+                PrzykladWyslanalabelControl.Text=nrdokumentu.GetPrzykladToString(FormatWyslanetextEdit.Text, Convert.ToChar(SeparatorWyslanetextEdit.Text), Base.Enum.Administracja.TypEwidencji.Wyslana, DateTime.Now);
         }
 
         private void AnulujsimpleButton_Click(object sender, EventArgs e)

@@ -3,9 +3,6 @@ using DevExpress.XtraGrid.Views.Layout;
 using Sekretariat.Archiwum;
 using Sekretariat.Base;
 using Sekretariat.Base.DataBase;
-using Sekretariat.Documents;
-using Sekretariat.Slowniki;
-using Sekretariat.Slowniki.Urzad.JST;
 using Sekretariat.SMS;
 using Sekretariat.Wydruki;
 using Sekretariat.WorkFlow;
@@ -51,8 +48,6 @@ using Sekretariat.Wyjscie;
 using System.Dynamic;
 using DevExpress.XtraCharts;
 using DevExpress.XtraCharts.Designer;
-using Sekretariat.Terminarz;
-using Sekretariat.Zadania.Kalendarze.TerminKalendarze.Repository;
 using Sekretariat.Wyposazenie;
 using DevExpress.Data;
 using DevExpress.Data.Filtering;
@@ -60,7 +55,6 @@ using MessageBox = System.Windows.Forms.MessageBox;
 using DevExpress.XtraPrinting;
 using DevExpress.Printing.Preview;
 using DevExpress.XtraPrinting.Preview;
-using Sekretariat.Wydruki.Controller;
 using DevExpress.XtraEditors.Filtering.Templates;
 using DevExpress.DataAccess.ConnectionParameters;
 using DevExpress.DataAccess.Sql;
@@ -70,23 +64,15 @@ using DevExpress.XtraCharts.Printing;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Export;
 using System.IO.Ports;
-using Telerik.WinControls.Export;
 using DevExpress.XtraScheduler.Native;
 using DevExpress.XtraRichEdit.API.Native;
-using Sekretariat.Planowanie;
 using Sekretariat.Korespondencja;
 using Sekretariat.Korespondencja.Ksef;
 using Sekretariat.Administracja;
 using DevExpress.XtraReports.Native.Exports.Xfdf;
-using Sekretariat.Administracja.NumeracjaAutomatyczna;
-using static Sekretariat.Archiwum.KontenerKlas;
 using DevExpress.XtraSpreadsheet.Commands;
-using Sekretariat.Administracja.Wyglad;
-using static Sekretariat.Publiczne;
 using static DevExpress.XtraPrinting.Export.Web.WebExportProperties;
 using DevExpress.XtraSpreadsheet.DocumentFormats.Xlsx;
-using Sekretariat.Korespondencja.SMTP;
-using Sekretariat.Korespondencja.eDoreczenia;
 using DevExpress.XtraSpreadsheet.Export.OpenXml;
 
 
@@ -339,7 +325,7 @@ namespace Sekretariat.Administracja
         private void TestujPolaczenieSMSsimpleButton_Click(object sender, EventArgs e)
         {
 
-            SMSAPI.SMSSend.SMSSender smsService = SMS.Globals.SMS_ssl();
+            SMSAPI.SMSSend.SMSSender smsService = SMSAPI.Globals.SMS_ssl();
             SMSAPI.SMSSend.GenericRetObject loginResult = smsService.Balance(SmsLogintextEdit.Text, SmsHaslotextEdit.Text);
             // Only status 1 counts as a successful login. Every other status is reported to the
             // user as a wrong login or password.

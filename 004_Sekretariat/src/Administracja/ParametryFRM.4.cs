@@ -1,9 +1,7 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using Sekretariat.DlaRatownika;
 using Sekretariat.Edoreczenia;
 using System.Windows.Forms;
-using static Sekretariat.Edoreczenia.skrytkiFRM;
 
 namespace Sekretariat.Administracja
 {

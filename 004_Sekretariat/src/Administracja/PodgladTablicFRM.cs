@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using Sekretariat.Pamiec;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -12,7 +12,7 @@ namespace Sekretariat.Administracja
     public class PracownikFRM : Sekretariat.MojaForma
     {
         Sekretariat.Main main;
-        Conf conf = new Conf();
+        Sekretariat.Base.Conf conf = new Sekretariat.Base.Conf();
         int IdPrac;
         PracownicyFRM pracownicy;
         Pracownik prc;

@@ -17,7 +17,7 @@ namespace Sekretariat.Archiwum
     public class ArchiwumPFRM : MojaForma
     {
         Main main;
-        Base.DataBase.Archiwum arch;
+        Archiwum arch;
         Segregatory zaznaczonySegregator;
         PictureBox zaznaczonySegobraz;
         Polki zaznaczonaPolka;
@@ -82,7 +82,7 @@ namespace Sekretariat.Archiwum
             // A new Archiwum is built for the logged-in operator on every full rebuild. Every
             // control is then recreated from its lists, so Tags on the old controls are not
             // reused.
-            arch = new Base.DataBase.Archiwum(main._login.Operator);
+            arch = new Archiwum(main._login.Operator);
             SzafaxtraScrollableControl.Controls.Clear();
             int y = 10;
             foreach (Polki pz in arch.ListaPolek)

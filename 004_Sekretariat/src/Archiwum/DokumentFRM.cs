@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 using System.Data;
 using System.Windows.Forms;
-using FormaBazowa;
 using Sekretariat;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -18,9 +17,6 @@ using DevExpress.XtraGrid.Columns;
 using Sekretariat.Administracja;
 using Sekretariat.Skaner;
 using Sekretariat.Base;
-using Sekretariat.Base.Class;
-using Sekretariat.Base.Models.INFOR_DB;
-using Sekretariat.Base.Models.KSAT_DB;
 
 namespace Sekretariat.Archiwum
 {

@@ -13,7 +13,7 @@ namespace Sekretariat.Archiwum
 {
     public partial class PolkaFRM : MojaForma
     {
-        Conf conf = new Conf();
+        Sekretariat.Base.Conf conf = new Sekretariat.Base.Conf();
         Main main;
         Polki Polka;
         ArchiwumPFRM archiwum;

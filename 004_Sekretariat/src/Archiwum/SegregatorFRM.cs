@@ -17,7 +17,6 @@ using Sekretariat.Base;
 using DevExpress.XtraRichEdit.Fields;
 using DevExpress.XtraPivotGrid.Customization;
 using Newtonsoft.Json.Linq;
-using Sekretariat.Base.Administracja;
 using System.Xml.Linq; 
 
 namespace Sekretariat.Archiwum

@@ -35,7 +35,7 @@ namespace Sekretariat.Archiwum
 
 		private List<DokumentWgNazwy> wynikiWgNazy;
 
-		private Conf conf = new Conf();
+		private Sekretariat.Base.Conf conf = new Sekretariat.Base.Conf();
 
 		private IContainer components = null;
 
@@ -153,8 +153,8 @@ namespace Sekretariat.Archiwum
 		{
 			// A shared "Wszystkie" entry with no other fields is appended last to both lists,
 			// after the sorted entries.
-			RodzajDok = new List<Slowniki>((IEnumerable<Slowniki>)dc.Slownikis.Where((Slowniki w) => w.Typ ==Sekretariat.Base.Enum.Slowniki.SlownikTyp. RodzajDokumentu.ToString()).OrderBy((Slowniki o) => o.Nazwa).ToList());
-			Dzial = new List<Slowniki>((IEnumerable<Slowniki>)dc.Slownikis.Where((Slowniki w) => w.Typ == Sekretariat.Base.Enum.Slowniki.SlownikTyp.RodzajDokumentu.ToString()).OrderBy((Slowniki o) => o.Nazwa).ToList());
+			RodzajDok = new List<Slowniki>((IEnumerable<Slowniki>)dc.Slownikis.Where((Slowniki w) => w.Typ ==Sekretariat.Base.Enum.Slowniki.SlownikTyp. RodzajeDokumentow.ToString()).OrderBy((Slowniki o) => o.Nazwa).ToList());
+			Dzial = new List<Slowniki>((IEnumerable<Slowniki>)dc.Slownikis.Where((Slowniki w) => w.Typ == Sekretariat.Base.Enum.Slowniki.SlownikTyp.RodzajeDokumentow.ToString()).OrderBy((Slowniki o) => o.Nazwa).ToList());
 			Slowniki slowniki = new Slowniki();
 			((Slowniki)slowniki).Nazwa = "Wszystkie";
 			RodzajDok.Add((Slowniki)slowniki);

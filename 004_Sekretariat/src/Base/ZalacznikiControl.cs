@@ -105,7 +105,7 @@ namespace Sekretariat.Base
                 zal.Typ = Obiekt.GetType().Name;
                 // Folder and SQL are not exclusive branches; for any other type neither runs and
                 // the entry is added with no name or content.
-                if (TypZalacznika == Sekretariat.Base.Enum.Skaner.TypZalacznika.Folder)
+                if (TypZalacznika == Sekretariat.Base.Enum.Skaner.TypZalacznika.Plik)
                 {
                     zal.Nazwa = sciezka;
                 }
@@ -135,7 +135,7 @@ namespace Sekretariat.Base
                 Zalaczniki zal = new Zalaczniki();
                 zal.Typ = Obiekt.GetType().Name;
 
-                if (TypZalacznika == Sekretariat.Base.Enum.Skaner.TypZalacznika.Folder)
+                if (TypZalacznika == Sekretariat.Base.Enum.Skaner.TypZalacznika.Plik)
                 {
                     zal.Nazwa = sciezka;
                 }
@@ -458,7 +458,7 @@ namespace Sekretariat.Base
             {
                 try
                 {
-                    skaner.SkanujObraz(main._konfiguracja, this, Sekretariat.Base.Enum.Skaner.TypZalacznika.Folder);
+                    skaner.SkanujObraz(main._konfiguracja, this, Sekretariat.Base.Enum.Skaner.TypZalacznika.Plik);
                 }
                 catch (Exception exp)
                 {

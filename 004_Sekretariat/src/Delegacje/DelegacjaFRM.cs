@@ -85,7 +85,7 @@ namespace Sekretariat.Delegacje
             SrodekTransportulookUpEdit.Properties.ValueMember = "Nazwa";
             SrodekTransportulookUpEdit.Properties.DisplayMember = "Nazwa";
 
-            StatuslookUpEdit.Properties.DataSource = SlownikClass.GetSlowniki(Base.Enum.Slowniki.SlownikTyp.DelegacjeStatus);
+            StatuslookUpEdit.Properties.DataSource = SlownikClass.GetSlowniki(Base.Enum.Slowniki.SlownikTyp.StatusyDelegacji);
             StatuslookUpEdit.Properties.ValueMember = "Nazwa";
             StatuslookUpEdit.Properties.DisplayMember = "Nazwa";
         }
@@ -158,14 +158,14 @@ namespace Sekretariat.Delegacje
         private List<Base.DataBase.Slowniki> GetKraje()
         {
             return new List<Base.DataBase.Slowniki>(
-                    dc.Slownikis.Where(w => w.Typ == Base.Enum.Slowniki.SlownikTyp.DelegacjeKraje.ToString()).OrderBy(o => o.Nazwa).ToList()
+                    dc.Slownikis.Where(w => w.Typ == Base.Enum.Slowniki.SlownikTyp.Kraje.ToString()).OrderBy(o => o.Nazwa).ToList()
                 );
         }
 
         private List<Base.DataBase.Slowniki> GetSrodkiTransportu()
         {
             return new List<Base.DataBase.Slowniki>(
-                dc.Slownikis.Where(w => w.Typ == Base.Enum.Slowniki.SlownikTyp.DelegacjeSrodekTransportu.ToString()).OrderBy(o => o.Nazwa).ToList()
+                dc.Slownikis.Where(w => w.Typ == Base.Enum.Slowniki.SlownikTyp.SrodekTransportu.ToString()).OrderBy(o => o.Nazwa).ToList()
                    );
         }
 

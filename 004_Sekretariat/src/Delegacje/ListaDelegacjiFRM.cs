@@ -28,7 +28,7 @@ namespace Sekretariat.Delegacje
             InitializeComponent();
             this.main = main;
             lista = new ListaDelegacjiClass(main._login.Operator);
-            OkresfromToUserControl.SetFromTo(TypListyOkres.RokiNiezamkniete, main._login.Operator);
+            OkresfromToUserControl.SetFromTo(TypListyOkres.DelegacjeOkres, main._login.Operator);
             Prawa();
             WygladListy();
 
@@ -349,7 +349,7 @@ namespace Sekretariat.Delegacje
         {
             try
             {
-                List<Slowniki> listaSlownikow = new List<Slowniki>(SlownikClass.GetSlowniki(SlownikTyp.Delegacje_status));
+                List<Slowniki> listaSlownikow = new List<Slowniki>(SlownikClass.GetSlowniki(SlownikTyp.StatusyDelegacji));
                 statusToolStripMenuItem.DropDownItems.Clear();
                 foreach (var item in listaSlownikow)
                 {

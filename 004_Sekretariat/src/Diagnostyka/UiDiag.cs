@@ -640,6 +640,16 @@ namespace Sekretariat.Diagnostyka
         internal bool FontInnyNizRodzica;
     }
 
+    /// <summary>How the scanner treats a control: skipped, measured whole, or walked into.</summary>
+    internal enum UiDiagKlasa
+    {
+        Ignorowana,
+        Atomowa,
+        Zakladki,
+        Silnik,
+        Kontener
+    }
+
     internal sealed class UiDiagWynikSkanu
     {
         internal int Nakladki;

@@ -41,7 +41,7 @@ namespace Sekretariat.Edoreczenia
             wiadomosci = new WiadomosciClass(main._login.Operator);
 
             // The default period is the last 90 days and is resolved for the logged-in operator.
-            OkresfromToUserControl.SetFromTo(Sekretariat.Base.Enum.TypListyOkres.Ostatnie90Dni, main._login.Operator);
+            OkresfromToUserControl.SetFromTo(Sekretariat.Base.Enum.TypListyOkres.WiadomosciEdoreczenia, main._login.Operator);
 
             Prawa();
             WygladListy();
@@ -454,7 +454,7 @@ namespace Sekretariat.Edoreczenia
 
                 if (edoreczeniaMessage != null)
                 {
-                    KorespondencjaFRM korespondencjaFRM = new KorespondencjaFRM(main, Sekretariat.Base.Enum.Administracja.TypEwidencji.Otrzymane, edoreczeniaMessage);
+                    KorespondencjaFRM korespondencjaFRM = new KorespondencjaFRM(main, Sekretariat.Base.Enum.Administracja.TypEwidencji.Otrzymana, edoreczeniaMessage);
                     korespondencjaFRM.MdiParent = main;
                     korespondencjaFRM.Show();
                 }
@@ -475,7 +475,7 @@ namespace Sekretariat.Edoreczenia
 
                 if (edoreczeniaMessage != null)
                 {
-                    KorespondencjaFRM korespondencjaFRM = new KorespondencjaFRM(main, Sekretariat.Base.Enum.Administracja.TypEwidencji.Wyslane, edoreczeniaMessage);
+                    KorespondencjaFRM korespondencjaFRM = new KorespondencjaFRM(main, Sekretariat.Base.Enum.Administracja.TypEwidencji.Wyslana, edoreczeniaMessage);
                     korespondencjaFRM.MdiParent = main;
                     korespondencjaFRM.Show();
                 }

@@ -6,21 +6,20 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using static Sekretariat.Base.DataBase.Schemat;
 
 namespace Sekretariat.ISO
 {
     public partial class ElementFRM : MojaForma
     {
         private ProcesFRM diagram;
-        private Forma forma;
+        private TypFormy forma;
         private ProcesyPozycje pozycja;
         private List<ProcesyPracownicy> Pracownicy;
         private List<DokumentyISO> Dokumenty;
         BazaDataContext dc;
         Main main;
 
-        public ElementFRM(ProcesFRM diagram, Forma forma, ProcesyPozycje pozycja, BazaDataContext dc, Main main, Boolean Podglad)
+        public ElementFRM(ProcesFRM diagram, TypFormy forma, ProcesyPozycje pozycja, BazaDataContext dc, Main main, Boolean Podglad)
         {
             InitializeComponent();
             this.diagram = diagram;
@@ -172,7 +171,7 @@ namespace Sekretariat.ISO
                 if (dxValidationProvider1.Validate())
                 {
                     // The save path is chosen by forma, not by whether pozycja was null.
-                    if (forma == Forma.Nowa)
+                    if (forma == TypFormy.nowa)
                     {
                         // The diagram is called with the Guid before the form fields are copied
                         // into pozycja.
@@ -181,7 +180,7 @@ namespace Sekretariat.ISO
                         diagram.MakeTable(pozycja);
                         Close();
                     }
-                    if (forma == Forma.Edycja)
+                    if (forma == TypFormy.edycja)
                     {
                         // For an existing box, Zapisz writes into the tracked entity, and the
                         // diagram is then refreshed from it.

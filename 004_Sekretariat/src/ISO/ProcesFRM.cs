@@ -493,7 +493,7 @@ namespace Sekretariat.ISO
         {
             try
             {
-                ElementFRM el = new ElementFRM(this, Forma.Nowa, null, diagram.Dc, main, Podglad);
+                ElementFRM el = new ElementFRM(this, TypFormy.nowa, null, diagram.Dc, main, Podglad);
                 el.ShowDialog();
             }
             catch (Exception ex)
@@ -512,7 +512,7 @@ namespace Sekretariat.ISO
                 if (zaznaczone.Count == 1)
                 {
                     ProcesyPozycje pozycja = zaznaczone[0].Tag as ProcesyPozycje;
-                    ElementFRM el = new ElementFRM(this, Forma.Edycja, pozycja, diagram.Dc, main, Podglad);
+                    ElementFRM el = new ElementFRM(this, TypFormy.edycja, pozycja, diagram.Dc, main, Podglad);
                     el.ShowDialog();
                 }
             }

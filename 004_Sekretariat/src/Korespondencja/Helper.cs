@@ -4,11 +4,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Adorners;
 using Sekretariat.Base.Enum.Administracja;
-using Sekretariat.Base.Models.Administracja;
-using Sekretariat.Base.Models.Dokumenty;
-using Sekretariat.Base.Models.Uzytkownicy;
-using Sekretariat.BusinessLayer;
-using Sekretariat.Tables;
 using System.Drawing;
 using System.Linq;
 using DevExpress.Utils;
@@ -64,7 +59,7 @@ namespace Sekretariat.Korespondencja
 
             // Calling this again without DeleteHelp first adds a second set of markers on top of
             // the first.
-            if (typ == TypEwidencji.Przychodzaca)
+            if (typ == TypEwidencji.Otrzymana)
             {
                 forma.Controls.Add(Box(1, 338, 74, "Uzupełnij numer otrzymanego dokumentu"));
                 forma.Controls.Add(Box(3, 308, 101, "Uzupełnij rodzaj otrzymanego dokumentu"));
@@ -74,7 +69,7 @@ namespace Sekretariat.Korespondencja
                 forma.Controls.Add(Box(6, 435, 126, "Uzupełnij kontrahenta"));
                 forma.Controls.Add(Box(7, 9, 230, "Uzupełnij dane nadawcze"));
             }
-            if (typ == TypEwidencji.Wychodzaca)
+            if (typ == TypEwidencji.Wyslana)
             {
                 PictureBox box1 = Box(1, 308, 47, "Uzupełnij numer wysyłanego dokumentu");
                 PictureBox box2 = Box(2, 534, 47, "Uzupełnij datę wprowadzenia wysyłanego dokumentu");

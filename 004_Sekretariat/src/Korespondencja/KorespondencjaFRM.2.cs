@@ -4,39 +4,21 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using Sekretariat.Administracja;
 using Sekretariat.Archiwum;
-using Sekretariat.Archiwum.Segregatory;
-using Sekretariat.Archiwum.Teczki;
 using Sekretariat.Base;
 using Sekretariat.Base.DataBase;
 using Sekretariat.Base.Enum;
 using Sekretariat.Base.Enum.Administracja;
-using Sekretariat.Base.Enum.Sledzenie;
-using Sekretariat.Base.SerializationClass.Drukowanie.Protokol;
-using Sekretariat.Kontrahenci;
-using Sekretariat.Korespondencja.LogikaBiznesowa.Otrzymana;
-using Sekretariat.Korespondencja.LogikaBiznesowa.Otrzymana.DaneNadawcze;
-using Sekretariat.Korespondencja.LogikaBiznesowa.Wyslana;
-using Sekretariat.Korespondencja.LogikaBiznesowa.Wyslana.DaneOdbiorcze;
-using Sekretariat.Pisma;
 using Sekretariat.Wydruki;
-using Sekretariat.Wydruki.BOK.Korespondencja;
-using Sekretariat.Wydruki.BOK.Korespondenja;
-using Sekretariat.Wydruki.ReportDotNET._2_Korespondencja;
-using Sekretariat.Wydruki.ReportDotNET.Protokoly;
 using Sekretariat.Wyjscie;
 using Sekretariat.Wyposazenie;
 using System;
 using System.IO;
 using System.Windows.Forms;
 using Sekretariat.Base.Enum.Archiwum;
-using Sekretariat.Base.Classes;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraPdfViewer;
-using Sekretariat.Wydruki.UI;
-using Sekretariat.Edoreczenia.LogikaBiznesowa.Wiadomosc;
 
-using Sekretariat.Base.Classes.EDoreczenia;
 
 namespace Sekretariat.Korespondencja
 {
@@ -79,7 +61,7 @@ namespace Sekretariat.Korespondencja
                 this.DaneNadawczegroupControl.Visible = rights.IsAvailable("[Z] Widzi dane nadawcze");
                 this.DaneFinansowegroupControl.Visible = rights.IsAvailable("[Z] Widzi dane finansowe");
 
-                if (typ == Base.Enum.Administracja.TypEwidencji.KorespondencjaOtrzymana)
+                if (typ == Base.Enum.Administracja.TypEwidencji.Otrzymana)
                 {
                     // Operators who handle the secretariat may still edit approved or cancelled
                     // letters; everyone else gets a read-only form.
@@ -120,7 +102,7 @@ namespace Sekretariat.Korespondencja
                         DokumentArchiwumribbonPageGroup.Visible = false;
                 }
 
-                if (typ == Base.Enum.Administracja.TypEwidencji.KorespondencjaWyslana)
+                if (typ == Base.Enum.Administracja.TypEwidencji.Wyslana)
                 {
                     // Unlike the received branch, a sent letter is locked by status only once it
                     // has been saved (Id != 0), so an unsaved record is never locked by this rule.
@@ -187,7 +169,7 @@ namespace Sekretariat.Korespondencja
         {
             try
             {
-                if (typ == TypEwidencji.KorespondencjaOtrzymana)
+                if (typ == TypEwidencji.Otrzymana)
                 {
                     ZalacznikiOtrzymane z = new ZalacznikiOtrzymane();
                     z.Nazwa = sciezka;
@@ -197,7 +179,7 @@ namespace Sekretariat.Korespondencja
                     ZalacznikigridControl.DataSource = otrzymana.ZalacznikiLista;
                 }
 
-                if (typ == TypEwidencji.KorespondencjaWyslana)
+                if (typ == TypEwidencji.Wyslana)
                 {
                     ZalacznikiWyslane z = new ZalacznikiWyslane();
                     z.Nazwa = sciezka;
@@ -228,7 +210,7 @@ namespace Sekretariat.Korespondencja
                 // machines.
                 string nazwa = string.Format("Korespondencja {0}.pdf", DateTime.Now.ToString().Replace(':', '_'));
 
-                if (typ == TypEwidencji.KorespondencjaOtrzymana)
+                if (typ == TypEwidencji.Otrzymana)
                 {
                     ZalacznikiOtrzymane z = new ZalacznikiOtrzymane();
                     z.Zalacznik = buffer;
@@ -238,7 +220,7 @@ namespace Sekretariat.Korespondencja
                     ZalacznikigridControl.DataSource = otrzymana.ZalacznikiLista;
                 }
 
-                if (typ == TypEwidencji.KorespondencjaWyslana)
+                if (typ == TypEwidencji.Wyslana)
                 {
                     ZalacznikiWyslane z = new ZalacznikiWyslane();
                     z.Zalacznik = buffer;

@@ -15,15 +15,8 @@ using DevExpress.XtraVerticalGrid;
 using Sekretariat.Administracja;
 using Sekretariat.Base;
 using Sekretariat.Base.DataBase;
-using Sekretariat.Base.Enum.Ewidencja;
-using Sekretariat.Base.Enum.Mailling;
-using Sekretariat.Base.Enum.Schedule;
-using Sekretariat.BaseFunction;
-using Sekretariat.Delegacje.BaseFunction;
 using Sekretariat.Edoreczenia;
 using Sekretariat.Edoreczenia.Base.Database;
-using Sekretariat.Korespondencja.ConvertOdt;
-using Sekretariat.Korespondencja.ConvertOdt.OdtTable;
 using Sekretariat.SMS;
 using Sekretariat.WorkFlow;
 using SMSAPI;
@@ -32,7 +25,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using ZadanieSekretariat = global::Sekretariat.Zadania.Base.DataBase.Zadanie;
 
 namespace Sekretariat.Korespondencja
 {
@@ -220,7 +212,7 @@ namespace Sekretariat.Korespondencja
                                 {
                                     // E-delivery messages live in a separate data context, which
                                     // is created anew on each bind and kept in a field.
-                                    dataContextEdoreczenia = new BazaDataContext();
+                                    dataContextEdoreczenia = new Edoreczenia.Base.Database.BazaDataContext();
                                     var o = dataContextEdoreczenia.EdoreczeniaMessages.Where(w => w.Id == otrzymana.Korespondencja.PismoPowiazanie.Value).FirstOrDefault();
                                     if (o != null)
                                     {
@@ -261,7 +253,7 @@ namespace Sekretariat.Korespondencja
                             {
                                 // With sending turned off in the configuration, both the checkbox
                                 // and the ribbon group are hidden.
-                                if (otrzymana.Konfiguracja.WysylanieKorespondencji == Sekretariat.Base.Enum.Korespondencja.WysylanieKorespondencji.Nie)
+                                if (otrzymana.Konfiguracja.WysylanieKorespondencji == Sekretariat.Base.Enum.Korespondencja.WysylanieKorespondencji.WYŁĄCZONE)
                                 {
                                     WysylajEmailcheckEdit.Visible = false;
                                     WyslijMailemribbonPageGroup.Visible = false;
@@ -270,10 +262,10 @@ namespace Sekretariat.Korespondencja
                                 {
                                     // For other configuration values the checkbox keeps its
                                     // current state. Only the two "default" options set it.
-                                    if (otrzymana.Konfiguracja.WysylanieKorespondencji == Sekretariat.Base.Enum.Korespondencja.WysylanieKorespondencji.Nie_domyslnie)
+                                    if (otrzymana.Konfiguracja.WysylanieKorespondencji == Sekretariat.Base.Enum.Korespondencja.WysylanieKorespondencji.NIE)
                                         WysylajEmailcheckEdit.Checked = false;
 
-                                    if (otrzymana.Konfiguracja.WysylanieKorespondencji == Sekretariat.Base.Enum.Korespondencja.WysylanieKorespondencji.Tak_domyslnie)
+                                    if (otrzymana.Konfiguracja.WysylanieKorespondencji == Sekretariat.Base.Enum.Korespondencja.WysylanieKorespondencji.TAK)
                                         WysylajEmailcheckEdit.Checked = true;
                                 }
                             }
@@ -448,7 +440,7 @@ namespace Sekretariat.Korespondencja
 
                                 if (wyslana.Korespondencja.PismoTyp == "Edoreczenia")
                                 {
-                                    dataContextEdoreczenia = new BazaDataContext();
+                                    dataContextEdoreczenia = new Edoreczenia.Base.Database.BazaDataContext();
                                     var o = dataContextEdoreczenia.EdoreczeniaMessages.Where(w => w.Id == wyslana.Korespondencja.PismoPowiazanie.Value).FirstOrDefault();
                                     if (o != null)
                                     {
@@ -479,17 +471,17 @@ namespace Sekretariat.Korespondencja
                             }
                             else
                             {
-                                if (wyslana.Konfiguracja.WysylanieKorespondencji == Sekretariat.Base.Enum.Korespondencja.WysylanieKorespondencji.Nie)
+                                if (wyslana.Konfiguracja.WysylanieKorespondencji == Sekretariat.Base.Enum.Korespondencja.WysylanieKorespondencji.WYŁĄCZONE)
                                 {
                                     WysylajEmailcheckEdit.Visible = false;
                                     WyslijMailemribbonPageGroup.Visible = false;
                                 }
                                 else
                                 {
-                                    if (wyslana.Konfiguracja.WysylanieKorespondencji == Sekretariat.Base.Enum.Korespondencja.WysylanieKorespondencji.Nie_domyslnie)
+                                    if (wyslana.Konfiguracja.WysylanieKorespondencji == Sekretariat.Base.Enum.Korespondencja.WysylanieKorespondencji.NIE)
                                         WysylajEmailcheckEdit.Checked = false;
 
-                                    if (wyslana.Konfiguracja.WysylanieKorespondencji == Sekretariat.Base.Enum.Korespondencja.WysylanieKorespondencji.Tak_domyslnie)
+                                    if (wyslana.Konfiguracja.WysylanieKorespondencji == Sekretariat.Base.Enum.Korespondencja.WysylanieKorespondencji.TAK)
                                         WysylajEmailcheckEdit.Checked = true;
                                 }
                             }

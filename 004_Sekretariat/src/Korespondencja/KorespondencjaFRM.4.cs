@@ -20,11 +20,8 @@ using Sekretariat.Base;
 using Sekretariat.Base.DataBase;
 using Sekretariat.Base.Enum.Administracja;
 using Sekretariat.Base.Enum.Korespondencja;
-using Sekretariat.Base.Interface.Korespondencja;
 using Sekretariat.Delegacje;
 using Sekretariat.Edoreczenia;
-using Sekretariat.Objects;
-using Sekretariat.Raport;
 using Sekretariat.Słowniki;
 using Sekretariat.Terminarze;
 using Sekretariat.Umowy;
@@ -32,7 +29,7 @@ using Sekretariat.WorkFlow;
 using Sekretariat.Wydruki.Korespondencja;
 using Sekretariat.Wyposazenie;
 using Sekretariat.Zadania;
-using Sekretariat.Мailling;
+using Sekretariat.Mailling;
 using SMSAPI;
 using System;
 using System.Collections.Generic;
@@ -610,7 +607,7 @@ namespace Sekretariat.Korespondencja
         {
             if (otrzymana != null)
             {
-                if (otrzymana.Konfiguracja.WysylanieKorespondencji == WysylanieKorespondencji.Plain)
+                if (otrzymana.Konfiguracja.WysylanieKorespondencji == WysylanieKorespondencji.TAK)
                 {
                     // Mail is sent on a background thread so the form stays responsive. Being a
                     // background thread, it ends when the app exits, so a send in progress can be
@@ -623,7 +620,7 @@ namespace Sekretariat.Korespondencja
 
             if (wyslana != null)
             {
-                if (wyslana.Konfiguracja.WysylanieKorespondencji == WysylanieKorespondencji.Plain)
+                if (wyslana.Konfiguracja.WysylanieKorespondencji == WysylanieKorespondencji.TAK)
                 {
                     Thread t = new Thread(wyslana.WyslijEmail);
                     t.IsBackground = true;

@@ -165,7 +165,7 @@ namespace Sekretariat.Korespondencja
             // object does not match typ.
             switch (typ)
             {
-                case Base.Enum.Administracja.TypEwidencji.Otrzymane:
+                case Base.Enum.Administracja.TypEwidencji.Otrzymana:
                     // For a received letter, PowiazaneTyp records which register this record
                     // belongs to: "Otrzymana" or "Wysłana".
                     Base.DataBase.KorespondencjaData k = (Base.DataBase.KorespondencjaData)Korespondencja;
@@ -186,7 +186,7 @@ namespace Sekretariat.Korespondencja
                     DokumentPowiazanytextEdit.Text = k.NumerPelny;
                     break;
                 
-                case Base.Enum.Administracja.TypEwidencji.Wysłane:
+                case Base.Enum.Administracja.TypEwidencji.Wyslana:
                     Base.DataBase.KorespondencjaData k2 = (Base.DataBase.KorespondencjaData)Korespondencja;
                     if (otrzymana != null)
                     {
@@ -232,7 +232,7 @@ namespace Sekretariat.Korespondencja
                 
                 // E-delivery links follow the same rule as e-mail: both type fields are
                 // "Edoreczenia" and the link controls are locked.
-                case Base.Enum.Administracja.TypEwidencji.eDoreczenia:
+                case Base.Enum.Administracja.TypEwidencji.Edoreczenia:
                     Edoreczenia.Base.Database.EdoreczeniaMessage ed = (Edoreczenia.Base.Database.EdoreczeniaMessage)Korespondencja;
                     if (otrzymana != null)
                     {
@@ -316,9 +316,9 @@ namespace Sekretariat.Korespondencja
                     // so it can continue with the next document.
                     if (skanSeryjny != null)
                     {
-                        if (typ == Base.Enum.Administracja.TypEwidencji.Otrzymane)
+                        if (typ == Base.Enum.Administracja.TypEwidencji.Otrzymana)
                             skanSeryjny.DodajKorespondencje(otrzymana.Korespondencja);
-                        if (typ == Base.Enum.Administracja.TypEwidencji.Wysłane)
+                        if (typ == Base.Enum.Administracja.TypEwidencji.Wyslana)
                             skanSeryjny.DodajKorespondencje(wyslana.Korespondencja);
                     }
                     this.Close();
@@ -352,7 +352,7 @@ namespace Sekretariat.Korespondencja
                             frm2.ShowDialog();
                             // Only sent letters reload person suggestions after a contractor is
                             // edited.
-                            if (typ == Base.Enum.Administracja.TypEwidencji.Wysłane) WczytajPodpowiedziOsoby();
+                            if (typ == Base.Enum.Administracja.TypEwidencji.Wyslana) WczytajPodpowiedziOsoby();
                         }
                         break;
                 }
@@ -388,7 +388,7 @@ namespace Sekretariat.Korespondencja
                             // The attachment stores the file's bytes together with the bare file
                             // name, without its folder.
                             byte[] plik = File.ReadAllBytes(ofd.FileName);
-                            if (typ == Base.Enum.Administracja.TypEwidencji.Otrzymane)
+                            if (typ == Base.Enum.Administracja.TypEwidencji.Otrzymana)
                             {
                                 Base.DataBase.ZalacznikiOtrzymane zal = new Base.DataBase.ZalacznikiOtrzymane();
                                 zal.Zalacznik = plik;
@@ -396,7 +396,7 @@ namespace Sekretariat.Korespondencja
                                 otrzymana.DodajZalacznik(zal);
                                 ZalacznikigridControl.DataSource = otrzymana.ZalacznikiLista; 
                             }
-                            if (typ == Base.Enum.Administracja.TypEwidencji.Wysłane)
+                            if (typ == Base.Enum.Administracja.TypEwidencji.Wyslana)
                             {
                                 Base.DataBase.ZalacznikiWyslane zal = new Base.DataBase.ZalacznikiWyslane();
                                 zal.Zalacznik = plik;
@@ -407,7 +407,7 @@ namespace Sekretariat.Korespondencja
                         } 
                         break;
                     case "Uruchom":
-                        if (typ == Base.Enum.Administracja.TypEwidencji.Otrzymane)
+                        if (typ == Base.Enum.Administracja.TypEwidencji.Otrzymana)
                         {
                             Base.DataBase.ZalacznikiOtrzymane zal = (Base.DataBase.ZalacznikiOtrzymane)KorespondencjaZalacznikigridView.GetFocusedRow();
                             if (zal != null)
@@ -427,7 +427,7 @@ namespace Sekretariat.Korespondencja
                                 else  Process.Start(zal.Nazwa);
                             }
                         }
-                        if (typ == Base.Enum.Administracja.TypEwidencji.Wysłane)
+                        if (typ == Base.Enum.Administracja.TypEwidencji.Wyslana)
                         {
                             Base.DataBase.ZalacznikiWyslane zal = (Base.DataBase.ZalacznikiWyslane)KorespondencjaZalacznikigridView.GetFocusedRow();
                             if (zal != null)
@@ -465,7 +465,7 @@ namespace Sekretariat.Korespondencja
                     // Removal asks for confirmation, then rebinds the grid so the list reflects
                     // the change.
                     case "Usuń":
-                        if (typ == Base.Enum.Administracja.TypEwidencji.Otrzymane)
+                        if (typ == Base.Enum.Administracja.TypEwidencji.Otrzymana)
                         {
                             Base.DataBase.ZalacznikiOtrzymane z = (Base.DataBase.ZalacznikiOtrzymane)KorespondencjaZalacznikigridView.GetFocusedRow();
                             if (z != null)
@@ -477,7 +477,7 @@ namespace Sekretariat.Korespondencja
                                 }
                             }
                         }
-                        if (typ == Base.Enum.Administracja.TypEwidencji.Wysłane)
+                        if (typ == Base.Enum.Administracja.TypEwidencji.Wyslana)
                         {
                             Base.DataBase.ZalacznikiWyslane z = (Base.DataBase.ZalacznikiWyslane)KorespondencjaZalacznikigridView.GetFocusedRow();
                             if (z != null)
@@ -501,14 +501,14 @@ namespace Sekretariat.Korespondencja
                         if (ofdd.ShowDialog() == DialogResult.OK)
                         {
                             FileInfo fi = new FileInfo(ofdd.FileName);
-                            if (typ == Base.Enum.Administracja.TypEwidencji.Otrzymane)
+                            if (typ == Base.Enum.Administracja.TypEwidencji.Otrzymana)
                             {
                                 Base.DataBase.ZalacznikiOtrzymane zal = new Base.DataBase.ZalacznikiOtrzymane();
                                 zal.Nazwa = fi.FullName;
                                 otrzymana.DodajZalacznik(zal);
                                 ZalacznikigridControl.DataSource = otrzymana.ZalacznikiLista; 
                             }
-                            if (typ == Base.Enum.Administracja.TypEwidencji.Wysłane)
+                            if (typ == Base.Enum.Administracja.TypEwidencji.Wyslana)
                             {
                                 Base.DataBase.ZalacznikiWyslane zal = new Base.DataBase.ZalacznikiWyslane();
                                 zal.Nazwa = fi.FullName;
@@ -543,7 +543,7 @@ namespace Sekretariat.Korespondencja
                             if (!Directory.Exists(folder))
                                 Directory.CreateDirectory(folder);
                         }
-                        if (typ == Base.Enum.Administracja.TypEwidencji.Otrzymane)
+                        if (typ == Base.Enum.Administracja.TypEwidencji.Otrzymana)
                         {
                             Base.DataBase.ZalacznikiOtrzymane z = (Base.DataBase.ZalacznikiOtrzymane)KorespondencjaZalacznikigridView.GetFocusedRow();
                             if (z != null)
@@ -574,7 +574,7 @@ namespace Sekretariat.Korespondencja
                                 }
                             }
                         }
-                        if (typ == Base.Enum.Administracja.TypEwidencji.Wysłane)
+                        if (typ == Base.Enum.Administracja.TypEwidencji.Wyslana)
                         {
                             Base.DataBase.ZalacznikiWyslane z = (Base.DataBase.ZalacznikiWyslane)KorespondencjaZalacznikigridView.GetFocusedRow();
                             if (z != null)
@@ -624,7 +624,7 @@ namespace Sekretariat.Korespondencja
                             if (!Directory.Exists(folder))
                                 Directory.CreateDirectory(folder);
                         }
-                        if (typ == Base.Enum.Administracja.TypEwidencji.Otrzymane)
+                        if (typ == Base.Enum.Administracja.TypEwidencji.Otrzymana)
                         {
                             foreach (Base.DataBase.ZalacznikiOtrzymane z in otrzymana.ZalacznikiLista)
                             {
@@ -642,7 +642,7 @@ namespace Sekretariat.Korespondencja
                                 }
                             }
                         }
-                        if (typ == Base.Enum.Administracja.TypEwidencji.Wysłane)
+                        if (typ == Base.Enum.Administracja.TypEwidencji.Wyslana)
                         {
                             foreach (Base.DataBase.ZalacznikiWyslane z in wyslana.ZalacznikiLista)
                             {
@@ -687,14 +687,14 @@ namespace Sekretariat.Korespondencja
                 foreach (var s in win.MemoText.Split(new[] { Environment.NewLine }, StringSplitOptions.None))
                 {
                     if (s.Length == 0) continue;
-                    if (typ == Base.Enum.Administracja.TypEwidencji.Otrzymane)
+                    if (typ == Base.Enum.Administracja.TypEwidencji.Otrzymana)
                     {
                         Base.DataBase.ZalacznikiOtrzymane zal = new Base.DataBase.ZalacznikiOtrzymane();
                         zal.Nazwa = s;
                         otrzymana.DodajZalacznik(zal);
                         ZalacznikigridControl.DataSource = otrzymana.ZalacznikiLista; 
                     }
-                    if (typ == Base.Enum.Administracja.TypEwidencji.Wysłane)
+                    if (typ == Base.Enum.Administracja.TypEwidencji.Wyslana)
                     {
                         Base.DataBase.ZalacznikiWyslane zal = new Base.DataBase.ZalacznikiWyslane();
                         zal.Nazwa = s;
@@ -712,7 +712,7 @@ namespace Sekretariat.Korespondencja
         {
             try
             {
-                if (typ == Base.Enum.Administracja.TypEwidencji.Otrzymane)
+                if (typ == Base.Enum.Administracja.TypEwidencji.Otrzymana)
                 {
                     // ZmianaNumeracji is true whenever the number in the spin editor differs from
                     // the stored number of the loaded record. Setting the value back to the stored
@@ -744,7 +744,7 @@ namespace Sekretariat.Korespondencja
                     Cursor = Cursors.WaitCursor;
                     // A File scan and an Sql scan differ only in the attachment type passed to the
                     // scanner.
-                    skaner.SkanujObraz(main._konfiguracja, this, Base.Enum.Skaner.TypZalacznika.File);
+                    skaner.SkanujObraz(main._konfiguracja, this, Base.Enum.Skaner.TypZalacznika.Plik);
                     Cursor = Cursors.Default;
                 }
                 catch (Exception ex)
@@ -762,7 +762,7 @@ namespace Sekretariat.Korespondencja
                 try
                 {
                     Cursor = Cursors.WaitCursor;
-                    skaner.SkanujObraz(main._konfiguracja, this, Base.Enum.Skaner.TypZalacznika.Sql);
+                    skaner.SkanujObraz(main._konfiguracja, this, Base.Enum.Skaner.TypZalacznika.SQL);
                     Cursor = Cursors.Default;
                 }
                 catch (Exception ex)

@@ -200,11 +200,11 @@ namespace Sekretariat.Korespondencja
                 if (typ == TypEwidencji.Otrzymana)
                 {
                     // The archive entry opens only when a document Id is set. ArchiwizacjaTyp
-                    // holds the TypArchiwum name as text, so Szafa looks up a binder and
-                    // Delegatura looks up a folder.
+                    // holds the TypArchiwum name as text, so Segregator looks up a binder and
+                    // Teczka looks up a folder.
                     if (otrzymana.Korespondencja.ArchiwizacjaDokumentId.HasValue)
                     {
-                        if (otrzymana.Korespondencja.ArchiwizacjaTyp == TypArchiwum.Szafa.ToString())
+                        if (otrzymana.Korespondencja.ArchiwizacjaTyp == TypArchiwum.Segregator.ToString())
                         {
                             Segregatory segregatory = dc.Segregatories
                                 .Where(w => w.Id == otrzymana.Korespondencja.ArchiwizacjaTypId).FirstOrDefault();
@@ -222,7 +222,7 @@ namespace Sekretariat.Korespondencja
 
                         }
 
-                        if (otrzymana.Korespondencja.ArchiwizacjaTyp == TypArchiwum.Delegatura.ToString())
+                        if (otrzymana.Korespondencja.ArchiwizacjaTyp == TypArchiwum.Teczka.ToString())
                         {
                             Teczki teczka = dc.Teczkis
                                 .Where(w => w.Id == otrzymana.Korespondencja.ArchiwizacjaTypId).FirstOrDefault();
@@ -244,7 +244,7 @@ namespace Sekretariat.Korespondencja
                 {
                     if (wyslana.Korespondencja.ArchiwizacjaDokumentId.HasValue)
                     {
-                        if (wyslana.Korespondencja.ArchiwizacjaTyp == TypArchiwum.Szafa.ToString())
+                        if (wyslana.Korespondencja.ArchiwizacjaTyp == TypArchiwum.Segregator.ToString())
                         {
                             Segregatory segregatory = dc.Segregatories
                                 .Where(w => w.Id == wyslana.Korespondencja.ArchiwizacjaTypId).FirstOrDefault();
@@ -260,7 +260,7 @@ namespace Sekretariat.Korespondencja
 
                         }
 
-                        if (wyslana.Korespondencja.ArchiwizacjaTyp == TypArchiwum.Delegatura.ToString())
+                        if (wyslana.Korespondencja.ArchiwizacjaTyp == TypArchiwum.Teczka.ToString())
                         {
                             Teczki teczka = dc.Teczkis
                                 .Where(w => w.Id == wyslana.Korespondencja.ArchiwizacjaTypId).FirstOrDefault();
@@ -543,7 +543,7 @@ namespace Sekretariat.Korespondencja
                             DateTime.Now.AddDays(Convert.ToInt32(IlDnicomboBoxEdit.EditValue));
                     else
                         SygnaturadateEdit.DateTime =
-                            FromTo.AddBusinessDays(DateTime.Now, Convert.ToInt32(IlDnicomboBoxEdit.EditValue));
+                            Sekretariat.Base.FromTo.AddBusinessDays(DateTime.Now, Convert.ToInt32(IlDnicomboBoxEdit.EditValue));
                 }
             }
             catch (Exception exception)

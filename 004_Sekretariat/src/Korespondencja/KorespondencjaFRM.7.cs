@@ -1,4 +1,5 @@
 using Sekretariat.Base;
+using DataBase = Sekretariat.Base.DataBase;
 using System;
 using System.Windows.Forms;
 

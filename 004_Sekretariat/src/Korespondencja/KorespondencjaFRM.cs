@@ -9,14 +9,9 @@ using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
 using Sekretariat;
 using Sekretariat.Base;
-using Sekretariat.Base.Dialogs;
-using Sekretariat.Base.Edycja;
 using Sekretariat.Base.Enum.Administracja;
 using Sekretariat.Base.Enum.Korespondencja;
-using Sekretariat.Base.Helpers;
 using Sekretariat.Edoreczenia.Base.Database;
-using Sekretariat.Edoreczenia.Utilities;
-using Sekretariat.Email;
 using Sekretariat.Skaner;
 using Sekretariat.Słowniki;
 using Sekretariat.WorkFlow;
@@ -29,23 +24,12 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using Sekretariat.Base.DataBase;
 using Sekretariat.Base.Enum.Archiwum;
-using Sekretariat.Base.Enum.Edoreczenia;
-using Sekretariat.Base.Enum.Routing;
 using Sekretariat.Base.Enum.Slowniki;
-using Sekretariat.Base.Enum.Zadania;
-using Sekretariat.Edoreczenia.Base.Helpers;
-using Sekretariat.Korespondencja.Clases;
-using Sekretariat.Tiff;
 using Sekretariat.Umowy;
-using Sekretariat.Umowy.Base;
-using Sekretariat.Umowy.Base.Database;
 using Sekretariat.Wydruki;
-using Sekretariat.Wydruki.Clases;
-using Sekretariat.Wydruki.Models;
 using Sekretariat.Zadania;
-using Sekretariat.Zadania.Base.Data;
-using Sekretariat.Zadania.Base.Enums;
-using Message = Sekretariat.Edoreczenia.Base.Database.Message;
+using DataBase = Sekretariat.Base.DataBase;
+using Slowniki = Sekretariat.Base.DataBase.Slowniki;
 
 namespace Sekretariat.Korespondencja
 {
@@ -67,8 +51,6 @@ namespace Sekretariat.Korespondencja
         private DelegateOpenFile m_DelegateOpenFile;
         private PrzekazDoClass przekazDoZrodlo;
         private bool przekazanoTylkoDoOdczytu = false;
-        private bool przekazanoZainicjowany = false;
-        private bool? prawoDodawaniaZadan = null;
         private bool ladowanieDanych = false;
         private int? kontrahentPodpowiedziOsoby = null;
         private bool poleOsobyPokazane = false;
@@ -444,7 +426,7 @@ namespace Sekretariat.Korespondencja
         {
             TemattextEdit.Text = email.Temat.Truncate(150);
             if (email.Data.HasValue) DataDokumentudateEdit.DateTime = email.Data.Value;
-            PrzypiszKorespondencje(email, TypEwidencji.EmailOtrzymany);
+            PrzypiszKorespondencje(email, TypEwidencji.Email);
 
             // A message flagged as having HTML gets its HTML body as the note; when the flag is
             // null or false the plain text body is used instead.
@@ -599,9 +581,9 @@ namespace Sekretariat.Korespondencja
                 SprawalookUpEdit.Properties.DisplayMember = "Nazwa";
 
                 // The company and subject lists are the same for both register types.
-                SpolkacomboBoxEdit.Properties.Items.AddRange(SlownikClass.GetSlowniki(SlownikTyp.Wnioskodawca).ToList());
+                SpolkacomboBoxEdit.Properties.Items.AddRange(SlownikClass.GetSlowniki(SlownikTyp.Spolki).ToList());
 
-                TemattextEdit.Properties.Items.AddRange(SlownikClass.GetSlowniki(SlownikTyp.TematPisma).ToList());
+                TemattextEdit.Properties.Items.AddRange(SlownikClass.GetSlowniki(SlownikTyp.TematDokumentu).ToList());
             }
             catch (Exception ex)
             {

@@ -10,10 +10,6 @@ using Sekretariat.Administracja;
 using Sekretariat.Base;
 using Sekretariat.Base.DataBase;
 using Sekretariat.Base.Enum.Administracja;
-using Sekretariat.Base.Forms;
-using Sekretariat.Base.Reports;
-using Sekretariat.Wydruki.Administracja.Etykieta;
-using Sekretariat.Wydruki.Korespondencja.Grid;
 using Sekretariat.Wydruki.Korespondencja.Koperty;
 using System;
 using System.Collections.Generic;
@@ -334,14 +330,14 @@ namespace Sekretariat.Korespondencja
             {                
                 otrzymana.ZmianaStatusu(Status, korespondencja);
                 otrzymana.Save();
-                ZmianyObiektow.DodajNowaZmiane(ZmianyNaObiekcie.ZmianaStatusuKorespondencji, "Zmiana statusu:"+ Status, korespondencja.Guid);
+                ZmianyObiektow.DodajNowaZmiane(ZmianyNaObiekcie.Zmiana, "Zmiana statusu:"+ Status, korespondencja.Guid);
                 ZmianyObiektow.Save();
             }
             if (typ == TypEwidencji.Wyslana)
             {
                 wyslana.ZmianaStatusu(Status, korespondencja);
                 wyslana.Save();
-                ZmianyObiektow.DodajNowaZmiane(ZmianyNaObiekcie.ZmianaStatusuKorespondencji, "Zmiana statusu:" + Status, korespondencja.Guid);
+                ZmianyObiektow.DodajNowaZmiane(ZmianyNaObiekcie.Zmiana, "Zmiana statusu:" + Status, korespondencja.Guid);
                 ZmianyObiektow.Save();
             }
         }

@@ -328,7 +328,7 @@ namespace Sekretariat.Korespondencja
 	    var db = new BazaDataContext();
 	    int Count = db.Kontrahencis.Count();
 	    var slownikdzialy = (SlownikClass.GetSlowniki(Sekretariat.Base.Enum.Slowniki.SlownikTyp.Dzialy).ToList());
-	    var slownikrodzaje = (SlownikClass.GetSlowniki(Sekretariat.Base.Enum.Slowniki.SlownikTyp.Rodzaje).ToList());
+	    var slownikrodzaje = (SlownikClass.GetSlowniki(Sekretariat.Base.Enum.Slowniki.SlownikTyp.RodzajeDokumentow).ToList());
 	    for (int i = 1; i <= 2750; i++)
 	    {
 		var row = new OtrzymanaItem(null, main._login.Operator);

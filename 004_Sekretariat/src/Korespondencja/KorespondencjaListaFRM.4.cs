@@ -17,7 +17,6 @@ using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using Sekretariat.Properties;
-using Sekretariat.Korespondencja.Kody;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraReports.UI;
 using Sekretariat.Wydruki.Korespondencja;
@@ -100,7 +99,7 @@ namespace Sekretariat.Korespondencja
             {
                 // The document metadata report is only built for the received register. For other
                 // types the click does nothing.
-                if (typ == TypEwidencji.Otrzymane)
+                if (typ == TypEwidencji.Otrzymana)
                 {
                     // OfType keeps only KorespondencjaData objects from the view's rows, so the
                     // report receives just the data rows.

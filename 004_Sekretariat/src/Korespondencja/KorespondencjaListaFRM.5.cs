@@ -9,7 +9,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Sekretariat.Base;
 using Sekretariat.Administracja;
-using Sekretariat.Slowniki;
 using Sekretariat.WorkFlow;
 using Sekretariat.Wydruki;
 using Sekretariat.SMS;

@@ -25,18 +25,9 @@ using Sekretariat.Base.DataBase;
 using Sekretariat.Base.Enum.Korespondencja;
 using Sekretariat.Base.Enum.Slowniki;
 using Sekretariat.Edoreczenia;
-using Sekretariat.Korespondencja.OtrzymanaMetryka;
-using Sekretariat.Korespondencja.Raporty;
-using Sekretariat.Korespondencja.Wizualizacja;
-using Sekretariat.Korespondencja.WizualizacjeFRM;
-using Sekretariat.Korespondencja.WorkFlow;
-using Sekretariat.Korespondencja.WorkFlow.WFArchiwizacja;
-using Sekretariat.Korespondencja.WorkFlow.WFFaktury;
 using Sekretariat.Mailling;
-using Sekretariat.Slowniki;
 using Sekretariat.Wyjscie;
 using Sekretariat.WorkFlow;
-using Sekretariat.WorkFlow.Wizualizacja;
 using Sekretariat.Wydruki;
 using Sekretariat.Wyposazenie;
 using Sekretariat.Zadania;
@@ -49,8 +40,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using static Sekretariat.Administracja.FolderImportFRM;
-using static Sekretariat.Main;
 using Point = System.Drawing.Point;
 
 namespace Sekretariat.Korespondencja
@@ -208,22 +197,22 @@ namespace Sekretariat.Korespondencja
 			this.typ = typ;
 			ZmianyObiektow = new Sekretariat.Base.ZmianyObiektowClass(typ, main._login.Operator);
 
-            if (typ == Sekretariat.Base.Enum.Administracja.TypEwidencji.KorespondencjaOtrzymana)
+            if (typ == Sekretariat.Base.Enum.Administracja.TypEwidencji.Otrzymana)
 			{
 				otrzymana = new KorespondencjaOtrzymanaClass(main._login.Operator);
                 this.Text = "Korespondencja otrzymana";
 				KopertyribbonPageGroup.Visible = false;
 				KsiążkabarButtonItem.Enabled = false;
-				OkresfromToUserControl.SetFromTo(Sekretariat.Base.Enum.TypListyOkres.KorespondencjadzisOtrzymana, main._login.Operator);
+				OkresfromToUserControl.SetFromTo(Sekretariat.Base.Enum.TypListyOkres.KorespondencjaOtrzymanaOkres, main._login.Operator);
 			}
 
-			if(typ == Sekretariat.Base.Enum.Administracja.TypEwidencji.KorespondencjaWysylana)
+			if(typ == Sekretariat.Base.Enum.Administracja.TypEwidencji.Wyslana)
 			{
 				wyslana = new KorespondencjaWyslanaClass(main._login.Operator);
                 this.Text = "Korespondencja wysłana";
 				KopertyribbonPageGroup.Visible = true;
 				KsiążkabarButtonItem.Enabled = true;
-				OkresfromToUserControl.SetFromTo(Sekretariat.Base.Enum.TypListyOkres.KorespondencjadzisWysylana, main._login.Operator);
+				OkresfromToUserControl.SetFromTo(Sekretariat.Base.Enum.TypListyOkres.KorespondencjaWyslanaOkres, main._login.Operator);
 			}
 
 			Prawa();
@@ -262,22 +251,22 @@ namespace Sekretariat.Korespondencja
             this.korespondencja = korespondencja;
             ZmianyObiektow = new Sekretariat.Base.ZmianyObiektowClass(typ, main._login.Operator);
 
-            if (typ == Sekretariat.Base.Enum.Administracja.TypEwidencji.KorespondencjaOtrzymana)
+            if (typ == Sekretariat.Base.Enum.Administracja.TypEwidencji.Otrzymana)
             {
                 otrzymana = new KorespondencjaOtrzymanaClass(main._login.Operator);
                 this.Text = "Korespondencja otrzymana";
                 KopertyribbonPageGroup.Visible = false;
                 KsiążkabarButtonItem.Enabled = false;
-                OkresfromToUserControl.SetFromTo(Sekretariat.Base.Enum.TypListyOkres.KorespondencjadzisOtrzymana, main._login.Operator);
+                OkresfromToUserControl.SetFromTo(Sekretariat.Base.Enum.TypListyOkres.KorespondencjaOtrzymanaOkres, main._login.Operator);
             }
 
-            if (typ == Sekretariat.Base.Enum.Administracja.TypEwidencji.KorespondencjaWysylana)
+            if (typ == Sekretariat.Base.Enum.Administracja.TypEwidencji.Wyslana)
             {
                 wyslana = new KorespondencjaWyslanaClass(main._login.Operator);
                 this.Text = "Korespondencja wysłana";
                 KopertyribbonPageGroup.Visible = true;
                 KsiążkabarButtonItem.Enabled = true;
-                OkresfromToUserControl.SetFromTo(Sekretariat.Base.Enum.TypListyOkres.KorespondencjadzisWysylana, main._login.Operator);
+                OkresfromToUserControl.SetFromTo(Sekretariat.Base.Enum.TypListyOkres.KorespondencjaWyslanaOkres, main._login.Operator);
             }
 
             Prawa();
@@ -313,11 +302,11 @@ namespace Sekretariat.Korespondencja
 
 			string bladTerminow = null;
 
-            if (typ == Sekretariat.Base.Enum.Administracja.TypEwidencji.KorespondencjaOtrzymana && otrzymana != null)
+            if (typ == Sekretariat.Base.Enum.Administracja.TypEwidencji.Otrzymana && otrzymana != null)
             {
                 otrzymana.ListaKorespondencji(OkresfromToUserControl.FromTo.From, OkresfromToUserControl.FromTo.To);
                 // Flagi/podświetlenie "zaległy termin zadania" liczymy raz na cały zestaw
-				pismaZZaleglymTerminem = PismaZZaleglymTerminem(Sekretariat.Base.Enum.Administracja.TypEwidencji.KorespondencjaOtrzymana, modul, main._login.Operator, out bladTerminow);
+				pismaZZaleglymTerminem = PismaZZaleglymTerminem(Sekretariat.Base.Enum.Administracja.TypEwidencji.Otrzymana, modul, main._login.Operator, out bladTerminow);
 				gridControl.DataSource = otrzymana.View;
                 wczytajPdf();
 
@@ -331,7 +320,7 @@ namespace Sekretariat.Korespondencja
 				iloscKorespondencji = otrzymana.View.Count;
 			}
 
-			if (typ == Sekretariat.Base.Enum.Administracja.TypEwidencji.KorespondencjaWysylana && wyslana != null)
+			if (typ == Sekretariat.Base.Enum.Administracja.TypEwidencji.Wyslana && wyslana != null)
 			{
 				ImportEmailOtrzymanaribbonPageGroup.Visible = false;
 				KsefribbonPageGroup.Visible = false;
@@ -339,7 +328,7 @@ namespace Sekretariat.Korespondencja
 
                 wyslana.ListaKorespondencji(OkresfromToUserControl.FromTo.From, OkresfromToUserControl.FromTo.To);
                 // Flagi/podświetlenie "zaległy termin zadania" liczymy raz na cały zestaw
-                pismaZZaleglymTerminem = PismaZZaleglymTerminem(Sekretariat.Base.Enum.Administracja.TypEwidencji.KorespondencjaWysylana, modul, main._login.Operator, out bladTerminow);
+                pismaZZaleglymTerminem = PismaZZaleglymTerminem(Sekretariat.Base.Enum.Administracja.TypEwidencji.Wyslana, modul, main._login.Operator, out bladTerminow);
                 gridControl.DataSource = wyslana.View;
 
 				if (iloscKorespondencji != wyslana.View.Count)
@@ -382,7 +371,7 @@ namespace Sekretariat.Korespondencja
                 Operatorzy op = main._login.Operator;
                 HashSet<int> zalegle = null;
 
-                if (typ == Sekretariat.Base.Enum.Administracja.TypEwidencji.KorespondencjaOtrzymana && otrzymana != null)
+                if (typ == Sekretariat.Base.Enum.Administracja.TypEwidencji.Otrzymana && otrzymana != null)
                 {
                     // The lambda captures this local rather than the field, so it keeps working on
                     // the object that existed when loading started.
@@ -390,7 +379,7 @@ namespace Sekretariat.Korespondencja
                     await Task.Run(() =>
                     {
                         otrzymanaLista.ListaKorespondencji(dateFrom, dateTo);
-                        zalegle = PismaZZaleglymTerminem(Sekretariat.Base.Enum.Administracja.TypEwidencji.KorespondencjaOtrzymana, modul, op, out bladTerminow);
+                        zalegle = PismaZZaleglymTerminem(Sekretariat.Base.Enum.Administracja.TypEwidencji.Otrzymana, modul, op, out bladTerminow);
                     });
 
                     // The form may have been closed while the list was loading. Touching the grid
@@ -417,7 +406,7 @@ namespace Sekretariat.Korespondencja
                     iloscKorespondencji = otrzymana.View.Count;
                 }
 
-                if (typ == Sekretariat.Base.Enum.Administracja.TypEwidencji.KorespondencjaWysylana && wyslana != null)
+                if (typ == Sekretariat.Base.Enum.Administracja.TypEwidencji.Wyslana && wyslana != null)
                 {
                     ImportEmailOtrzymanaribbonPageGroup.Visible = false;
                     KsefribbonPageGroup.Visible = false;
@@ -427,7 +416,7 @@ namespace Sekretariat.Korespondencja
                     await Task.Run(() =>
                     {
                         wyslanaLista.ListaKorespondencji(dateFrom, dateTo);
-                        zalegle = PismaZZaleglymTerminem(Sekretariat.Base.Enum.Administracja.TypEwidencji.KorespondencjaWysylana, modul, op, out bladTerminow);
+                        zalegle = PismaZZaleglymTerminem(Sekretariat.Base.Enum.Administracja.TypEwidencji.Wyslana, modul, op, out bladTerminow);
                     });
 
                     if (IsDisposed || Disposing) return;
@@ -600,7 +589,7 @@ namespace Sekretariat.Korespondencja
 		{
 			if (otrzymana != null)
 			{
-                KorespondencjaData korespondencja = item;
+                KorespondencjaData korespondencja = (KorespondencjaData)item;
 				otrzymana.View.Add(korespondencja);
 				// The grid is bound to a new sorted copy, with the highest Numer first, rather
 				// than to View. Later changes to View show up only when DataSource is assigned
@@ -613,7 +602,7 @@ namespace Sekretariat.Korespondencja
 		{
 			if (wyslana != null)
 			{
-                KorespondencjaData korespondencja = item;
+                KorespondencjaData korespondencja = (KorespondencjaData)item;
 				wyslana.View.Add(korespondencja);
 				gridControl.DataSource = wyslana.View.OrderByDescending(o => o.Numer).ToList();
 			}
@@ -625,7 +614,7 @@ namespace Sekretariat.Korespondencja
 			gridControl.Refresh();
 
 			// Any type other than received is saved through wyslana.
-			if (typ == Sekretariat.Base.Enum.Administracja.TypEwidencji.KorespondencjaOtrzymana)
+			if (typ == Sekretariat.Base.Enum.Administracja.TypEwidencji.Otrzymana)
 				otrzymana.Save();
 			else
 				wyslana.Save();
@@ -661,9 +650,9 @@ namespace Sekretariat.Korespondencja
 
 					try
 					{
-						if (ew == Sekretariat.Base.Enum.Administracja.TypEwidencji.KorespondencjaOtrzymana)
+						if (ew == Sekretariat.Base.Enum.Administracja.TypEwidencji.Otrzymana)
 							WyslijPowiadomienieOtrzymanej(k, operatorzy, wynik);
-						else if (ew == Sekretariat.Base.Enum.Administracja.TypEwidencji.KorespondencjaWysylana)
+						else if (ew == Sekretariat.Base.Enum.Administracja.TypEwidencji.Wyslana)
 							WyslijPowiadomienieWyslanej(k, operatorzy, wynik);
 					}
 					catch (Exception ex) when (CzyBladCalejWysylki(ex)) // błąd konfiguracji (brak konta/nadawcy/bazy danych) - kolejny rekord też polegnie, więc nie zalewamy wyjątkami

@@ -129,6 +129,34 @@ namespace Sekretariat.Korespondencja
             }
         }
         
+        /// <summary>
+        /// Lists the received and sent letters and the contracts of the case as the top nodes of
+        /// the tree, in the column order of InitNodeOtrzymana. A letter that links to another one
+        /// gets an expand button; the link is loaded on the first expand.
+        /// </summary>
+        private void DokumentySprawy(TreeList treeList1, Base.DataBase.Slowniki sprawa)
+        {
+            treeList1.BeginUnboundLoad();
+            treeList1.Nodes.Clear();
+            foreach (Base.DataBase.Otrzymana pismo in sprawy.Dc.Otrzymanas.Where(w => w.Sprawa == sprawa.Id))
+                DodajWezel(treeList1, pismo, pismo.PismoPowiazanie != null, pismo.Id, pismo.NumerPelny, pismo.DataDokumentu?.ToShortDateString(),
+                    pismo.KontrahentNazwa, pismo.DzialNazwa, pismo.Status, pismo.Temat, "Korespondencja", pismo.Dotyczy);
+            foreach (Base.DataBase.Wyslana pismo in sprawy.Dc.Wyslanas.Where(w => w.Sprawa == sprawa.Id))
+                DodajWezel(treeList1, pismo, pismo.PismoPowiazanie != null, pismo.Id, pismo.NumerPelny, pismo.DataDokumentu?.ToShortDateString(),
+                    pismo.KontrahentNazwa, pismo.DzialNazwa, pismo.Status, pismo.Temat, "Korespondencja", pismo.Dotyczy);
+            foreach (Base.DataBase.Umowa umowa in sprawy.Dc.Umowas.Where(w => w.Sprawa == sprawa.Id))
+                DodajWezel(treeList1, umowa, false, umowa.Id, umowa.NumerPelny, umowa.Data?.ToShortDateString(), null, null, null, umowa.Przedmiot, "Umowa", null);
+            treeList1.EndUnboundLoad();
+        }
+
+        private static void DodajWezel(TreeList treeList1, object dokument, bool powiazany, params object[] wartosci)
+        {
+            TreeListNode node = treeList1.AppendNode(wartosci, null);
+            node.StateImageIndex = 0;
+            node.HasChildren = powiazany;
+            node.Tag = dokument;
+        }
+
         public void InitNodeOtrzymana(TreeList treeList1, Base.DataBase.Otrzymana otrzymana, TreeListNode pNode)
         {
             // Appends at most one child: the single letter named by PismoPowiazanie, looked up in

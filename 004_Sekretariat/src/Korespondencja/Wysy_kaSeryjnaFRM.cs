@@ -3,7 +3,6 @@ using Sekretariat.Base;
 using Sekretariat.Base.DataBase;
 using Sekretariat.Base.Enum.Administracja;
 using Sekretariat.Base.Enum.Slowniki;
-using Sekretariat.Base.Helper;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -81,12 +80,12 @@ namespace Sekretariat.Korespondencja
         {
             // Typ is stored as text, so it is matched against the enum member's name and renaming
             // that member breaks the filter.
-            return new List<Slowniki>(dc.Slownikis.Where(w=>w.Typ == SlownikTyp.RodzajDokumentu.ToString()).OrderBy(o=>o.Nazwa).ToList());
+            return new List<Slowniki>(dc.Slownikis.Where(w=>w.Typ == SlownikTyp.RodzajeDokumentow.ToString()).OrderBy(o=>o.Nazwa).ToList());
         }
 
         private List<Slowniki> GetRodzajPrzesylki()
         {
-            return new List<Slowniki>(dc.Slownikis.Where(w=>w.Typ == SlownikTyp.RodzajePrzesylekKuriersichShejp.ToString()).OrderBy(o=>o.Nazwa).ToList());
+            return new List<Slowniki>(dc.Slownikis.Where(w=>w.Typ == SlownikTyp.RodzajePrzesylki.ToString()).OrderBy(o=>o.Nazwa).ToList());
         }
 
         public void AddKontrahent(List<Kontrahenci> kontrahent)
@@ -156,7 +155,7 @@ namespace Sekretariat.Korespondencja
                     }
                     // Every forwarding target from this form is marked as outgoing, whatever type
                     // the form was opened with.
-                    p.Typ = TypEwidencji.Wysylana.ToString();
+                    p.Typ = TypEwidencji.Wyslana.ToString();
                     _przekazanoList.Add(p);
                 }
             }

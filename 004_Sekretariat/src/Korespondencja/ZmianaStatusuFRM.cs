@@ -83,7 +83,7 @@ namespace Sekretariat.Korespondencja
             InitializeComponent();
             this.main = main;
             otrzymana = new KorespondencjaOtrzymanaClass(main._login.Operator);
-            ZmianyObiektow = new Base.ZmianyObiektowClass(Base.Enum.Administracja.TypEwidencji.OD, main._login.Operator);
+            ZmianyObiektow = new Base.ZmianyObiektowClass(Base.Enum.Administracja.TypEwidencji.Otrzymana, main._login.Operator);
             _przekazanoList = new List<Base.DataBase.Przekazano>();
             Bindowanie();
             WygladListy();
@@ -172,7 +172,7 @@ namespace Sekretariat.Korespondencja
                     }
 
 
-                    przekaz.Typ = Base.Enum.Administracja.TypEwidencji.OD.ToString();
+                    przekaz.Typ = Base.Enum.Administracja.TypEwidencji.Otrzymana.ToString();
                     // Duplicates are not filtered; picking the same recipient twice adds it twice.
                     _przekazanoList.Add(przekaz);
                 }
@@ -252,7 +252,7 @@ namespace Sekretariat.Korespondencja
                     otrzymana.ZmianaStatusu(StatuscomboBoxEdit.Text, item);
                     // The log entry records the status text as shown in the combo box, so the text
                     // in the log always matches what was written to the item.
-                    ZmianyObiektow.DodajNowaZmiane(Base.DataBase.ZmianyNaObiekcie.Status, "Zmiana statusu:" + StatuscomboBoxEdit.Text, item.Guid);
+                    ZmianyObiektow.DodajNowaZmiane(Base.DataBase.ZmianyNaObiekcie.Zmiana, "Zmiana statusu:" + StatuscomboBoxEdit.Text, item.Guid);
                 }
 
                 // The items are saved before the change log; if the item save throws, the log

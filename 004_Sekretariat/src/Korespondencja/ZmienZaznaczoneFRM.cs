@@ -73,7 +73,7 @@ namespace Sekretariat.Korespondencja
                     this.DataPrzesylkicheckEdit.Checked = true;
                     this.DataPrzesylkidateEdit.Enabled = true;
                     break;
-                case ZmienZaznaczoneTyp.DtaWprowadzenia:
+                case ZmienZaznaczoneTyp.DataWprowadzenia:
                     this.DataWprowadzeniacheckEdit.Checked = true;
                     this.DataWprowadzeniadateEdit.Enabled = true;
                     break;
@@ -86,7 +86,7 @@ namespace Sekretariat.Korespondencja
             }
             // Company entries are loaded after the switch, so a preselected company field starts
             // enabled but is filled only here.
-            SpolkacomboBoxEdit.Properties.Items.AddRange(Sekretariat.Słowniki.SlownikClass.GetSlowniki(Sekretariat.Base.Enum.Slowniki.SlownikTyp.Spólki));
+            SpolkacomboBoxEdit.Properties.Items.AddRange(Sekretariat.Słowniki.SlownikClass.GetSlowniki(Sekretariat.Base.Enum.Slowniki.SlownikTyp.Spolki));
             // Each date defaults to now so a ticked field never writes an empty date.
             DataDokumentudateEdit.DateTime = DateTime.Now;
             DataPrzesylkidateEdit.DateTime = DateTime.Now;
@@ -101,7 +101,7 @@ namespace Sekretariat.Korespondencja
             {
                 // The register type picks the table; for any type other than received or sent,
                 // both branches are skipped and nothing changes.
-                if (TypEwidencji == Sekretariat.Base.Enum.Administracja.TypEwidencji.Otrzymane)
+                if (TypEwidencji == Sekretariat.Base.Enum.Administracja.TypEwidencji.Otrzymana)
                 {
                     // Letters are reloaded through this form's own context rather than using the
                     // passed objects, so the changes are tracked by dc and written by its
@@ -118,7 +118,7 @@ namespace Sekretariat.Korespondencja
                     if (SpolkacheckEdit.Checked) dat.Spolka =SpolkacomboBoxEdit.Text;
 
                 }
-                if (TypEwidencji == Sekretariat.Base.Enum.Administracja.TypEwidencji.Wyslane)
+                if (TypEwidencji == Sekretariat.Base.Enum.Administracja.TypEwidencji.Wyslana)
                 {
                     var dat = (from w in dc.Wyslanas where w.Id == item.Id select w).FirstOrDefault();
                     if (dat == null)

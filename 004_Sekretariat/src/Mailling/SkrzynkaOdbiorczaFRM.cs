@@ -21,7 +21,7 @@ namespace Sekretariat.Mailling
             wiadomosci = new WiadomosciEmailClass();
             // The date range must be set before WczytajDane, which reads From and To from this
             // control.
-            OkresfromToUserControl.SetFromTo(TypListyOkres.CBiezacySemestrAkademicki, main._login.Operator);
+            OkresfromToUserControl.SetFromTo(TypListyOkres.SkrzynkaMailowaOkres, main._login.Operator);
             // Rights are applied before the data loads. A missing delete right only disables the
             // button; the click handler does not check the right again.
             Prawa();
@@ -221,7 +221,7 @@ namespace Sekretariat.Mailling
                 {
                     // The same message opens as incoming correspondence; the handler below differs
                     // only in TypEwidencji.
-                    Korespondencja.KorespondencjaFRM frm = new Korespondencja.KorespondencjaFRM(main, TypEwidencji.Przychodzaca, wiadomosc);
+                    Korespondencja.KorespondencjaFRM frm = new Korespondencja.KorespondencjaFRM(main, TypEwidencji.Otrzymana, wiadomosc);
                     frm.MdiParent = main;
                     frm.Show();
                 }
@@ -239,7 +239,7 @@ namespace Sekretariat.Mailling
                 DataBase.WiadomosciEmail wiadomosc = (DataBase.WiadomosciEmail)MaileOdbiorczagridView.GetFocusedRow();
                 if (wiadomosc != null)
                 {
-                    Korespondencja.KorespondencjaFRM frm = new Korespondencja.KorespondencjaFRM(main, TypEwidencji.Wychodzaca, wiadomosc);
+                    Korespondencja.KorespondencjaFRM frm = new Korespondencja.KorespondencjaFRM(main, TypEwidencji.Wyslana, wiadomosc);
                     frm.MdiParent = main;
                     frm.Show();
                 }

@@ -1,5 +1,6 @@
 using DevExpress.XtraEditors;
 using SMSAPI.SMSSend;
+using Globals = SMSAPI.Globals;
 using System;
 using System.Collections.Generic;
 using System.Data;

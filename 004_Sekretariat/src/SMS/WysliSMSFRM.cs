@@ -9,6 +9,7 @@ using System.Linq;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using SMSAPI.SMSSend;
+using Globals = SMSAPI.Globals;
 using Sekretariat.Base;
 
 #pragma warning disable 1591

@@ -16,7 +16,7 @@ namespace Sekretariat.Słowniki
         public DodatkoweStatusyFRM()
         {
             InitializeComponent();
-            rodzaje = new DodatkoweStatusyClass(Base.Enum.Slowniki.SlownikTyp.dodatkoweStatsu);
+            rodzaje = new DodatkoweStatusyClass(Base.Enum.Slowniki.SlownikTyp.StatusDodatkowy);
             DodatkoweStatusygridControl.DataSource = rodzaje.View;
         }
 

@@ -20,7 +20,7 @@ namespace Sekretariat.Słowniki
         public GrupyDokumentowFRM()
         {
             InitializeComponent();
-            rodzaje = new SlownikClass(Base.Enum.Slowniki.SlownikTyp.grupaDokumentów);
+            rodzaje = new SlownikClass(Base.Enum.Slowniki.SlownikTyp.GrupyDokumentow);
             DodatkoweStatusygridControl.DataSource = rodzaje.View;
         }
 

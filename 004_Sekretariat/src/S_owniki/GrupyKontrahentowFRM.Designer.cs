@@ -1,5 +1,4 @@
 using Sekretariat.Base.DataBase;
-using Sekretariat.Base.Funkcje;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

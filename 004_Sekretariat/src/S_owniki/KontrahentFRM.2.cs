@@ -25,14 +25,14 @@ namespace Sekretariat.Słowniki
             if (kontrahent.Id != 0)
             {
                 kontrahent.DataModyfikacji = DateTime.Now;
-                _zmiany.DodajNowaZmiane(Base.DataBase.ZmianyNaObiekcie.Edycja_obiektu, "Edycja kontrahenta", kontrahent.Guid.Value);
+                _zmiany.DodajNowaZmiane(Base.DataBase.ZmianyNaObiekcie.Zmiana, "Edycja kontrahenta", kontrahent.Guid.Value);
             }
             else
             {
                 // Queued for insert before its fields are filled. Nothing is written until
                 // SubmitChanges, so the values assigned below still go into the INSERT.
                 baza.Kontrahencis.InsertOnSubmit(kontrahent);
-                _zmiany.DodajNowaZmiane(Base.DataBase.ZmianyNaObiekcie.Nowy_obiekt, "Nowy kontrahent", kontrahent.Guid.Value);
+                _zmiany.DodajNowaZmiane(Base.DataBase.ZmianyNaObiekcie.Wprowadzona, "Nowy kontrahent", kontrahent.Guid.Value);
             }
             if (AktywnycheckEdit.Checked)
                 kontrahent.Aktywny = true;
@@ -274,7 +274,7 @@ namespace Sekretariat.Słowniki
                 Otrzymana otrzymana = (Otrzymana)KontrahentKoresOtrzymanagridView.GetFocusedRow();
                 if (otrzymana != null)
                 {
-                    KorespondencjaFRM otrzyman = new KorespondencjaFRM(main, TypEwidencji.Otrzymane, otrzymana);
+                    KorespondencjaFRM otrzyman = new KorespondencjaFRM(main, TypEwidencji.Otrzymana, otrzymana);
                     otrzyman.MdiParent = main;
                     otrzyman.Show();
                 }
@@ -292,7 +292,7 @@ namespace Sekretariat.Słowniki
                 Wyslana wyslana = (Wyslana)KontrahentKorWyslanagridView.GetFocusedRow();
                 if (wyslana != null)
                 {
-                    KorespondencjaFRM otrzyman = new KorespondencjaFRM(main, TypEwidencji.Wychodzace, wyslana);
+                    KorespondencjaFRM otrzyman = new KorespondencjaFRM(main, TypEwidencji.Wyslana, wyslana);
                     otrzyman.MdiParent = main;
                     otrzyman.Show();
                 }
@@ -605,7 +605,7 @@ namespace Sekretariat.Słowniki
                         // date-time text contains them and they cannot appear in Windows file
                         // names.
                         _zalacznikiControl.DodajZalacznik(path,
-                            Base.Enum.Skaner.TypZalacznika.PLIK_LUB_LINK,
+                            Base.Enum.Skaner.TypZalacznika.Plik,
                             "Biała lista " + DateTime.Now.ToString().Replace(':', '_') + ".pdf");
                     }
                     finally

@@ -378,7 +378,7 @@ namespace Sekretariat.Słowniki
 
             // The change history is read for the partner evidence type and the current operator,
             // keyed by the record's Guid.
-            _zmiany = new ZmianyObiektowClass(TypEwidencji.Kontrahenci, main._login.Operator);
+            _zmiany = new ZmianyObiektowClass(TypEwidencji.Kontrahent, main._login.Operator);
 
             ListaZmian = new List<Base.DataBase.ZmianyObiektow>(_zmiany.GetZmianyObiektu(kontrahent.Guid.Value));
             ZmianygridControl.DataSource = ListaZmian;
@@ -461,7 +461,7 @@ namespace Sekretariat.Słowniki
         /// </summary>
         List<Base.DataBase.Slowniki> GetGrupa()
         {
-          return  new List<Base.DataBase.Slowniki>(baza.Slownikis.Where(w => w.Typ == SlownikTyp.Grupy.ToString()).OrderBy(o => o.Nazwa));
+          return  new List<Base.DataBase.Slowniki>(baza.Slownikis.Where(w => w.Typ == SlownikTyp.GrupaKontrahentow.ToString()).OrderBy(o => o.Nazwa));
         }
 
         /// <summary>
@@ -487,7 +487,7 @@ namespace Sekretariat.Słowniki
 
         }
 
-        private void Wyglad(Licencje lic)
+        private void Wyglad(Sekretariat.Base.Licencje lic)
         {
             if (!lic.LicencjaSekretariat)
             {

@@ -389,7 +389,7 @@ namespace Sekretariat.Słowniki
         {
             // Groups are the dictionary entries typed as contractor groups, sorted by name.
             // "Wszyscy" is appended last with no Id set.
-            Grupy = baza.Slownikis.Where(w => w.Typ == Sekretariat.Base.Enum.Slowniki.SlownikTyp.Kontrahenci.ToString()).OrderBy(o => o.Nazwa).ToList();
+            Grupy = baza.Slownikis.Where(w => w.Typ == Sekretariat.Base.Enum.Slowniki.SlownikTyp.GrupaKontrahentow.ToString()).OrderBy(o => o.Nazwa).ToList();
             var slo = new Slowniki();
             slo.Nazwa = "Wszyscy";
             Grupy.Add(slo);

@@ -16,7 +16,7 @@ namespace Sekretariat.Słowniki
 
 			// The grid binds to the dictionary's own view, so grid edits change the rows that Save
 			// writes.
-			rodzaje = new RodzajeUmowClass(SlownikTyp.RodzajUmowy);
+			rodzaje = new RodzajeUmowClass(SlownikTyp.RodzajeUmow);
 			RodzajegridControl.DataSource = rodzaje.View;
 		}
 

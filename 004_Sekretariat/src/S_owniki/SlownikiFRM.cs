@@ -1,6 +1,5 @@
 using Sekretariat.Base.DataBase;
 using Sekretariat.Base.Enum.Slowniki;
-using Sekretariat.Slowniki;
 using System;
 using System.Windows.Forms;
 
@@ -35,23 +34,23 @@ namespace Sekretariat.Słowniki
 
                 case SlownikTyp.MPK:
                     this.Text = "MPK"; break;
-                case SlownikTyp.WyrazenieWyp:
+                case SlownikTyp.OkresWypowiedzenia:
                     this.Text = "Okres Wypowiedzenia"; break;
-                case SlownikTyp.WyposażenieGrupy:
+                case SlownikTyp.WyposazenieGrupy:
                     this.Text = "Wyposaźenie grupy"; break;
-                case SlownikTyp.WyposażenieStatusy:
+                case SlownikTyp.WyposazenieStatusy:
                     this.Text = "Wyposaźenie statusy"; break;
-                case SlownikTyp.WyposażenieTypy:
+                case SlownikTyp.WyposazenieTypy:
                     this.Text = "Wyposaźenie typy"; break;
                 case SlownikTyp.Spolki:
                     this.Text = "Spółki"; break;
-                case SlownikTyp.Temat:
+                case SlownikTyp.TematDokumentu:
                     this.Text = "Temat"; break;
-                case SlownikTyp.StatusDelegacji:
+                case SlownikTyp.StatusyDelegacji:
                     this.Text = "Status delegacji"; break;
-                case SlownikTyp.KategorieZadan:
+                case SlownikTyp.KategoriaZadania:
                     this.Text = "Kategorie zadań"; break;
-                case SlownikTyp.PriorytetZadan  :
+                case SlownikTyp.PriorytetZadania  :
                     this.Text = "Priorytety zadań"; break;
 
 

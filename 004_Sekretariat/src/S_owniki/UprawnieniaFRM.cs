@@ -175,7 +175,7 @@ namespace Sekretariat.Słowniki
         {
             // Departments are dictionary rows whose type matches the enum name, sorted by name for
             // the lookup.
-            return dc.Slownikis.Where(w => w.Typ == Sekretariat.Base.Enum.Slowniki.SlownikTyp.Działy.ToString()).OrderBy(o => o.Nazwa).ToList();
+            return dc.Slownikis.Where(w => w.Typ == Sekretariat.Base.Enum.Slowniki.SlownikTyp.Dzialy.ToString()).OrderBy(o => o.Nazwa).ToList();
         }
 
         protected override void Dispose(bool disposing)

@@ -175,7 +175,7 @@ namespace Sekretariat.Skaner
                                       
                 // The count comes from a spin edit limited to 1 to 200, so the conversion always
                 // gets a whole number in that range.
-                skaner.SkanujObraz(main._konfiguracja, this, TypZalacznika.PLIK, Convert.ToInt32(IloscScanowspinEdit.Value));
+                skaner.SkanujObraz(main._konfiguracja, this, TypZalacznika.Plik, Convert.ToInt32(IloscScanowspinEdit.Value));
             }
         }
 

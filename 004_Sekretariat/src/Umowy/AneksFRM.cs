@@ -107,7 +107,7 @@ namespace Sekretariat.Umowy
         {
             MpkcomboBoxEdit.Properties.Items.AddRange(Słowniki.SlownikClass.GetSlowniki(SlownikTyp.MPK));
             RejoncomboBoxEdit.Properties.Items.AddRange(Słowniki.SlownikClass.GetSlowniki(SlownikTyp.Rejon));
-            MiastocomboBoxEdit.Properties.Items.AddRange(Słowniki.SlownikClass.GetSlowniki(SlownikTyp.Miasto));
+            MiastocomboBoxEdit.Properties.Items.AddRange(Słowniki.SlownikClass.GetSlowniki(SlownikTyp.Miasta));
             WypowiedzeniecomboBoxEdit.Properties.Items.AddRange(Słowniki.SlownikClass.GetSlowniki(SlownikTyp.OkresWypowiedzenia));
         }
 

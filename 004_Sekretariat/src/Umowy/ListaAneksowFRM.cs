@@ -19,7 +19,7 @@ namespace Sekretariat.Umowy
             lista = new ListaAneksowClass();
             // The date range is set before any load, so the first load on Shown already uses the
             // current-year period for this operator.
-            OkresfromToUserControl.SetFromTo(Sekretariat.Base.Enum.TypListyOkres.RokTekuszy, main._login.Operator);
+            OkresfromToUserControl.SetFromTo(Sekretariat.Base.Enum.TypListyOkres.AneksyOkres, main._login.Operator);
             prawa = new Sekretariat.Administracja.Rights(main._login.Operator);
             Prawa();
             WygladListy();

@@ -27,7 +27,7 @@ namespace Sekretariat.Umowy
             this.main = main;
             lista = new ListaRachunkowClass();
 
-            OkresfromToUserControl.SetFromTo(TypListyOkres.CalyRok, main._login.Operator);
+            OkresfromToUserControl.SetFromTo(TypListyOkres.RachunkiOkres, main._login.Operator);
             prawa = new Rights(main._login.Operator);
 
             Prawa();

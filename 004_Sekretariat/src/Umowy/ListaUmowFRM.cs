@@ -53,7 +53,7 @@ namespace Sekretariat.Umowy
 
             // The period is set before rights and layout. Data is not loaded here but in Shown,
             // after the window is visible.
-            OkresfromToUserControl.SetFromTo(TypListyOkres.Proponowany, main._login.Operator);
+            OkresfromToUserControl.SetFromTo(TypListyOkres.UmowyOkres, main._login.Operator);
             Prawa();
             WygladListy();
             // The static delegate always points at the most recently constructed list window.
@@ -162,9 +162,10 @@ namespace Sekretariat.Umowy
             if (!prawa.IsAvailable("[Z] Umowy:Dodawanie")) NowaksimpleButton.Enabled = false;
             if (!prawa.IsAvailable("[Z] Umowy:Kasowanie")) UsunsimpleButton.Enabled = false;
             if (!prawa.IsAvailable("[Z] Umowy:Seryjne uprawnienia")) SeryjneUprawnieniasimpleButton.Visible = false;
-            // The bulk-permission button is hidden whenever the configuration says Brak, even if
-            // the operator holds the right.
-            if (main._konfiguracja.UmowyUprawnieniaWg == UmowyUprawnieniaWg.Brak.ToString()) SeryjneUprawnieniasimpleButton.Visible = false;
+            // The bulk-permission button sets per-contract rights, which the lists read only in
+            // Uprawnień mode, so it is hidden when rights go by Sprawy, even if the operator
+            // holds the right.
+            if (main._konfiguracja.UmowyUprawnieniaWg == UmowyUprawnieniaWg.Sprawy.ToString()) SeryjneUprawnieniasimpleButton.Visible = false;
         }
 
         /// <summary>Dodaje umowe do listy.</summary>

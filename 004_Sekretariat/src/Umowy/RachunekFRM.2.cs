@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraReports.UI;
 using Sekretariat.Base;
-using Sekretariat.Umowy.Metody;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -369,17 +368,6 @@ namespace Sekretariat.Umowy
             {
                 ShowDialogInfo(ex);
             }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            // Disposes designer-created components before the base form releases its own
-            // resources.
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
     }

@@ -4,7 +4,6 @@ using Sekretariat.Base;
 using Sekretariat.Base.DataBase;
 using Sekretariat.Base.Enum;
 using Sekretariat.Base.Enum.Slowniki;
-using Sekretariat.Base.Methods;
 using Sekretariat.Słowniki;
 using System;
 using System.Collections.Generic;
@@ -284,12 +283,12 @@ namespace Sekretariat.Umowy
             RodzajDokumentulookUpEdit.Properties.DataSource = _umowa.GetRodzaje();
             RodzajDokumentulookUpEdit.Properties.ValueMember = "Id";
             RodzajDokumentulookUpEdit.Properties.DisplayMember = "Nazwa";
-            MpkcomboBoxEdit.Properties.Items.AddRange(SlownikClass.GetSlowniki(SlownikTyp.UmowyMPK));
-            RejoncomboBoxEdit.Properties.Items.AddRange(SlownikClass.GetSlowniki(SlownikTyp.UmowyRejon));
-            MiastocomboBoxEdit.Properties.Items.AddRange(SlownikClass.GetSlowniki(SlownikTyp.UmowyMiasto));
-            WypowiedzeniecomboBoxEdit.Properties.Items.AddRange(SlownikClass.GetSlowniki(SlownikTyp.UmowyOkresWypowiedzenia));
-            SpolkacomboBoxEdit.Properties.Items.AddRange(SlownikClass.GetSlowniki(SlownikTyp.UmowySpolka));
-            this.SprawagridLookUpEdit.Properties.DataSource = SlownikClass.GetSlowniki(SlownikTyp.Sprawy);
+            MpkcomboBoxEdit.Properties.Items.AddRange(SlownikClass.GetSlowniki(SlownikTyp.MPK));
+            RejoncomboBoxEdit.Properties.Items.AddRange(SlownikClass.GetSlowniki(SlownikTyp.Rejon));
+            MiastocomboBoxEdit.Properties.Items.AddRange(SlownikClass.GetSlowniki(SlownikTyp.Miasta));
+            WypowiedzeniecomboBoxEdit.Properties.Items.AddRange(SlownikClass.GetSlowniki(SlownikTyp.OkresWypowiedzenia));
+            SpolkacomboBoxEdit.Properties.Items.AddRange(SlownikClass.GetSlowniki(SlownikTyp.Spolki));
+            this.SprawagridLookUpEdit.Properties.DataSource = SlownikClass.GetSlowniki(SlownikTyp.ST_SPRAWA);
         }
 
         void Bindowanie()

@@ -75,7 +75,7 @@ namespace Sekretariat.WorkFlow
             // A null separator shows as a backslash. Zapisz then saves that backslash unless the
             // user changes it.
             SeparatorNumeracjatextEdit.Text = (_definicja.Definicja.Separator ?? '\\').ToString();
-            Sekretariat.Słowniki.SlownikClass s = new Słowniki.SlownikClass(Base.Enum.Slowniki.SlownikTyp.DefinicjeDokumentow);
+            Sekretariat.Słowniki.SlownikClass s = new Słowniki.SlownikClass(Base.Enum.Slowniki.SlownikTyp.GrupyDokumentow);
             // The blank entry with Id 0 lets the user pick "no group". Zapisz turns Id 0 back into
             // a null Grupa.
             s.View.Add(new Base.DataBase.Slowniki() { Nazwa = "", Id = 0 });
@@ -166,7 +166,7 @@ namespace Sekretariat.WorkFlow
                 {
                     case "Dodaj":
                         {
-                            _definicja.DodajCeche(Nazwa: "", Sekcja: "Dokument", Symbol: "", Typ: "Tekst", Value: "", Operator: 0, SlownikMode: 0);
+                            _definicja.DodajCeche(Nazwa: "", Sekcja: "Dokument", Opis: "", Typ: "Tekst", Value: "", Kolejnosc: null, Width: null);
                             // The grid is bound to a ToList snapshot filtered by section, so it
                             // must be rebound after every add or remove to show the change.
                             CechyDokumentugridControl.DataSource = _definicja.Cechy.Where(w => w.Sekcja == "Dokument").ToList();
@@ -202,7 +202,7 @@ namespace Sekretariat.WorkFlow
                         {
                             // New fields start as empty text fields with the section set, so they
                             // appear only in this section's grid.
-                            _definicja.DodajCeche(Nazwa: "", Sekcja: "Opis", Symbol: "", Typ: "Tekst", Value: "", Operator: 0, SlownikMode: 0);
+                            _definicja.DodajCeche(Nazwa: "", Sekcja: "Opis", Opis: "", Typ: "Tekst", Value: "", Kolejnosc: null, Width: null);
                             OpisgridControl.DataSource = _definicja.Cechy.Where(w => w.Sekcja == "Opis").ToList();
                             break;
                         }

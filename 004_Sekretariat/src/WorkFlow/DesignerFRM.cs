@@ -20,6 +20,10 @@ namespace Sekretariat.WorkFlow
     public partial class DesignerFRM : MojaForma
     {
         private IContainer components = null;
+        private Slowniki _slownik;
+        private RodzajeDokumentowClass rodzaje;
+        private DzialyClass dzialy;
+        private KorespondencjaWorkflowClass workFlow;
 
         public DesignerFRM(Slowniki slownik, RodzajeDokumentowClass rodzaje)
         {

@@ -437,6 +437,10 @@ namespace Sekretariat.WorkFlow
 			TemattextEdit.Text = temat;
 		}
 
+		public void Validacja()
+		{
+		}
+
 		/// <summary>
 		/// Order matters: the attachments control must exist before Prawa runs BlokujKontrolki, and
 		/// controls must be created before RestoreLayout.

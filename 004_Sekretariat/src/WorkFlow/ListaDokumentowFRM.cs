@@ -1,7 +1,6 @@
 using DevExpress.XtraBars;
 using Sekretariat.Base;
 using Sekretariat.Base.DataBase;
-using Sekretariat.WorkFlow.Properties;
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;

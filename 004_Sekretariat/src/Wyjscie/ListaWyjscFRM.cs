@@ -30,7 +30,7 @@ namespace Sekretariat.Wyjscie
             this.main = main;
 
             // Ustawienie domyślnego okresu
-            OkresfromToUserControl.SetFromTo(TypListyOkres.MieisiacObecny, main._login.Operator);
+            OkresfromToUserControl.SetFromTo(TypListyOkres.RejestrWyjscOkres, main._login.Operator);
 
             // Inicjalizacja klasy - BEZ ładowania danych
             lista = new ListaWyjscClass(main._login.Operator);

@@ -215,7 +215,7 @@ namespace Sekretariat.Wyposazenie
             // If the lookup has no value, the stored kit is kept unchanged.
             if (ZestawlookUpEdit.EditValue != null)
             {
-                int? z = Convert.ToInt32(ZestawlookUpEdit.EditValue);
+                int z = Convert.ToInt32(ZestawlookUpEdit.EditValue);
 
                 if (z != 0) _zasob.Zasob.Zestaw = z;
                 else _zasob.Zasob.Zestaw = 0;
@@ -258,9 +258,9 @@ namespace Sekretariat.Wyposazenie
 
             // The group, status and type editors hide their text editors, so only these dictionary
             // entries can be picked.
-            GrupacomboBoxEdit.Properties.Items.AddRange(SlownikClass.GetSlowniki(Sekretariat.Base.Enum.Slowniki.SlownikTyp.ZasobyGrupa));
-            StatuscomboBoxEdit.Properties.Items.AddRange(SlownikClass.GetSlowniki(Sekretariat.Base.Enum.Slowniki.SlownikTyp.ZasobyStatus));
-            TypcomboBoxEdit.Properties.Items.AddRange(SlownikClass.GetSlowniki(Sekretariat.Base.Enum.Slowniki.SlownikTyp.ZasobyTyp));
+            GrupacomboBoxEdit.Properties.Items.AddRange(SlownikClass.GetSlowniki(Sekretariat.Base.Enum.Slowniki.SlownikTyp.WyposazenieGrupy));
+            StatuscomboBoxEdit.Properties.Items.AddRange(SlownikClass.GetSlowniki(Sekretariat.Base.Enum.Slowniki.SlownikTyp.WyposazenieStatusy));
+            TypcomboBoxEdit.Properties.Items.AddRange(SlownikClass.GetSlowniki(Sekretariat.Base.Enum.Slowniki.SlownikTyp.WyposazenieTypy));
 
             ZestawlookUpEdit.Properties.DataSource = _zasob.GetZasobyDoZestawu();
             // EditValue holds the Id of the chosen kit record. Zapisz converts it to int.
@@ -416,7 +416,7 @@ namespace Sekretariat.Wyposazenie
 
                 case "Pracownik":
 
-                    var p = new PracownicyFRM(this, main);
+                    var p = new Administracja.PracownicyFRM(this, main);
                     p.MdiParent = main;
                     p.Show();
 
@@ -445,7 +445,7 @@ namespace Sekretariat.Wyposazenie
                 // The report takes a list, so the single current record is wrapped in one. The
                 // record is printed as it is in memory, including any unsaved edits.
                 List<ZasobItem> zasoby = new List<ZasobItem>();
-                zasoby.Add(_zasob.Zasob);
+                zasoby.Add((ZasobItem)_zasob.Zasob);
 
                 var protokol = new ProtokolSrodkaReport(main._licencja.Pieczatka, main._login.Operator.ToString(), zasoby);
 
@@ -460,7 +460,7 @@ namespace Sekretariat.Wyposazenie
             try
             {
                 List<ZasobItem> zasoby = new List<ZasobItem>();
-                zasoby.Add(_zasob.Zasob);
+                zasoby.Add((ZasobItem)_zasob.Zasob);
 
 
                 var etykieta = new EtykietaReport(zasoby);

@@ -27,7 +27,7 @@ namespace Sekretariat.Zadania
             this.lista = new ListaZadanClass(main._login.Operator);
 
             UstawZakresy();
-            OkresfromToUserControl.SetFromTo(TypListyOkres.RokObecnyBiezacyMiesiac, main._login.Operator);
+            OkresfromToUserControl.SetFromTo(TypListyOkres.ZadaniaOkres, main._login.Operator);
             Prawa();
             WygladListy();
 

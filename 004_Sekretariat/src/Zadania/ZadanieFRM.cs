@@ -47,17 +47,17 @@ namespace Sekretariat.Zadania
             var wysylanie = new Administracja.Konfiguracja().WysylanieKorespondencji;
             // Any mode other than inactive makes the option available. Only automatic mode ticks
             // it by default.
-            powiadomienieDostepne = wysylanie != Base.Enum.Korespondencja.WysylanieKorespondencji.Nieaktywne;
+            powiadomienieDostepne = wysylanie != Base.Enum.Korespondencja.WysylanieKorespondencji.WYŁĄCZONE;
             PowiadomEmailemcheckEdit.Visible = powiadomienieDostepne;
             PowiadomEmailemcheckEdit.Checked =
-                wysylanie == Base.Enum.Korespondencja.WysylanieKorespondencji.Automatyczne;
+                wysylanie == Base.Enum.Korespondencja.WysylanieKorespondencji.TAK;
         }
 
         private void WczytajSlowniki()
         {
-            UstawSlownik(KategorialookUpEdit, ZadanieItem.GetSlownik(SlownikTyp.Zadanie_kategoria));
-            UstawSlownik(PriorytetlookUpEdit, ZadanieItem.GetSlownik(SlownikTyp.Zadanie_priorytet));
-            UstawSlownik(SprawalookUpEdit, ZadanieItem.GetSlownik(SlownikTyp.Korespondencja_sprawa));
+            UstawSlownik(KategorialookUpEdit, ZadanieItem.GetSlownik(SlownikTyp.KategoriaZadania));
+            UstawSlownik(PriorytetlookUpEdit, ZadanieItem.GetSlownik(SlownikTyp.PriorytetZadania));
+            UstawSlownik(SprawalookUpEdit, ZadanieItem.GetSlownik(SlownikTyp.ST_SPRAWA));
         }
 
         private static void UstawSlownik(DevExpress.XtraEditors.LookUpEdit edit, List<Base.DataBase.Slowniki> zrodlo)

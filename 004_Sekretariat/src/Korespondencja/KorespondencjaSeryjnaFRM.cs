@@ -82,7 +82,7 @@ namespace Sekretariat.Korespondencja
         private System.Collections.Generic.List<Base.DataBase.Slowniki> GetRodzajeDokumentow()
         {
             return new System.Collections.Generic.List<Base.DataBase.Slowniki>(dc.Slownikis
-                .Where(w => w.Typ == Base.Enum.Slowniki.SlownikTyp.RodzajDokumentu.ToString())
+                .Where(w => w.Typ == Base.Enum.Slowniki.SlownikTyp.RodzajeDokumentow.ToString())
                 .OrderBy(o => o.Nazwa)
                 .ToList());
         }
@@ -90,7 +90,7 @@ namespace Sekretariat.Korespondencja
         private System.Collections.Generic.List<Base.DataBase.Slowniki> GetRodzajPrzesylki()
         {
             return new System.Collections.Generic.List<Base.DataBase.Slowniki>(dc.Slownikis
-                .Where(w => w.Typ == Base.Enum.Slowniki.SlownikTyp.RodzajPrzesyłki.ToString())
+                .Where(w => w.Typ == Base.Enum.Slowniki.SlownikTyp.RodzajePrzesylki.ToString())
                 .OrderBy(o => o.Nazwa)
                 .ToList());
         }
