@@ -1,12 +1,12 @@
 // Stand-in for the SMSAPI.pl REST client library (namespace SMSApi), which no registry serves. It holds
 // only what 004's WysliSMSFRM calls: SendSms posts the message to the gateway's sms.do endpoint with the
 // account's token as a bearer token and reads the gateway's JSON answer; an answer carrying an error code
-// becomes SmsApiException. The gateway is https://api.smsapi.pl/ unless the program's .config sets
-// appSettings "SmsApiUrl" (for example to a gateway stand-in on this machine).
+// becomes SmsApiException. The gateway is https://api.smsapi.pl/ unless the environment variable
+// SMSAPI_URL names another (for example a gateway stand-in on this machine). The program's appSettings
+// are not used for it: any key there makes 005's Conf read its connection settings from them.
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
-using System.Configuration;
 using System.IO;
 using System.Net;
 using System.Text;
@@ -28,7 +28,7 @@ namespace SMSApi
         {
             get
             {
-                string adres = ConfigurationManager.AppSettings["SmsApiUrl"];
+                string adres = Environment.GetEnvironmentVariable("SMSAPI_URL");
                 if (string.IsNullOrEmpty(adres)) adres = "https://api.smsapi.pl/";
                 return adres.EndsWith("/") ? adres : adres + "/";
             }

@@ -40,7 +40,7 @@ namespace Sekretariat.Edoreczenia
             this.main = main;
             wiadomosci = new WiadomosciClass(main._login.Operator);
 
-            // The default period is the last 90 days and is resolved for the logged-in operator.
+            // The period is the one the logged-in operator saved for this list, "(ten miesiąc)" until then.
             OkresfromToUserControl.SetFromTo(Sekretariat.Base.Enum.TypListyOkres.WiadomosciEdoreczenia, main._login.Operator);
 
             Prawa();

@@ -33,7 +33,7 @@ namespace Sekretariat.Korespondencja
             MiejsceradioGroup.SelectedIndex = 0;
         }
 
-        private void MiejsceradioGroup_SelectedIndexChanged(object sender, EventArgs e)
+        private void MiejsceradioGroup_EditValueChanged(object sender, EventArgs e)
         {
             // The list shows binders or folders, whichever is chosen.
             MiejscelookUpEdit.EditValue = null;
@@ -79,7 +79,7 @@ namespace Sekretariat.Korespondencja
         {
             this.MiejsceradioGroup = new RadioGroup { Name = "MiejsceradioGroup", Location = new System.Drawing.Point(12, 12), Size = new System.Drawing.Size(360, 30) };
             this.MiejsceradioGroup.Properties.Items.AddRange(new RadioGroupItem[] { new RadioGroupItem(0, "Segregator"), new RadioGroupItem(1, "Teczka") });
-            this.MiejsceradioGroup.SelectedIndexChanged += new EventHandler(this.MiejsceradioGroup_SelectedIndexChanged);
+            this.MiejsceradioGroup.EditValueChanged += new EventHandler(this.MiejsceradioGroup_EditValueChanged);
             this.MiejscelookUpEdit = new LookUpEdit { Name = "MiejscelookUpEdit", Location = new System.Drawing.Point(12, 50), Size = new System.Drawing.Size(360, 20) };
             this.MiejscelookUpEdit.Properties.ValueMember = "Id";
             this.MiejscelookUpEdit.Properties.DisplayMember = "Nazwa";

@@ -58,6 +58,7 @@ namespace Sekretariat.Skaner
         {
             string folder = typ == TypZalacznika.Plik && !string.IsNullOrEmpty(konfiguracja.FolderZalacznikow)
                 ? konfiguracja.FolderZalacznikow : Path.GetTempPath();
+            Directory.CreateDirectory(folder);
             string sciezka = Path.Combine(folder, string.Format("Skan {0:yyyy-MM-dd HH_mm_ss_fff}.pdf", DateTime.Now));
 
             // TypObrazu and ColorMode both list black-and-white, grey and colour in that order.
