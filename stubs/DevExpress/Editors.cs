@@ -116,16 +116,20 @@ namespace DevExpress.XtraEditors
             // A handler that sets the value already being changed to again must not start the change anew.
             if (changing && Equals(pending, value)) return;
             var e = new ChangingEventArgs(editValue, value);
-            changing = true;
-            pending = value;
-            try
+            // Only the user's edit is asked first; a value set in code or by data binding is taken as it is.
+            if (!show)
             {
-                Properties.RaiseEditValueChanging(this, e);
-                EditValueChanging?.Invoke(this, e);
-            }
-            finally
-            {
-                changing = false;
+                changing = true;
+                pending = value;
+                try
+                {
+                    Properties.RaiseEditValueChanging(this, e);
+                    EditValueChanging?.Invoke(this, e);
+                }
+                finally
+                {
+                    changing = false;
+                }
             }
             if (e.Cancel)
             {
