@@ -12,6 +12,9 @@ bash stubs/services.sh bin/Debug/Sekretariat.exe.config
 cat > bin/Debug/conf.xml <<EOF
 <NewDataSet><Conf><Serwer>127.0.0.1,${SQLSTANDIN_PORT:-14330}</Serwer><Baza>Sekretariat</Baza><Login>sa</Login></Conf></NewDataSet>
 EOF
+bash stubs/Ksef/start.sh
+bash stubs/Edoreczenia/start.sh
+export KSEF_API_PRODUKCJA=http://127.0.0.1:14350/v2 KSEF_API_DEMO=http://127.0.0.1:14350/v2 KSEF_API_TEST=http://127.0.0.1:14350/v2
 cd bin/Debug
 export MONO_IOMAP=all
 export SMSAPI_URL="${SMSAPI_URL:-http://127.0.0.1:${USLUGI_PORT:-14340}/smsapi/}"

@@ -6,6 +6,8 @@ cd "$(dirname "$0")/.."
 dotnet build Sekretariat.slnx -nologo -clp:ErrorsOnly
 bash stubs/SqlServer/start.sh
 bash stubs/services.sh
+bash stubs/Ksef/start.sh
+bash stubs/Edoreczenia/start.sh
 export MONO_IOMAP=all
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 rc=0

@@ -115,11 +115,11 @@ namespace Sekretariat.Korespondencja.Ksef
 			switch (srodowisko)
 			{
 			case "Produkcja":
-				return "https://api.ksef.mf.gov.pl/v2";
+				return Environment.GetEnvironmentVariable("KSEF_API_PRODUKCJA") ?? "https://api.ksef.mf.gov.pl/v2";
 			case "Demo":
-				return "https://api-demo.ksef.mf.gov.pl/v2";
+				return Environment.GetEnvironmentVariable("KSEF_API_DEMO") ?? "https://api-demo.ksef.mf.gov.pl/v2";
 			case "Test":
-				return "https://api-test.ksef.mf.gov.pl/v2";
+				return Environment.GetEnvironmentVariable("KSEF_API_TEST") ?? "https://api-test.ksef.mf.gov.pl/v2";
 			default:
 				throw new InfoException("Nieznane środowisko KSeF: " + srodowisko + ".");
 			}

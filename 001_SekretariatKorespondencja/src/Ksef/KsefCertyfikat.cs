@@ -142,7 +142,7 @@ namespace Sekretariat.Korespondencja.Ksef
                     DQ = DopelnijZerami(rsa.DQ.ToByteArrayUnsigned(), polowa),
                     InverseQ = DopelnijZerami(rsa.QInv.ToByteArrayUnsigned(), polowa)
                 };
-                RSA alg = new RSACng();
+                RSA alg = RSA.Create();
                 alg.ImportParameters(parametry);
                 return alg;
             }
