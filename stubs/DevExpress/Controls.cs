@@ -109,6 +109,13 @@ namespace DevExpress.XtraEditors
                 AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal;
             }
         }
+
+        /// <summary>A label that sizes vertically keeps its width and grows to hold its wrapped text.</summary>
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            if (autoSizeMode == LabelAutoSizeMode.Vertical) Height = Math.Max(Height, CalcBestSize().Height);
+        }
     }
 
     public class SimpleButtonImageOptions : ImageOptions
