@@ -78,8 +78,8 @@ namespace Sekretariat.Tests
             string dzis = DateTime.Now.ToShortDateString();
             Row wiersz = sms.ReportGet("sekretariat", "sekretariat", dzis, dzis, 0, 1000000).Single(r => r.items.Contains(tresc));
             Assert.Equal("5", wiersz.items[Array.IndexOf(wiersz.fields, "smsid")]);
-            Assert.Equal("500600700", wiersz.items[Array.IndexOf(wiersz.fields, "to")]);
-            Assert.Equal("Doręczona", wiersz.items[Array.IndexOf(wiersz.fields, "status")]);
+            Assert.Equal("500600700", wiersz.items[Array.IndexOf(wiersz.fields, "Do")]);
+            Assert.Equal("Doręczona", wiersz.items[Array.IndexOf(wiersz.fields, "StatusOpis")]);
         }
 
         [Fact]

@@ -14,7 +14,8 @@ namespace Uslugi
         private static readonly XNamespace Ns = "urn:SMSSend";
         private static readonly XNamespace Xsi = "http://www.w3.org/2001/XMLSchema-instance";
         private const string Plik = "sms.jsonl";
-        private static readonly string[] PolaRaportu = { "refid", "smsid", "from", "to", "txt", "delivdate", "status" };
+        // The report's fields, as the program's SMS list reads them, and the recorded value each one shows.
+        private static readonly string[] PolaRaportu = { "smsid", "Od", "Do", "Text", "ZleconaDataWysylki", "DataWyslania", "StatusOpis" };
 
         public static async Task Soap(HttpContext ctx, Dane dane)
         {
@@ -82,7 +83,10 @@ namespace Uslugi
                     new XElement(Ns + "fields", PolaRaportu.Select(p => new XElement(Ns + "string", p))),
                     new XElement(Ns + "items", PolaRaportu.Select(p =>
                     {
-                        string wartosc = p == "status" ? (x.termin <= DateTime.Now ? "Doręczona" : "Zaplanowana") : (string)x.w[p];
+                        bool wyslana = x.termin <= DateTime.Now;
+                        string wartosc = p == "StatusOpis" ? (wyslana ? "Doręczona" : "Zaplanowana")
+                            : p == "DataWyslania" ? (wyslana ? (string)x.w["delivdate"] : null)
+                            : (string)x.w[p == "Od" ? "from" : p == "Do" ? "to" : p == "Text" ? "txt" : p == "ZleconaDataWysylki" ? "delivdate" : p];
                         return wartosc == null ? new XElement(Ns + "string", new XAttribute(Xsi + "nil", true)) : new XElement(Ns + "string", wartosc);
                     }))))
                 .ToArray();

@@ -169,9 +169,9 @@ namespace Sekretariat.SMS
 
                                 RetObject res = sms.SMSSendObject(login, pass, obj);
 
-                                if (ret.Status != 1)
+                                if (res.Status != 1)
                                 {
-                                    erroSMS.AppendLine("Wiadomość do kontrahenta " + item.Nazwa + " została niedostarczona. Błąd: " + ret.Description);
+                                    erroSMS.AppendLine("Wiadomość do kontrahenta " + item.Nazwa + " została niedostarczona. Błąd: " + res.Description);
                                 }
                                 // For appointments, each recipient also gets a second message with
                                 // the reminder text at the reminder time. It uses the same smsid
@@ -185,9 +185,9 @@ namespace Sekretariat.SMS
                                     obj2.delivdate = PrzypomnieniedateEdit.DateTime.ToString("yyyy-MM-dd HH:mm");
                                     obj2.smsid = item.Id.ToString();
                                     RetObject res2 = sms.SMSSendObject(login, pass, obj2);
-                                    if (ret.Status != 1)
+                                    if (res2.Status != 1)
                                     {
-                                        erroSMS.AppendLine("Wiadomość do kontrahenta " + item.Nazwa + " została niedostarczona. Błąd: " + ret.Description);
+                                        erroSMS.AppendLine("Wiadomość do kontrahenta " + item.Nazwa + " została niedostarczona. Błąd: " + res2.Description);
                                     }
                                 }
                             }
@@ -275,9 +275,9 @@ namespace Sekretariat.SMS
 
                             RetObject res = sms.SMSSendObject(login, pass, obj);
 
-                            if (ret.Status != 1)
+                            if (res.Status != 1)
                             {
-                                erroSMS.AppendLine("Wiadomość do kontrahenta " + NumerJednorazowytextEdit.Text + " została niedostarczona. Błąd: " + ret.Description);
+                                erroSMS.AppendLine("Wiadomość do kontrahenta " + NumerJednorazowytextEdit.Text + " została niedostarczona. Błąd: " + res.Description);
 
                             }
 
