@@ -102,9 +102,6 @@ namespace DevExpress.XtraEditors
         public virtual string DisplayText => Properties.GetDisplayText(EditValue);
 
         /// <summary>Stores a value, asking EditValueChanging first; shows it unless it came from the inner control.</summary>
-        bool changing;
-        object pending;
-
         protected void SetEditValue(object value, bool show)
         {
             if (value is DBNull) value = null;
@@ -113,23 +110,12 @@ namespace DevExpress.XtraEditors
                 if (show) Show(value);
                 return;
             }
-            // A handler that sets the value already being changed to again must not start the change anew.
-            if (changing && Equals(pending, value)) return;
             var e = new ChangingEventArgs(editValue, value);
             // Only the user's edit is asked first; a value set in code or by data binding is taken as it is.
             if (!show)
             {
-                changing = true;
-                pending = value;
-                try
-                {
-                    Properties.RaiseEditValueChanging(this, e);
-                    EditValueChanging?.Invoke(this, e);
-                }
-                finally
-                {
-                    changing = false;
-                }
+                Properties.RaiseEditValueChanging(this, e);
+                EditValueChanging?.Invoke(this, e);
             }
             if (e.Cancel)
             {
