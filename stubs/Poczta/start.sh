@@ -2,6 +2,8 @@
 # Mail for the program, from Debian's packages: Postfix takes SMTP on 127.0.0.1:${POCZTA_SMTP:-2525} (login checked
 # by Dovecot) and delivers every message, whatever its recipient, over LMTP into the one mailbox that Dovecot serves
 # over IMAP on 127.0.0.1:${POCZTA_IMAP:-1143}. The accounts (login = address) are in konta beside this script.
+# Error reports (MessageForm → MailClass.SendErrorMessage) go to the server MessageForm names on SMTP's port 25: a hosts
+# entry points that name at this machine, where Postfix takes them without a login into the same mailbox.
 # Starts both unless they already run; state under ${POCZTA_STAN:-/var/lib/sekretariat-poczta}. Run as root.
 set -euo pipefail
 here="$(cd "$(dirname "$0")" && pwd)"
@@ -69,6 +71,8 @@ postconf -e inet_interfaces=loopback-only inet_protocols=ipv4 mydestination= \
   smtpd_sasl_path=inet:127.0.0.1:$sasl "smtpd_relay_restrictions=permit_sasl_authenticated reject"
 postconf -MX smtp/inet
 postconf -M "127.0.0.1:$smtp/inet=127.0.0.1:$smtp inet n - y - - smtpd"
+postconf -M "127.0.0.1:25/inet=127.0.0.1:25 inet n - y - - smtpd -o smtpd_sasl_auth_enable=no -o mynetworks=127.0.0.0/8 -o smtpd_relay_restrictions=permit_mynetworks,reject"
+grep -q ' mail\.vendor\.example$' /etc/hosts || echo '127.0.0.1 mail.vendor.example' >> /etc/hosts
 
 up() { (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null; }
 if [ -f "$stan/run/master.pid" ] && kill -0 "$(cat "$stan/run/master.pid")" 2>/dev/null; then
