@@ -157,6 +157,31 @@ namespace Sekretariat.Tests
         }
 
         [Fact]
+        public void LettersFoundByTheirTrackingNumbersGetTheChosenStatus()
+        {
+            var numery = new[] { "RR" + Guid.NewGuid().ToString("N"), "RR" + Guid.NewGuid().ToString("N"), "RR" + Guid.NewGuid().ToString("N") };
+            var pisma = numery.Select(n =>
+            {
+                var pismo = NoweOtrzymane(baza.Administrator, "Przesyłka " + n);
+                pismo.Korespondencja.NrNadawczy = n;
+                pismo.Save();
+                return pismo.Korespondencja.Id;
+            }).ToList();
+
+            // As the status screen does: each scanned number is looked up, then every found letter gets the status.
+            var otrzymana = new KorespondencjaOtrzymanaClass(baza.Administrator);
+            otrzymana.ZnajdzRekord("NrNadawczy", numery[0]);
+            otrzymana.ZnajdzRekord("NrNadawczy", numery[1]);
+            Assert.Throws<Sekretariat.Base.InfoException>(() => otrzymana.ZnajdzRekord("NrNadawczy", "RR-brak"));
+            foreach (var pismo in otrzymana.View)
+                otrzymana.ZmianaStatusu("Zatwierdzona", pismo);
+            otrzymana.Save();
+
+            using (var dc = new BazaDataContext())
+                Assert.Equal(new[] { "Zatwierdzona", "Zatwierdzona", new Konfiguracja().DomslnyStatusOtrzymanej }, pisma.Select(id => dc.Otrzymanas.Single(o => o.Id == id).Status));
+        }
+
+        [Fact]
         public void FolderOfFilesIsImportedAsReceivedLetters()
         {
             string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;

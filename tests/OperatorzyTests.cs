@@ -1,0 +1,37 @@
+using System;
+using Sekretariat.Administracja;
+using Sekretariat.Base;
+using Xunit;
+
+namespace Sekretariat.Tests
+{
+    [Collection("Baza")]
+    public class OperatorzyTests
+    {
+        [Fact]
+        public void OperatorSavedWithPasswordAndRightsLogsInWithThemAndIsRefusedOnceBlocked()
+        {
+            // As the employee screen saves it: the password encoded by Conf, rights set on the Prawa list.
+            var pracownik = new Pracownik(0);
+            pracownik.Opert.Kod = "P" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            pracownik.Opert.Haslo = pracownik.Conf.Encode("Tajne#1");
+            pracownik.Opert.ObslugujeSekretariat = false;
+            pracownik.Prawa.ListaPraw.Find(p => p.Obiekt == "Zmiana statusu").Prawo = true;
+            pracownik.Prawa.ListaPraw.Find(p => p.Obiekt == "[Z] Korespondencja:Kasowanie").Prawo = false;
+            pracownik.Zapisz();
+
+            var login = new LoginClass(pracownik.Opert.Kod, "Tajne#1");
+            Assert.Equal(pracownik.Opert.ID, login.Operator.ID);
+            var prawa = new Rights(login.Operator);
+            Assert.True(prawa.IsAvailable("Zmiana statusu"));
+            Assert.False(prawa.IsAvailable("[Z] Korespondencja:Kasowanie"));
+            Assert.True(prawa.IsAvailable("[Z] Korespondencja:Dodawanie"));
+            Assert.Throws<InfoException>(() => new LoginClass(pracownik.Opert.Kod, "tajne#1"));
+
+            var edycja = new Pracownik(pracownik.Opert.ID);
+            edycja.Opert.Zablokowany = true;
+            edycja.Zapisz();
+            Assert.Contains("zablokowane", Assert.Throws<InfoException>(() => new LoginClass(pracownik.Opert.Kod, "Tajne#1")).Message);
+        }
+    }
+}
