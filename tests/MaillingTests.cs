@@ -1,10 +1,14 @@
 using System;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
 using MailKit;
 using MailKit.Net.Imap;
 using MailKit.Search;
 using Sekretariat.Administracja;
+using Sekretariat.Base;
 using Sekretariat.Base.DataBase;
+using Sekretariat.Korespondencja;
 using Sekretariat.Słowniki;
 using Xunit;
 
@@ -21,11 +25,11 @@ namespace Sekretariat.Tests
         }
 
         /// <summary>
-        /// The mailing screen's send loop (WyslijPotwierdzenieFRM) takes the sender's name from the licence of the
-        /// main window, which no test can open; the mailing goes through the same Mail.SendMail call for each recipient.
+        /// The mailing screen's send window (WyslijPotwierdzenieFRM) takes the mail settings and the sender's name from
+        /// the main window; the test begins behind the licence with a main window made as the login would leave it.
         /// </summary>
         [Fact]
-        public void MailingToTwoContractorsReachesBothWithItsAttachment()
+        public void MailingToTwoContractorsIsSentToBothAndRecordedAsSent()
         {
             string temat = "Mailing " + Guid.NewGuid().ToString("N");
             var odbiorcy = new[] { "klient1", "klient2" }.Select(k => KontrahenciClass.Zapisz(new KontrahentDane
@@ -41,13 +45,21 @@ namespace Sekretariat.Tests
                 dc.SubmitChanges();
             }
 
-            using (var dc = new BazaDataContext())
+            var main = (Main)FormatterServices.GetUninitializedObject(typeof(Main));
+            GC.SuppressFinalize(main);
+            main._konfiguracja = new Konfiguracja
             {
-                var mailling = dc.MailNagloweks.Single(m => m.Temat == temat);
-                foreach (var odbiorca in mailling.MailKontrahencis)
-                    Mail.SendMail(mailling.Temat, mailling.DefinicjaHTML, dc.Kontrahencis.Single(k => k.Id == odbiorca.Kontrahent).KontaktEmail, Uslugi.Skrzynka, Uslugi.Haslo,
-                        "127.0.0.1", "Sekretariat", mailling.MailZalacznikis.ToList(), false, 2525, false, "");
-            }
+                PowiadomieniaEmail = Uslugi.Skrzynka, PowiadomieniaHaslo = Uslugi.Haslo, PowiadomieniaSMTP = "127.0.0.1",
+                PowiadomieniaEmailPort = 2525, PowiadomieniaEmailSSL = false, WysylajExchangeService = false
+            };
+            var licencja = (Base.Licencje)FormatterServices.GetUninitializedObject(typeof(Base.Licencje));
+            licencja.NazwaFirmy = "Sekretariat";
+            typeof(Main).GetField("licencja", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(main, licencja);
+            using (var dc = new BazaDataContext())
+            using (var okno = new WyslijPotwierdzenieFRM(dc.MailNagloweks.Single(m => m.Temat == temat), main))
+                typeof(WyslijPotwierdzenieFRM).GetMethod("WysliMailling", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(okno, null);
+            using (var dc = new BazaDataContext())
+                Assert.True(dc.MailNagloweks.Single(m => m.Temat == temat).Wyslano);
 
             using (var imap = new ImapClient())
             {
