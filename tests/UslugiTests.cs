@@ -83,22 +83,6 @@ namespace Sekretariat.Tests
         }
 
         [Fact]
-        public void ContractorIsFilledFromGusByNip()
-        {
-            Uslugi.Ustaw(typeof(DaneZGusBaseWorker).Assembly, "AdresBIR", Uslugi.Adres + "/bir/UslugaBIRzewnPubl.svc");
-            var firma = new DaneZGusBaseWorker("525-000-12-33", "");
-            Assert.Equal("PRZYKŁADOWE SP. Z O.O.", firma.NazwaSkrocona);
-            Assert.Equal("14012345800009", firma.REGON);
-            Assert.Equal(new[] { "Długa", "5", "12", "00950", "Warszawa" }, new[] { firma.Ulica, firma.NrDomu, firma.NrLokalu, firma.KodPocztowyS, firma.Miejscowosc });
-
-            var osoba = new DaneZGusBaseWorker("", "356789010");
-            Assert.Equal("6771004565", osoba.Nip);
-            Assert.Equal(new[] { "Krótka", "7", "3" }, new[] { osoba.Ulica, osoba.NrDomu, osoba.NrLokalu });
-
-            Assert.Contains("Nie znaleziono podmiotu", Assert.Throws<ApplicationException>(() => new DaneZGusBaseWorker("1234563218", "")).Message);
-        }
-
-        [Fact]
         public async Task WhiteListCheckRendersItsPdf()
         {
             Uslugi.Ustaw(typeof(DaneZGusBaseWorker).Assembly, "AdresBialejListy", Uslugi.Adres + "/wl/api/search/nip/");
@@ -126,6 +110,26 @@ namespace Sekretariat.Tests
         public UslugiBazaTests(BazaFixture baza)
         {
             this.baza = baza;
+        }
+
+        [Fact]
+        public void ContractorIsFilledFromGusByNip()
+        {
+            Uslugi.Ustaw(typeof(DaneZGusBaseWorker).Assembly, "AdresBIR", Uslugi.Adres + "/bir/UslugaBIRzewnPubl.svc");
+            var firma = new DaneZGusBaseWorker("525-000-12-33", "");
+            Assert.Equal("PRZYKŁADOWE SP. Z O.O.", firma.NazwaSkrocona);
+            Assert.Equal("14012345800009", firma.REGON);
+            Assert.Equal(new[] { "Długa", "5", "12", "00950", "Warszawa" }, new[] { firma.Ulica, firma.NrDomu, firma.NrLokalu, firma.KodPocztowyS, firma.Miejscowosc });
+            var zapisany = KontrahenciClass.Zapisz(new KontrahentDane { Kod = firma.NazwaSkrocona.Truncate(20), Nazwa = firma.Nazwa, Nip = firma.Nip, Regon = firma.REGON,
+                AdresUlica = firma.Ulica, AdresNumerdomu = firma.NrDomu, AdresMiejscowosc = firma.Miejscowosc, Aktywny = true }, baza.Administrator);
+            using (var dc = new BazaDataContext())
+                Assert.Equal("Długa", dc.Kontrahencis.Single(k => k.Id == zapisany.Id && k.Nip == "5250001233").AdresUlica);
+
+            var osoba = new DaneZGusBaseWorker("", "356789010");
+            Assert.Equal("6771004565", osoba.Nip);
+            Assert.Equal(new[] { "Krótka", "7", "3" }, new[] { osoba.Ulica, osoba.NrDomu, osoba.NrLokalu });
+
+            Assert.Contains("Nie znaleziono podmiotu", Assert.Throws<ApplicationException>(() => new DaneZGusBaseWorker("1234563218", "")).Message);
         }
 
         [Fact]

@@ -187,6 +187,7 @@ namespace SqlServerStandIn
                 case "SAVE": Pg("SAVEPOINT " + Translator.Ident(t[t.Count - 1].T)); return;
                 case "OPEN": case "FETCH": case "CLOSE": case "DEALLOCATE": Cursor(t, sc); return;
                 case "CREATE": case "ALTER": case "DROP": Definition(t, sc); return;
+                case "BACKUP": Backup(t, sc); return;
                 case "GRANT": case "DENY": case "REVOKE": case "DBCC": case "CHECKPOINT": case "WAITFOR": case "GO": return;
                 case "INSERT":
                     if (!t[1].Is("INTO")) t = t.Take(1).Append(new Tok { K = TK.Word, T = "INTO" }).Concat(t.Skip(1)).ToList();
@@ -315,6 +316,20 @@ namespace SqlServerStandIn
             }
             else if (k.Is("CLOSE")) sc.Open.Remove(name);
             else sc.Cursors.Remove(name);
+        }
+
+        /// <summary>BACKUP DATABASE name TO DISK = file [WITH ...]: pg_dump writes the database into the file.</summary>
+        void Backup(List<Tok> t, Scope sc)
+        {
+            if (!(t.Count > 6 && t[1].Is("DATABASE") && t[3].Is("TO") && t[4].Is("DISK") && t[5].IsOp("="))) throw new SqlError(102, "Incorrect syntax near 'BACKUP'.");
+            int with = new Translator(t, v => v).FindTop(6, t.Count, x => x.Is("WITH"));
+            string file = Convert.ToString(Eval(t, 6, with < 0 ? t.Count : with, sc));
+            var clock = System.Diagnostics.Stopwatch.StartNew();
+            Program.Backup(t[2].T, file);
+            long pages = (new System.IO.FileInfo(file).Length + 8191) / 8192;
+            double s = Math.Max(clock.Elapsed.TotalSeconds, 0.001);
+            w.Message(false, 3014, 0, string.Format(CultureInfo.InvariantCulture, "BACKUP DATABASE successfully processed {0} pages in {1:0.000} seconds ({2:0.000} MB/sec).", pages, s, pages / 128.0 / s));
+            w.Done(doneTok, TdsWriter.DoneMore, 0, 0);
         }
 
         // ---------- definitions ----------

@@ -4,6 +4,7 @@
 // Environment: SQLSTANDIN_PG (PostgreSQL connection string), SQLSTANDIN_PORT.
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -85,6 +86,20 @@ namespace SqlServerStandIn
             using var cmd = new NpgsqlCommand("DROP DATABASE " + (ifExists ? "IF EXISTS " : "") + Translator.Ident(PgName(db)) + " WITH (FORCE)", c);
             cmd.ExecuteNonQuery();
             lock (prepared) { prepared.Remove(PgName(db)); names.Remove(PgName(db)); procs.Remove(PgName(db)); }
+        }
+
+        /// <summary>BACKUP DATABASE: pg_dump writes the database into the file in its custom format, which pg_restore reads.</summary>
+        public static void Backup(string db, string file)
+        {
+            if (!DbExists(db)) throw new SqlError(911, "Database '" + db + "' does not exist. Make sure that the name is entered correctly.");
+            var csb = new NpgsqlConnectionStringBuilder(PgBase);
+            var psi = new ProcessStartInfo("pg_dump") { RedirectStandardError = true };
+            foreach (var a in new[] { "-Fc", "-h", csb.Host, "-p", csb.Port.ToString(), "-U", csb.Username, "-f", file, PgName(db) }) psi.ArgumentList.Add(a);
+            psi.Environment["PGPASSWORD"] = csb.Password;
+            using var p = Process.Start(psi);
+            string err = p.StandardError.ReadToEnd();
+            p.WaitForExit();
+            if (p.ExitCode != 0) throw new SqlError(3201, "Cannot open backup device '" + file + "'. " + err.Trim() + "\nBACKUP DATABASE is terminating abnormally.");
         }
 
         /// <summary>Opens the database, putting the SQL Server functions and catalogue views into it the first time.</summary>

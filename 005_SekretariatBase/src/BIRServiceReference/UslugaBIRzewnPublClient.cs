@@ -90,8 +90,22 @@ namespace Sekretariat.Base.BIRServiceReference
     public class UslugaBIRzewnPublClient : ClientBase<IUslugaBIRzewnPubl>, IUslugaBIRzewnPubl
     {
         public UslugaBIRzewnPublClient(Binding binding, EndpointAddress remoteAddress) :
-                base(binding, remoteAddress)
+                base(BezPrzeplywuTransakcji(binding), remoteAddress)
         {
+        }
+
+        /// <summary>
+        /// The binding without its transaction flow element. Mono's WSHttpBinding always stacks one, and
+        /// its channel factory opens a TransactionScope over a new CommittableTransaction that is never
+        /// disposed, so that transaction stays Transaction.Current on the calling thread and the database
+        /// connections opened there later enlist in it. Without TransactionFlow the element does nothing
+        /// in .NET, so the client works as it does there.
+        /// </summary>
+        private static Binding BezPrzeplywuTransakcji(Binding binding)
+        {
+            BindingElementCollection elementy = binding.CreateBindingElements();
+            elementy.Remove<TransactionFlowBindingElement>();
+            return new CustomBinding(elementy);
         }
 
         PobierzCaptchaResponse IUslugaBIRzewnPubl.PobierzCaptcha(PobierzCaptchaRequest request)
