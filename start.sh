@@ -8,6 +8,8 @@ bash stubs/SqlServer/start.sh
 dotnet build Sekretariat.slnx -nologo -clp:ErrorsOnly
 # Mail, SMS, GUS, VAT white list, push and EWS stand-ins; their addresses go into the program's settings.
 bash stubs/services.sh bin/Debug/Sekretariat.exe.config
+# The domain's directory, for Administracja -> Synchronizacja z domeną.
+bash stubs/Katalog/start.sh
 # Conf copies this file to the user's application data on the first start and reads that copy.
 cat > bin/Debug/conf.xml <<EOF
 <NewDataSet><Conf><Serwer>127.0.0.1,${SQLSTANDIN_PORT:-14330}</Serwer><Baza>Sekretariat</Baza><Login>sa</Login></Conf></NewDataSet>

@@ -6,6 +6,7 @@ cd "$(dirname "$0")/.."
 dotnet build Sekretariat.slnx -nologo -clp:ErrorsOnly
 bash stubs/SqlServer/start.sh
 bash stubs/services.sh
+bash stubs/Katalog/start.sh
 bash stubs/Ksef/start.sh
 bash stubs/Edoreczenia/start.sh
 export MONO_IOMAP=all
