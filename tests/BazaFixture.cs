@@ -19,7 +19,7 @@ namespace Sekretariat.Tests
 
         public Operatorzy Administrator
         {
-            get { using (var dc = new BazaDataContext()) return dc.Operatorzies.First(); }
+            get { using (var dc = new BazaDataContext()) return dc.Operatorzies.First(o => o.Kod == "admin"); }
         }
     }
 

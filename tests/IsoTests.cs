@@ -20,8 +20,7 @@ namespace Sekretariat.Tests
         [Fact]
         public void NewVersionArchivesTheOldOneAndKeepsItsReaders()
         {
-            // The seeded operator, who serves the secretariat and sees archived versions.
-            var admin = new Pracownik("admin").Opert;
+            var admin = baza.Administrator;
             var pracownik = new Pracownik(0);
             pracownik.Opert.Kod = "ISO1";
             pracownik.Zapisz();

@@ -19,8 +19,7 @@ namespace Sekretariat.Tests
         [Fact]
         public void BookingIsListedForItsDayAndAGuardedCalendarRefusesAnOverlap()
         {
-            // The seeded operator, who serves the secretariat and sees every calendar.
-            var admin = new Pracownik("admin").Opert;
+            var admin = baza.Administrator;
             var terminarz = new TerminarzClass(null, admin);
             terminarz.Terminarz.Nazwa = "Sala konferencyjna";
             terminarz.Terminarz.PilnujRezerwacji = true;

@@ -27,8 +27,7 @@ namespace Sekretariat.Tests
             wyjscie.Wyj.PlanowanyPowrot = DateTime.Now.AddHours(2);
             wyjscie.Save();
 
-            // The seeded operator serves the secretariat and sees every employee's exits.
-            var lista = new ListaWyjscClass(new Pracownik("admin").Opert);
+            var lista = new ListaWyjscClass(baza.Administrator);
             lista.ListaWyjsc(DateTime.Today, DateTime.Today);
             var wiersz = Assert.Single(lista.View, w => w.Id == wyjscie.Wyj.Id);
             Assert.Equal("Urząd skarbowy", wiersz.CelWyjazdu);
