@@ -119,6 +119,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var grid = GridControl?.Grid;
             if (grid == null || GridControl.MainView != this || binding || updates > 0) return;
+            if (grid.InvokeRequired) { grid.BeginInvoke((Action)Bind); return; }
             binding = true;
             try
             {
@@ -135,8 +136,10 @@ namespace DevExpress.XtraGrid.Views.Base
                             Columns.Add(new GridColumn { FieldName = field.Name, Name = "col" + field.Name, VisibleIndex = index++ });
                 }
                 shown = Arrange(source);
-                BuildColumns(grid);
                 grid.DataSource = null;
+                BuildColumns(grid);
+                // A plain list changed behind the grid: its CurrencyManager still holds the old position.
+                if (!(shown is IBindingList)) (grid.BindingContext?[shown] as CurrencyManager)?.Refresh();
                 grid.DataSource = shown;
                 ApplyOptions();
                 int row = focusedRow != null ? shown.IndexOf(focusedRow) : -1;

@@ -411,9 +411,18 @@ namespace DevExpress.XtraEditors
                 var row = (Combo.SelectedItem as LookUpRow)?.Row;
                 InnerChanged(row == null ? null : ListHelper.GetValue(row, Properties.ValueMember));
             };
-            Combo.DropDown += (s, e) => { Properties.RaiseQueryPopUp(this); Popup?.Invoke(this, EventArgs.Empty); };
+            Combo.DropDown += (s, e) =>
+            {
+                if (opening) return;
+                bool empty = Combo.Items.Count == 0;
+                Properties.RaiseQueryPopUp(this);
+                Popup?.Invoke(this, EventArgs.Empty);
+                // The combo opens no list while it is empty: rows that the Popup handlers brought are shown now.
+                if (empty && Combo.Items.Count > 0) { opening = true; Combo.DroppedDown = true; opening = false; }
+            };
         }
 
+        bool opening;
         public event EventHandler Popup;
         protected ComboBox Combo => (ComboBox)Inner;
         protected override Control CreateInner() => new ComboBox();

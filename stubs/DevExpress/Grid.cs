@@ -81,8 +81,10 @@ namespace DevExpress.XtraGrid
         public object DataSource
         {
             get => dataSource;
-            set { dataSource = value; RefreshDataSource(); }
+            set { ListHelper.Follow(dataSource, value, SourceChanged); dataSource = value; RefreshDataSource(); }
         }
+
+        void SourceChanged(object sender, ListChangedEventArgs e) { if (e.ListChangedType == ListChangedType.Reset) RefreshDataSource(); }
 
         public string DataMember { get; set; }
 

@@ -26,6 +26,13 @@ namespace DevExpress.Utils
             return new[] { dataSource };
         }
 
+        /// <summary>Moves a ListChanged handler from the list of one data source to the list of the next (a BindingSource, a DataTable's view, a BindingList).</summary>
+        public static void Follow(object old, object now, ListChangedEventHandler handler)
+        {
+            if ((old is IListSource before ? before.GetList() : old) is IBindingList oldList) oldList.ListChanged -= handler;
+            if ((now is IListSource after ? after.GetList() : now) is IBindingList newList) newList.ListChanged += handler;
+        }
+
         /// <summary>The T of the IEnumerable&lt;T&gt; a type implements, or null.</summary>
         public static Type ItemType(Type type)
         {

@@ -379,7 +379,8 @@ namespace DevExpress.XtraEditors.Repository
         object dataSource;
         string displayMember = "", valueMember = "";
 
-        public object DataSource { get => dataSource; set { dataSource = value; OnChanged(); } }
+        public object DataSource { get => dataSource; set { ListHelper.Follow(dataSource, value, SourceChanged); dataSource = value; OnChanged(); } }
+        void SourceChanged(object sender, ListChangedEventArgs e) => OnChanged();
         public string DisplayMember { get => displayMember; set { displayMember = value ?? ""; OnChanged(); } }
         public string ValueMember { get => valueMember; set { valueMember = value ?? ""; OnChanged(); } }
         public int PopupWidth { get; set; }
