@@ -283,22 +283,60 @@ namespace DevExpress.XtraBars
         public void ShowPopup(BarManager manager, Point screenPoint) => ShowPopup(screenPoint);
     }
 
-    /// <summary>A gallery item of the ribbon; the suite's skins are not shipped, so the gallery lists nothing.</summary>
+    /// <summary>A gallery in the ribbon: its items side by side, the checked one pressed; a click raises GalleryItemClick.</summary>
     public class RibbonGalleryBarItem : BarItem
     {
         public Ribbon.Gallery.InRibbonGallery Gallery { get; } = new Ribbon.Gallery.InRibbonGallery();
         public event GalleryItemClickEventHandler GalleryItemClick;
-        internal void RaiseGalleryItemClick(GalleryItem item) => GalleryItemClick?.Invoke(this, new GalleryItemClickEventArgs(item));
+
+        protected override ToolStripItem Create(BarItemLink link, bool inMenu)
+        {
+            var items = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.None };
+            foreach (var galleryItem in Gallery.Items)
+            {
+                var button = new ToolStripButton(galleryItem.Caption) { Checked = galleryItem.Checked };
+                button.Click += (s, e) =>
+                {
+                    foreach (ToolStripButton other in items.Items) other.Checked = other == button;
+                    GalleryItemClick?.Invoke(this, new GalleryItemClickEventArgs(galleryItem));
+                };
+                items.Items.Add(button);
+            }
+            return new ToolStripControlHost(items) { AutoSize = false, Size = items.PreferredSize };
+        }
     }
 }
 
 namespace DevExpress.XtraBars.Helpers
 {
+    using DevExpress.LookAndFeel;
+
     public static class SkinHelper
     {
-        /// <summary>The suite's skins are not shipped: the gallery stays empty.</summary>
-        public static void InitSkinGallery(RibbonGalleryBarItem galleryItem, bool useDefaultCustomization) { }
-        public static bool IsForceCompactUISkinByGalleryItem(GalleryItem item) => false;
+        /// <summary>Fills the gallery with the skins UserLookAndFeel takes, the one in use checked; a click on one puts it in use.</summary>
+        public static void InitSkinGallery(RibbonGalleryBarItem galleryItem, bool useDefaultCustomization)
+        {
+            foreach (SkinStyle style in Enum.GetValues(typeof(SkinStyle)))
+            {
+                var look = new UserLookAndFeel();
+                look.SetSkinStyle(style);
+                galleryItem.Gallery.Items.Add(new GalleryItem { Caption = look.SkinName + (look.CompactUIModeForced ? " Compact" : ""), Tag = look.SkinName, ForcesCompactUI = look.CompactUIModeForced });
+            }
+            void CheckSkinInUse()
+            {
+                foreach (var item in galleryItem.Gallery.Items)
+                    item.Checked = Equals(item.Tag, UserLookAndFeel.Default.SkinName) && item.ForcesCompactUI == UserLookAndFeel.Default.CompactUIModeForced;
+            }
+            CheckSkinInUse();
+            UserLookAndFeel.Default.StyleChanged += (s, e) => CheckSkinInUse();
+            galleryItem.GalleryItemClick += (s, e) =>
+            {
+                UserLookAndFeel.Default.CompactUIModeForced = e.Item.ForcesCompactUI;
+                UserLookAndFeel.Default.SetSkinStyle(Convert.ToString(e.Item.Tag));
+            };
+        }
+
+        public static bool IsForceCompactUISkinByGalleryItem(GalleryItem item) => item.ForcesCompactUI;
     }
 }
 
@@ -324,6 +362,7 @@ namespace DevExpress.XtraBars.Ribbon
         public string Caption { get; set; }
         public bool Checked { get; set; }
         public object Tag { get; set; }
+        internal bool ForcesCompactUI;
     }
 
     public class GalleryItemClickEventArgs : EventArgs

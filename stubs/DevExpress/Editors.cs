@@ -53,6 +53,8 @@ namespace DevExpress.XtraEditors
             Controls.Add(Inner);
             Size = new Size(100, 20);
             Properties.OwnerEdit = this;
+            // An empty editor's null reaches the data source as null, not as Mono's DBNull, which no property takes and which cancels validation.
+            DataBindings.CollectionChanged += (s, e) => { if (e.Element is Binding binding) binding.DataSourceNullValue = null; };
         }
 
         protected Control Inner { get; }
@@ -584,6 +586,8 @@ namespace DevExpress.XtraEditors
 
         NumericUpDown Spin => (NumericUpDown)Inner;
         protected override Control CreateInner() => new NumericUpDown();
+        // Reading Value commits the number being typed (through ValueChanged), so the binding takes it, not the one before.
+        protected override void OnValidating(CancelEventArgs e) { _ = Spin.Value; base.OnValidating(e); }
         public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)base.Properties;
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemSpinEdit();
 

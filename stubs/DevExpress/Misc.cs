@@ -29,7 +29,12 @@ namespace DevExpress.LookAndFeel
         public event EventHandler StyleChanged;
 
         public void SetSkinStyle(string skinName) { SkinName = skinName; SetStyle(LookAndFeelStyle.Skin); }
-        public void SetSkinStyle(SkinStyle skin) => SetSkinStyle(skin == SkinStyle.DevExpress ? "DevExpress Style" : skin.ToString());
+        /// <summary>WXICompact is the WXI skin with the compact UI forced.</summary>
+        public void SetSkinStyle(SkinStyle skin)
+        {
+            if (skin == SkinStyle.WXICompact) CompactUIModeForced = true;
+            SetSkinStyle(skin == SkinStyle.DevExpress ? "DevExpress Style" : "WXI");
+        }
         public void SetFlatStyle() => SetStyle(LookAndFeelStyle.Flat);
         public void SetUltraFlatStyle() => SetStyle(LookAndFeelStyle.UltraFlat);
         public void SetStyle3D() => SetStyle(LookAndFeelStyle.Style3D);

@@ -160,7 +160,7 @@ namespace DevExpress.XtraScheduler
         public TimeIntervalCollection GetVisibleIntervals() => new TimeIntervalCollection { owner.VisibleInterval };
         public TimeInterval SelectedInterval => owner.SelectedAppointments.Count > 0
             ? new TimeInterval(owner.SelectedAppointments[0].Start, owner.SelectedAppointments[0].End) : new TimeInterval(owner.Start, owner.Start.AddMinutes(30));
-        public Resource SelectedResource => owner.DataStorage?.Resources.GetResourceById(owner.SelectedAppointments.FirstOrDefault()?.ResourceId) ?? new Resource(null, "(Any)");
+        public Resource SelectedResource => owner.DataStorage?.Resources.GetResourceById(owner.SelectedAppointments.FirstOrDefault()?.ResourceId) ?? owner.CurrentResource ?? new Resource(null, "(Any)");
         public TimeRulerCollection TimeRulers { get; } = new TimeRulerCollection();
         public bool ShowAllDayArea { get; set; }
         public bool AllDayAreaScrollBarVisible { get; set; }
@@ -227,6 +227,7 @@ namespace DevExpress.XtraScheduler
         readonly ListView list = new ListView { Dock = DockStyle.Fill, View = View.Details, FullRowSelect = true, HideSelection = false };
         readonly ToolStrip tools = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden };
         readonly ToolStripLabel range = new ToolStripLabel();
+        readonly ToolStripComboBox resourceNavigator = new ToolStripComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
         SchedulerDataStorage dataStorage;
         SchedulerViewType activeViewType = SchedulerViewType.Day;
         DateTime start = DateTime.Today;
@@ -247,6 +248,9 @@ namespace DevExpress.XtraScheduler
             foreach (var type in new[] { SchedulerViewType.Day, SchedulerViewType.WorkWeek, SchedulerViewType.Week, SchedulerViewType.Month, SchedulerViewType.Timeline })
                 tools.Items.Add(type.ToString(), null, (s, e) => ActiveViewType = type);
             tools.Items.Add(range);
+            resourceNavigator.ComboBox.DisplayMember = "Caption";
+            resourceNavigator.DropDown += (s, e) => ShowResources();
+            tools.Items.Add(resourceNavigator);
             Controls.Add(list);
             Controls.Add(tools);
         }
@@ -323,8 +327,20 @@ namespace DevExpress.XtraScheduler
             ShowAppointments();
         }
 
+        /// <summary>The resource the user is on: the one picked in the navigator while it is stored, else the first.</summary>
+        internal Resource CurrentResource => dataStorage?.Resources.Items.FirstOrDefault(r => Equals(r.Id, (resourceNavigator.SelectedItem as Resource)?.Id)) ?? dataStorage?.Resources.Items.FirstOrDefault();
+
+        void ShowResources()
+        {
+            var current = CurrentResource;
+            resourceNavigator.Items.Clear();
+            if (dataStorage != null) resourceNavigator.Items.AddRange(dataStorage.Resources.Items.ToArray());
+            resourceNavigator.SelectedItem = current;
+        }
+
         void ShowAppointments()
         {
+            ShowResources();
             list.BeginUpdate();
             list.Items.Clear();
             var interval = VisibleInterval;
@@ -339,6 +355,19 @@ namespace DevExpress.XtraScheduler
             list.EndUpdate();
         }
 
+        /// <summary>Asks for a date and moves the view to it.</summary>
+        void GoToDate()
+        {
+            using (var form = new Form { Text = "Idź do daty", FormBorderStyle = FormBorderStyle.FixedDialog, StartPosition = FormStartPosition.CenterParent, ClientSize = new Size(220, 64) })
+            {
+                var date = new DateTimePicker { Value = start, Location = new Point(8, 8), Width = 204 };
+                var ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(137, 34) };
+                form.Controls.AddRange(new Control[] { date, ok });
+                form.AcceptButton = ok;
+                if (form.ShowDialog(this) == DialogResult.OK) Start = date.Value;
+            }
+        }
+
         void ShowMenu(Point at)
         {
             bool onAppointment = list.GetItemAt(at.X, at.Y) != null;
@@ -347,6 +376,8 @@ namespace DevExpress.XtraScheduler
             {
                 menu.Items.Add(new SchedulerMenuItem("Dziś", SchedulerMenuItemId.GotoToday));
                 menu.Items[0].Click += (s, e) => GoToToday();
+                menu.Items.Add(new SchedulerMenuItem("Idź do daty", SchedulerMenuItemId.GotoDate));
+                menu.Items[1].Click += (s, e) => GoToDate();
                 var views = new SchedulerPopupMenu(SchedulerMenuItemId.SwitchViewMenu) { Caption = "Widok" };
                 foreach (var (id, type) in new[] { (SchedulerMenuItemId.SwitchToDayView, SchedulerViewType.Day), (SchedulerMenuItemId.SwitchToWorkWeekView, SchedulerViewType.WorkWeek),
                     (SchedulerMenuItemId.SwitchToWeekView, SchedulerViewType.Week), (SchedulerMenuItemId.SwitchToMonthView, SchedulerViewType.Month), (SchedulerMenuItemId.SwitchToTimelineView, SchedulerViewType.Timeline) })

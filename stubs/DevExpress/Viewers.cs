@@ -72,17 +72,24 @@ namespace DevExpress.XtraRichEdit
     public enum RichEditViewType { Simple, Draft, PrintLayout }
     public enum DocumentLayoutUnit { Document, Pixel, Twip }
 
-    /// <summary>A rich text box; HTML is shown as its text.</summary>
+    /// <summary>A rich text box; HTML set is shown as its readable text, and text typed is taken as HTML.</summary>
     public class RichEditControl : RichTextBox
     {
+        string html, shown;
         public RichEditViewType ActiveViewType { get; set; }
         public DocumentLayoutUnit LayoutUnit { get; set; }
         public object MenuManager { get; set; }
 
+        /// <summary>The HTML set, while the text shown from it is unchanged; else the text.</summary>
         public string HtmlText
         {
-            get => Text;
-            set => Text = System.Net.WebUtility.HtmlDecode(Regex.Replace(Regex.Replace(value ?? "", @"<(br|/p|/div|/tr)[^>]*>", "\n", RegexOptions.IgnoreCase), "<[^>]*>", ""));
+            get => html != null && Text == shown ? html : Text;
+            set
+            {
+                Text = System.Net.WebUtility.HtmlDecode(Regex.Replace(Regex.Replace(value ?? "", @"<(br|/p|/div|/tr)[^>]*>", "\n", RegexOptions.IgnoreCase), "<[^>]*>", ""));
+                html = value;
+                shown = Text;
+            }
         }
     }
 }
