@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using Sekretariat.Administracja;
 using Sekretariat.Base.DataBase;
@@ -67,6 +68,25 @@ namespace Sekretariat.Tests
             Assert.Equal(odbiorca.Opert.ID, uOdbiorcy.Obieg.Single(o => o.Krok == 1).Pracownik);
         }
     
+        [Fact]
+        public void DefinitionExportedToAFileIsImportedWithItsFields()
+        {
+            var autor = new Pracownik(baza.Administrator.ID);
+            var definicja = NowaDefinicja(autor);
+            var definicje = new DefinicjeDokumentuClass(autor);
+            definicje.WczytajDefinicje();
+            string plik = Path.GetTempFileName();
+            definicje.ExportujDefinicje(definicja.Definicja, plik);
+            definicje.ImportujDefinicje(plik);
+
+            DefinicjeDokumentow zaimportowana;
+            using (var dc = new BazaDataContext())
+                zaimportowana = dc.DefinicjeDokumentows.OrderByDescending(d => d.Id).First();
+            Assert.Equal(new[] { "WU", "Wniosek urlopowy Importowany" }, new[] { zaimportowana.Symbol, zaimportowana.Nazwa });
+            Assert.NotEqual(definicja.Definicja.Guid, zaimportowana.Guid);
+            Assert.Equal(new[] { "Od dnia" }, new DefincjaDokumentuClass(zaimportowana.Id).Cechy.Select(c => c.Nazwa));
+        }
+
         [Fact]
         public void DefinitionsAreListedByRightsAndTheRecipientsChangesAreLoggedUntilTheFlowIsClosed()
         {

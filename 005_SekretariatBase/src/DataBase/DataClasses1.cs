@@ -978,6 +978,7 @@ namespace Sekretariat.Base.DataBase
             }
         }
 
+        [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Data.Linq.Mapping.AssociationAttribute(Name = "DefinicjeDokumentow_CechyDef", Storage = "_CechyDefs", ThisKey = "Id", OtherKey = "Definicja")]
         public EntitySet<CechyDef> CechyDefs
         {
@@ -991,6 +992,7 @@ namespace Sekretariat.Base.DataBase
             }
         }
 
+        [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Data.Linq.Mapping.AssociationAttribute(Name = "DefinicjeDokumentow_DefinicjeDokumentowPrawa", Storage = "_DefinicjeDokumentowPrawas", ThisKey = "Id", OtherKey = "Definicja")]
         public EntitySet<DefinicjeDokumentowPrawa> DefinicjeDokumentowPrawas
         {

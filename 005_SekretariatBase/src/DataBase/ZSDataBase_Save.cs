@@ -231,6 +231,7 @@ namespace Sekretariat.Base.DataBase
 		/// also deletes its CechyDefs rows. ThisKey names the Definicja property, so the two must
 		/// be renamed together.
 		/// </summary>
+		[global::System.Xml.Serialization.XmlIgnore]
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="DefinicjeDokumentow_CechyDef", Storage="_DefinicjeDokumentow", ThisKey="Definicja", OtherKey="Id", IsForeignKey=true, DeleteRule="CASCADE")]
 		public DefinicjeDokumentow DefinicjeDokumentow
 		{
