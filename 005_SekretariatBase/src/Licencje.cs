@@ -114,6 +114,7 @@ namespace Sekretariat.Base
 
         public void ListaLicencji()
         {
+            Lista = dc.Licencjes.ToList();
         }
 
         void NowaLicencja(string NumerLicencji, string NazwaFirmy, string Miejscowosc,
