@@ -172,6 +172,17 @@ namespace Sekretariat.Base.DataBase
 			}
 		}
 		
+		/// <summary>
+		/// The binder's name with the shelf it stands on, as the document's binder lookup shows it.
+		/// </summary>
+		public string NazwaPolka
+		{
+			get
+			{
+				return this.Polki == null ? this.Nazwa : this.Nazwa + " (" + this.Polki.Nazwa + ")";
+			}
+		}
+		
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Segregatory_SegregatorPrawa", Storage="_SegregatorPrawas", ThisKey="Id", OtherKey="Segregator")]
 		public EntitySet<SegregatorPrawa> SegregatorPrawas
 		{

@@ -125,6 +125,17 @@ namespace Sekretariat.Base.DataBase
 			}
 		}
 		
+		/// <summary>
+		/// A folder stands on no shelf, so the document's lookup shows its name alone.
+		/// </summary>
+		public string NazwaPolka
+		{
+			get
+			{
+				return this.Nazwa;
+			}
+		}
+		
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Teczki_TeczkiPrawa", Storage="_TeczkiPrawas", ThisKey="Id", OtherKey="Teczka")]
 		public EntitySet<TeczkiPrawa> TeczkiPrawas
 		{
