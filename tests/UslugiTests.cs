@@ -3,14 +3,17 @@ using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Threading;
 using System.Threading.Tasks;
+using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using Sekretariat.Administracja;
 using Sekretariat.Base;
 using Sekretariat.Base.DataBase;
 using Sekretariat.Korespondencja;
 using Sekretariat.Słowniki;
+using Sekretariat.WorkFlow;
 using SMSAPI.SMSSend;
 using Xunit;
 
@@ -97,9 +100,20 @@ namespace Sekretariat.Tests
 
             Assert.Contains("Nie znaleziono podmiotu", Assert.Throws<ApplicationException>(() => new DaneZGusBaseWorker("1234563218", "")).Message);
         }
+    }
+
+    [Collection("Baza")]
+    public class UslugiBazaTests
+    {
+        readonly BazaFixture baza;
+
+        public UslugiBazaTests(BazaFixture baza)
+        {
+            this.baza = baza;
+        }
 
         [Fact]
-        public async Task WhiteListCheckRendersItsPdf()
+        public async Task WhiteListCheckRendersItsPdfThatTheSavedContractorKeeps()
         {
             Uslugi.Ustaw(typeof(DaneZGusBaseWorker).Assembly, "AdresBialejListy", Uslugi.Adres + "/wl/api/search/nip/");
             string dzis = DateTime.Now.ToString("yyyy-MM-dd");
@@ -115,17 +129,38 @@ namespace Sekretariat.Tests
 
             string brak = await BialaListaWorkerClass.PobierzDaneKontrahenta("1234563218", dzis);
             Assert.Throws<InfoException>(() => new BialaListaWorkerClass().CreatePdf(brak, pdf + "2"));
-        }
-    }
 
-    [Collection("Baza")]
-    public class UslugiBazaTests
-    {
-        readonly BazaFixture baza;
-
-        public UslugiBazaTests(BazaFixture baza)
-        {
-            this.baza = baza;
+            // The contractor screen, on a window thread of its own: its button attaches the report (its
+            // message is closed) and the screen saves the contractor.
+            byte[] zapisany = null;
+            Exception blad = null;
+            var watek = new Thread(() =>
+            {
+                try
+                {
+                    var kontrahent = KontrahenciClass.Zapisz(new KontrahentDane { Kod = "BL" + Guid.NewGuid().ToString("N").Substring(0, 8), Nazwa = "Biała lista", Nip = "5250001233", Aktywny = true }, baza.Administrator);
+                    SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                    var licencja = (Base.Licencje)FormatterServices.GetUninitializedObject(typeof(Base.Licencje));
+                    licencja.LicencjaSekretariat = true;
+                    var okno = new KontrahentFRM(new Main(new LoginClass(baza.Administrator), licencja, null), null, kontrahent, new BazaDataContext());
+                    okno.Show();
+                    bool zamknieta = false;
+                    var zegar = new System.Windows.Forms.Timer { Interval = 200, Enabled = true };
+                    zegar.Tick += (s, e) => { foreach (Form f in Application.OpenForms.OfType<MessageForm>().ToList()) { f.Close(); zamknieta = true; } };
+                    ((Button)okno.Controls.Find("BialaListasimpleButton", true).Single()).PerformClick();
+                    for (int i = 0; i < 300 && !zamknieta; i++) { Application.DoEvents(); Thread.Sleep(100); }
+                    zegar.Dispose();
+                    ((Button)okno.Controls.Find("ZapiszsimpleButton", true).Single()).PerformClick();
+                    zapisany = new ZalacznikiClass(kontrahent).ZalacznikiLista.Single().Zalacznik;
+                }
+                catch (Exception e) { blad = e; }
+            });
+            watek.SetApartmentState(ApartmentState.STA);
+            watek.Start();
+            watek.Join();
+            Assert.Null(blad);
+            using (var dokument = UglyToad.PdfPig.PdfDocument.Open(zapisany))
+                Assert.Contains("5250001233", string.Concat(dokument.GetPages().Select(s => s.Text)));
         }
 
         [Fact]

@@ -605,7 +605,7 @@ namespace Sekretariat.Słowniki
                         // date-time text contains them and they cannot appear in Windows file
                         // names.
                         _zalacznikiControl.DodajZalacznik(path,
-                            Base.Enum.Skaner.TypZalacznika.Plik,
+                            Base.Enum.Skaner.TypZalacznika.SQL,
                             "Biała lista " + DateTime.Now.ToString().Replace(':', '_') + ".pdf");
                     }
                     finally
