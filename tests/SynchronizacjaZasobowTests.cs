@@ -22,7 +22,7 @@ namespace Sekretariat.Tests
             string plik = Path.GetTempFileName();
             File.WriteAllText(plik, "<Zasoby><Zasob><NrEwidencyjny>EW-IMP-1</NrEwidencyjny><Nazwa>Drukarka</Nazwa><Producent>Alfa</Producent></Zasob></Zasoby>");
             SynchronizacjaClass.SynchronizacjaZpliku(plik, baza.Administrator);
-            File.WriteAllText(plik, "<Zasoby><Zasob><NrEwidencyjny>EW-IMP-1</NrEwidencyjny><Nazwa>Drukarka laserowa</Nazwa></Zasob></Zasoby>");
+            File.WriteAllText(plik, "<Zasoby><Zasob><NrEwidencyjny>EW-IMP-2</NrEwidencyjny><Producent>Beta</Producent></Zasob><Zasob><NrEwidencyjny>EW-IMP-1</NrEwidencyjny><Nazwa>Drukarka laserowa</Nazwa></Zasob></Zasoby>");
             SynchronizacjaClass.SynchronizacjaZpliku(plik, baza.Administrator);
             using (var dc = new BazaDataContext())
             {

@@ -8,7 +8,7 @@ namespace Sekretariat.Wyposazenie
     /// <summary>
     /// Imports assets from an XML file (the asset list's "Import z pliku"): each record of the file's
     /// first table is an asset, matched by NrEwidencyjny; a new one is numbered and logged as ZasobClass
-    /// saves any asset. Only the columns the file holds are written.
+    /// saves any asset. Only the elements the record holds are written.
     /// </summary>
     public static class SynchronizacjaClass
     {
@@ -28,7 +28,7 @@ namespace Sekretariat.Wyposazenie
                 Zasoby istniejacy = nrEwidencyjny == "" ? null : dc.Zasobies.Where(w => w.NrEwidencyjny == nrEwidencyjny).FirstOrDefault();
                 ZasobClass zasob = new ZasobClass(istniejacy, operatorzy);
                 zasob.Zasob.NrEwidencyjny = nrEwidencyjny;
-                foreach (string kolumna in Kolumny.Where(tabela.Columns.Contains))
+                foreach (string kolumna in Kolumny.Where(k => tabela.Columns.Contains(k) && !row.IsNull(k)))
                     typeof(Zasoby).GetProperty(kolumna).SetValue(zasob.Zasob, row[kolumna].ToString());
                 zasob.Save();
             }
