@@ -89,6 +89,13 @@ namespace Sekretariat.Tests
     [Collection("Baza")]
     public class UslugiBazaTests
     {
+        sealed class WatekOkna : SynchronizationContext
+        {
+            readonly Control okno;
+            public WatekOkna(Control okno) { this.okno = okno; }
+            public override void Post(SendOrPostCallback d, object state) { okno.BeginInvoke(d, state); }
+        }
+
         readonly BazaFixture baza;
 
         public UslugiBazaTests(BazaFixture baza)
@@ -123,11 +130,13 @@ namespace Sekretariat.Tests
                 try
                 {
                     var kontrahent = KontrahenciClass.Zapisz(new KontrahentDane { Kod = "BL" + Guid.NewGuid().ToString("N").Substring(0, 8), Nazwa = "Biała lista", Nip = "5250001233", Aktywny = true }, baza.Administrator);
-                    SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
                     var licencja = (Base.Licencje)FormatterServices.GetUninitializedObject(typeof(Base.Licencje));
                     licencja.LicencjaSekretariat = true;
                     var okno = new KontrahentFRM(new Main(new LoginClass(baza.Administrator), licencja, null), null, kontrahent, new BazaDataContext());
                     okno.Show();
+                    // Mono's WindowsFormsSynchronizationContext posts to the thread of the first control of the process,
+                    // which another test may have made: the button's await goes on here, on the window's thread.
+                    SynchronizationContext.SetSynchronizationContext(new WatekOkna(okno));
                     bool zamknieta = false;
                     var zegar = new System.Windows.Forms.Timer { Interval = 200, Enabled = true };
                     zegar.Tick += (s, e) => { foreach (Form f in Application.OpenForms.OfType<MessageForm>().ToList()) { f.Close(); zamknieta = true; } };
