@@ -174,6 +174,27 @@ namespace Sekretariat.Tests
             Assert.Equal(new[] { "Krótka", "7", "3" }, new[] { osoba.Ulica, osoba.NrDomu, osoba.NrLokalu });
 
             Assert.Contains("Nie znaleziono podmiotu", Assert.Throws<ApplicationException>(() => new DaneZGusBaseWorker("1234563218", "")).Message);
+
+            // Ten lookups in a row on a window's thread, which has the WinForms synchronization context as a screen's handler does.
+            var nipy = new[] { "5250001233", "6771004565" };
+            var wypelnione = new System.Collections.Generic.List<string>();
+            Exception blad = null;
+            var watek = new Thread(() =>
+            {
+                var okno = new Form();
+                okno.Shown += (s, e) =>
+                {
+                    try { for (int i = 0; i < 10; i++) wypelnione.Add(new DaneZGusBaseWorker(nipy[i % 2], "").Nip); }
+                    catch (Exception ex) { blad = ex; }
+                    okno.Close();
+                };
+                Application.Run(okno);
+            });
+            watek.SetApartmentState(ApartmentState.STA);
+            watek.Start();
+            watek.Join();
+            Assert.Null(blad);
+            Assert.Equal(Enumerable.Range(0, 10).Select(i => nipy[i % 2]), wypelnione);
         }
 
         [Fact]

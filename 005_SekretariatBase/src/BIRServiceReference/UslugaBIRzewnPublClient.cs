@@ -1,8 +1,10 @@
 namespace Sekretariat.Base.BIRServiceReference
 {
+    using System;
     using System.ServiceModel;
     using System.ServiceModel.Channels;
     using System.Runtime.Serialization;
+    using System.Threading;
 
     /// <summary>
     /// Search parameters of DaneSzukaj: one identifier is given, the others stay null.
@@ -108,24 +110,44 @@ namespace Sekretariat.Base.BIRServiceReference
             return new CustomBinding(elementy);
         }
 
+        /// <summary>
+        /// Makes one call with no SynchronizationContext on the calling thread. Mono's HTTP channel waits on
+        /// that thread for its web request, which now and then goes on through the thread's context; on a
+        /// window's thread, as in every screen's handler, that is the thread that waits, so such a call ended
+        /// only in its timeout. In .NET the request never comes back through the caller's context.
+        /// </summary>
+        private static T BezKontekstu<T>(Func<T> wywolanie)
+        {
+            SynchronizationContext kontekst = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
+            try
+            {
+                return wywolanie();
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(kontekst);
+            }
+        }
+
         PobierzCaptchaResponse IUslugaBIRzewnPubl.PobierzCaptcha(PobierzCaptchaRequest request)
         {
-            return base.Channel.PobierzCaptcha(request);
+            return BezKontekstu(() => Channel.PobierzCaptcha(request));
         }
 
         SprawdzCaptchaResponse IUslugaBIRzewnPubl.SprawdzCaptcha(SprawdzCaptchaRequest request)
         {
-            return base.Channel.SprawdzCaptcha(request);
+            return BezKontekstu(() => Channel.SprawdzCaptcha(request));
         }
 
         SetValueResponse IUslugaBIRzewnPubl.SetValue(SetValueRequest request)
         {
-            return base.Channel.SetValue(request);
+            return BezKontekstu(() => Channel.SetValue(request));
         }
 
         GetValueResponse IUslugaBIRzewnPubl.GetValue(GetValueRequest request)
         {
-            return base.Channel.GetValue(request);
+            return BezKontekstu(() => Channel.GetValue(request));
         }
 
         public string GetValue(string pNazwaParametru)
@@ -135,27 +157,27 @@ namespace Sekretariat.Base.BIRServiceReference
 
         public string Zaloguj(string pKluczUzytkownika)
         {
-            return base.Channel.Zaloguj(pKluczUzytkownika);
+            return BezKontekstu(() => Channel.Zaloguj(pKluczUzytkownika));
         }
 
         public bool Wyloguj(string pIdentyfikatorSesji)
         {
-            return base.Channel.Wyloguj(pIdentyfikatorSesji);
+            return BezKontekstu(() => Channel.Wyloguj(pIdentyfikatorSesji));
         }
 
         public string DaneSzukaj(ParametryWyszukiwania pParametryWyszukiwania)
         {
-            return base.Channel.DaneSzukaj(pParametryWyszukiwania);
+            return BezKontekstu(() => Channel.DaneSzukaj(pParametryWyszukiwania));
         }
 
         public string DanePobierzPelnyRaport(string pRegon, string pNazwaRaportu)
         {
-            return base.Channel.DanePobierzPelnyRaport(pRegon, pNazwaRaportu);
+            return BezKontekstu(() => Channel.DanePobierzPelnyRaport(pRegon, pNazwaRaportu));
         }
 
         public string DaneKomunikat()
         {
-            return base.Channel.DaneKomunikat();
+            return BezKontekstu(() => Channel.DaneKomunikat());
         }
     }
 }
