@@ -91,7 +91,22 @@ namespace DevExpress.XtraEditors
         public virtual object EditValue
         {
             get => editValue;
-            set => SetEditValue(value, true);
+            set { SetEditValue(value, true); WriteToRecord(); }
+        }
+
+        /// <summary>
+        /// A value set in code goes into the bound record now: .NET's EndEdit takes every bound editor's value into
+        /// the record, Mono's takes none. A push from the record gives the value it holds and writes nothing.
+        /// </summary>
+        void WriteToRecord()
+        {
+            foreach (Binding binding in DataBindings)
+            {
+                if (binding.PropertyName != nameof(EditValue) || binding.DataSourceUpdateMode == DataSourceUpdateMode.Never || !binding.IsBinding) continue;
+                object record = binding.BindingManagerBase.Current;
+                var property = record == null ? null : TypeDescriptor.GetProperties(record).Find(binding.BindingMemberInfo.BindingField, true);
+                if (property != null && !property.IsReadOnly && !Equals(property.GetValue(record), editValue)) binding.WriteValue();
+            }
         }
 
         public override string Text
