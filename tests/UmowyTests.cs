@@ -1,5 +1,10 @@
 using System;
 using System.Linq;
+using System.Runtime.Serialization;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Sekretariat.Base.DataBase;
 using Sekretariat.Umowy;
 using Xunit;
 
@@ -88,6 +93,63 @@ namespace Sekretariat.Tests
             lista.WczytajUmowy(DateTime.Today, DateTime.Today);
             lista.UsunUmowe(lista.View.Single(u => u.Id == kontynuacja.Umowa.Id));
             Assert.Null(new UmowaItemClass(umowa.Umowa, admin).UmowaPowiazana(ref blokada));
+        }
+
+        [Fact]
+        public void BillTypedInItsScreenIsSavedWithItsSumAndTheChosenQuartersPeriod()
+        {
+            var umowa = new UmowaItemClass(null, baza.Administrator);
+            umowa.Umowa.Rodzaj = umowa.GetRodzaje().First().Id;
+            umowa.Umowa.Archiwalna = false;
+            umowa.Save();
+            // Contract → Rachunki → Dodaj, on a window thread: the amounts are typed and each field is left,
+            // the quarter is chosen from the list, then Zapisz.
+            Exception blad = null;
+            var watek = new Thread(() =>
+            {
+                try
+                {
+                    var licencja = (Base.Licencje)FormatterServices.GetUninitializedObject(typeof(Base.Licencje));
+                    licencja.LicencjaSekretariat = true;
+                    var main = new Main(new Base.LoginClass(baza.Administrator), licencja, null);
+                    main.Show();
+                    var okno = new UmowaFRM(main, null, umowa.Umowa) { MdiParent = main };
+                    okno.Show();
+                    var rachunki = (ButtonEdit)okno.Controls.Find("RachunkibuttonEdit", true).Single();
+                    rachunki.PerformClick(rachunki.Properties.Buttons.Single(b => b.Caption == "Dodaj"));
+                    var rachunek = main.MdiChildren.OfType<RachunekFRM>().Single();
+                    Control Pole(string nazwa) => rachunek.Controls.Find(nazwa, true).Single();
+                    // The box's 0 is typed over; going to the next field leaves the one typed in.
+                    void Wpisz(string nazwa, string kwota)
+                    {
+                        rachunek.ActiveControl = Pole(nazwa);
+                        var pole = Pole(nazwa).Controls.OfType<NumericUpDown>().Single();
+                        pole.Text = "";
+                        pole.Text = kwota;
+                    }
+                    Wpisz("DoWyplatyspinEdit", "1500");
+                    Wpisz("LacznaSumaSkladekNaIndywidualnyRachunekspinEdit", "200");
+                    Wpisz("LacznaSumaPodatkuDoUrzeduSkarbowegospinEdit", "100");
+                    rachunek.ActiveControl = Pole("KwartalRozliczeniacomboBoxEdit");
+                    var kwartal = Pole("KwartalRozliczeniacomboBoxEdit").Controls.OfType<ComboBox>().Single();
+                    kwartal.SelectedIndex = kwartal.Items.IndexOf("III kw");
+                    ((Button)Pole("ZapiszsimpleButton")).PerformClick();
+                }
+                catch (Exception e) { blad = e; }
+            });
+            watek.SetApartmentState(ApartmentState.STA);
+            watek.Start();
+            watek.Join();
+            Assert.Null(blad);
+            using (var dc = new BazaDataContext())
+            {
+                var zapisany = dc.UmowaRachunkis.Single(r => r.Umowa == umowa.Umowa.Id);
+                Assert.Equal(1500m, zapisany.DoWyplaty);
+                Assert.Equal(1800m, zapisany.WartoscRachunku);
+                Assert.Equal(1800m, zapisany.KwotaWynagrodzenia);
+                Assert.Equal(new DateTime(DateTime.Now.Year, 7, 1), zapisany.DataRozliczeniaOd);
+                Assert.Equal(new DateTime(DateTime.Now.Year, 9, 30), zapisany.DataRozliczeniaDo);
+            }
         }
     }
 }
