@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Runtime.Serialization;
+using System.Threading;
 using Sekretariat.Base.DataBase;
 using Xunit;
 
@@ -20,6 +22,29 @@ namespace Sekretariat.Tests
         public Operatorzy Administrator
         {
             get { using (var dc = new BazaDataContext()) return dc.Operatorzies.First(o => o.Kod == "admin"); }
+        }
+
+        /// <summary>The main window of the administrator's login, behind a licence that is never read from a file.</summary>
+        public Main OknoGlowne()
+        {
+            var licencja = (Base.Licencje)FormatterServices.GetUninitializedObject(typeof(Base.Licencje));
+            licencja.LicencjaSekretariat = true;
+            return new Main(new Base.LoginClass(Administrator), licencja, null);
+        }
+
+        /// <summary>Runs a screen's steps on a window thread of its own (STA) and gives back what they threw.</summary>
+        public static Exception NaWatkuOkna(Action kroki)
+        {
+            Exception blad = null;
+            var watek = new Thread(() =>
+            {
+                try { kroki(); }
+                catch (Exception e) { blad = e; }
+            });
+            watek.SetApartmentState(ApartmentState.STA);
+            watek.Start();
+            watek.Join();
+            return blad;
         }
     }
 

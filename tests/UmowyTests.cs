@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using System.Runtime.Serialization;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Sekretariat.Base.DataBase;
@@ -104,43 +102,32 @@ namespace Sekretariat.Tests
             umowa.Save();
             // Contract → Rachunki → Dodaj, on a window thread: the amounts are typed and each field is left,
             // the quarter is chosen from the list, then Zapisz.
-            Exception blad = null;
-            var watek = new Thread(() =>
+            Assert.Null(BazaFixture.NaWatkuOkna(() =>
             {
-                try
+                var main = baza.OknoGlowne();
+                main.Show();
+                var okno = new UmowaFRM(main, null, umowa.Umowa) { MdiParent = main };
+                okno.Show();
+                var rachunki = (ButtonEdit)okno.Controls.Find("RachunkibuttonEdit", true).Single();
+                rachunki.PerformClick(rachunki.Properties.Buttons.Single(b => b.Caption == "Dodaj"));
+                var rachunek = main.MdiChildren.OfType<RachunekFRM>().Single();
+                Control Pole(string nazwa) => rachunek.Controls.Find(nazwa, true).Single();
+                // The box's 0 is typed over; going to the next field leaves the one typed in.
+                void Wpisz(string nazwa, string kwota)
                 {
-                    var licencja = (Base.Licencje)FormatterServices.GetUninitializedObject(typeof(Base.Licencje));
-                    licencja.LicencjaSekretariat = true;
-                    var main = new Main(new Base.LoginClass(baza.Administrator), licencja, null);
-                    main.Show();
-                    var okno = new UmowaFRM(main, null, umowa.Umowa) { MdiParent = main };
-                    okno.Show();
-                    var rachunki = (ButtonEdit)okno.Controls.Find("RachunkibuttonEdit", true).Single();
-                    rachunki.PerformClick(rachunki.Properties.Buttons.Single(b => b.Caption == "Dodaj"));
-                    var rachunek = main.MdiChildren.OfType<RachunekFRM>().Single();
-                    Control Pole(string nazwa) => rachunek.Controls.Find(nazwa, true).Single();
-                    // The box's 0 is typed over; going to the next field leaves the one typed in.
-                    void Wpisz(string nazwa, string kwota)
-                    {
-                        rachunek.ActiveControl = Pole(nazwa);
-                        var pole = Pole(nazwa).Controls.OfType<NumericUpDown>().Single();
-                        pole.Text = "";
-                        pole.Text = kwota;
-                    }
-                    Wpisz("DoWyplatyspinEdit", "1500");
-                    Wpisz("LacznaSumaSkladekNaIndywidualnyRachunekspinEdit", "200");
-                    Wpisz("LacznaSumaPodatkuDoUrzeduSkarbowegospinEdit", "100");
-                    rachunek.ActiveControl = Pole("KwartalRozliczeniacomboBoxEdit");
-                    var kwartal = Pole("KwartalRozliczeniacomboBoxEdit").Controls.OfType<ComboBox>().Single();
-                    kwartal.SelectedIndex = kwartal.Items.IndexOf("III kw");
-                    ((Button)Pole("ZapiszsimpleButton")).PerformClick();
+                    rachunek.ActiveControl = Pole(nazwa);
+                    var pole = Pole(nazwa).Controls.OfType<NumericUpDown>().Single();
+                    pole.Text = "";
+                    pole.Text = kwota;
                 }
-                catch (Exception e) { blad = e; }
-            });
-            watek.SetApartmentState(ApartmentState.STA);
-            watek.Start();
-            watek.Join();
-            Assert.Null(blad);
+                Wpisz("DoWyplatyspinEdit", "1500");
+                Wpisz("LacznaSumaSkladekNaIndywidualnyRachunekspinEdit", "200");
+                Wpisz("LacznaSumaPodatkuDoUrzeduSkarbowegospinEdit", "100");
+                rachunek.ActiveControl = Pole("KwartalRozliczeniacomboBoxEdit");
+                var kwartal = Pole("KwartalRozliczeniacomboBoxEdit").Controls.OfType<ComboBox>().Single();
+                kwartal.SelectedIndex = kwartal.Items.IndexOf("III kw");
+                ((Button)Pole("ZapiszsimpleButton")).PerformClick();
+            }));
             using (var dc = new BazaDataContext())
             {
                 var zapisany = dc.UmowaRachunkis.Single(r => r.Umowa == umowa.Umowa.Id);

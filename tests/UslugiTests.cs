@@ -3,7 +3,6 @@ using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.Serialization;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -124,34 +123,23 @@ namespace Sekretariat.Tests
             // The contractor screen, on a window thread of its own: its button attaches the report (its
             // message is closed) and the screen saves the contractor.
             byte[] zapisany = null;
-            Exception blad = null;
-            var watek = new Thread(() =>
+            Assert.Null(BazaFixture.NaWatkuOkna(() =>
             {
-                try
-                {
-                    var kontrahent = KontrahenciClass.Zapisz(new KontrahentDane { Kod = "BL" + Guid.NewGuid().ToString("N").Substring(0, 8), Nazwa = "Biała lista", Nip = "5250001233", Aktywny = true }, baza.Administrator);
-                    var licencja = (Base.Licencje)FormatterServices.GetUninitializedObject(typeof(Base.Licencje));
-                    licencja.LicencjaSekretariat = true;
-                    var okno = new KontrahentFRM(new Main(new LoginClass(baza.Administrator), licencja, null), null, kontrahent, new BazaDataContext());
-                    okno.Show();
-                    // Mono's WindowsFormsSynchronizationContext posts to the thread of the first control of the process,
-                    // which another test may have made: the button's await goes on here, on the window's thread.
-                    SynchronizationContext.SetSynchronizationContext(new WatekOkna(okno));
-                    bool zamknieta = false;
-                    var zegar = new System.Windows.Forms.Timer { Interval = 200, Enabled = true };
-                    zegar.Tick += (s, e) => { foreach (Form f in Application.OpenForms.OfType<MessageForm>().ToList()) { f.Close(); zamknieta = true; } };
-                    ((Button)okno.Controls.Find("BialaListasimpleButton", true).Single()).PerformClick();
-                    for (int i = 0; i < 300 && !zamknieta; i++) { Application.DoEvents(); Thread.Sleep(100); }
-                    zegar.Dispose();
-                    ((Button)okno.Controls.Find("ZapiszsimpleButton", true).Single()).PerformClick();
-                    zapisany = new ZalacznikiClass(kontrahent).ZalacznikiLista.Single().Zalacznik;
-                }
-                catch (Exception e) { blad = e; }
-            });
-            watek.SetApartmentState(ApartmentState.STA);
-            watek.Start();
-            watek.Join();
-            Assert.Null(blad);
+                var kontrahent = KontrahenciClass.Zapisz(new KontrahentDane { Kod = "BL" + Guid.NewGuid().ToString("N").Substring(0, 8), Nazwa = "Biała lista", Nip = "5250001233", Aktywny = true }, baza.Administrator);
+                var okno = new KontrahentFRM(baza.OknoGlowne(), null, kontrahent, new BazaDataContext());
+                okno.Show();
+                // Mono's WindowsFormsSynchronizationContext posts to the thread of the first control of the process,
+                // which another test may have made: the button's await goes on here, on the window's thread.
+                SynchronizationContext.SetSynchronizationContext(new WatekOkna(okno));
+                bool zamknieta = false;
+                var zegar = new System.Windows.Forms.Timer { Interval = 200, Enabled = true };
+                zegar.Tick += (s, e) => { foreach (Form f in Application.OpenForms.OfType<MessageForm>().ToList()) { f.Close(); zamknieta = true; } };
+                ((Button)okno.Controls.Find("BialaListasimpleButton", true).Single()).PerformClick();
+                for (int i = 0; i < 300 && !zamknieta; i++) { Application.DoEvents(); Thread.Sleep(100); }
+                zegar.Dispose();
+                ((Button)okno.Controls.Find("ZapiszsimpleButton", true).Single()).PerformClick();
+                zapisany = new ZalacznikiClass(kontrahent).ZalacznikiLista.Single().Zalacznik;
+            }));
             using (var dokument = UglyToad.PdfPig.PdfDocument.Open(zapisany))
                 Assert.Contains("5250001233", string.Concat(dokument.GetPages().Select(s => s.Text)));
         }
@@ -179,7 +167,7 @@ namespace Sekretariat.Tests
             var nipy = new[] { "5250001233", "6771004565" };
             var wypelnione = new System.Collections.Generic.List<string>();
             Exception blad = null;
-            var watek = new Thread(() =>
+            Assert.Null(BazaFixture.NaWatkuOkna(() =>
             {
                 var okno = new Form();
                 okno.Shown += (s, e) =>
@@ -189,10 +177,7 @@ namespace Sekretariat.Tests
                     okno.Close();
                 };
                 Application.Run(okno);
-            });
-            watek.SetApartmentState(ApartmentState.STA);
-            watek.Start();
-            watek.Join();
+            }));
             Assert.Null(blad);
             Assert.Equal(Enumerable.Range(0, 10).Select(i => nipy[i % 2]), wypelnione);
         }
