@@ -44,9 +44,9 @@ namespace Sekretariat.Umowy
         }
 
         /// <summary>
-        /// Dictionary entry for the contract's kind, or null when Rodzaj is unset or not found. The
-        /// numbering calls read ValueXlm from it without a null check, so they throw when no kind
-        /// is chosen.
+        /// Dictionary entry for the contract's kind, or null when Rodzaj is unset or not found.
+        /// Renumbering reads ValueXlm from it without a null check, so it throws when no kind
+        /// is chosen; Save refuses a new contract without a kind.
         /// </summary>
         private Slowniki _rodzaj
         {
@@ -339,6 +339,8 @@ namespace Sekretariat.Umowy
         {
             if (_umowa.Id == 0)
             {
+                if (_rodzaj == null)
+                    throw new InfoException("Wybierz rodzaj umowy.");
                 _umowa.Maska = _nrdokumentu.GetMaska
                     (_konfiguracja.MaskaUmowy, Convert.ToChar(_konfiguracja.SeparatorUmow), TypEwidencji.Umowy, _umowa.Data.Value.Date, _pracownik, _rodzaj.ValueXlm, _umowa.Spolka);
                 _umowa.Numer = _nrdokumentu.GetNumer(_umowa.Maska, TypEwidencji.Umowy);
