@@ -198,7 +198,7 @@ namespace Sekretariat.Umowy
                     // hold only that type.
                     var rachunek = (UmowaRachunki)selectedRow;
                     var f = new RachunekFRM(rachunek, main, this);
-                    f.MdiParent = (Form)main;
+                    f.MdiParent = main;
                     f.Show();
                 }
             }

@@ -35,7 +35,7 @@ namespace Sekretariat.Umowy
                     break;
                 case "Pracownik":
                     PracownicyFRM f2 = new PracownicyFRM(this, main);
-                    f2.MdiParent = (Form)this.main;
+                    f2.MdiParent = this.main;
                     f2.Show();
                     break;
                 case "Podgląd":
@@ -243,7 +243,7 @@ namespace Sekretariat.Umowy
                 {
                     case "Pracownik":
                         PracownicyFRM f = new PracownicyFRM(this, main, true);
-                        f.MdiParent = (Form)this.main;
+                        f.MdiParent = this.main;
                         f.Show();
                         break;
                     case "Osoba":
@@ -317,7 +317,7 @@ namespace Sekretariat.Umowy
                         // A null annex asks AneksFRM for a new annex. Edit and double-click pass
                         // the focused one.
                         AneksFRM f1 = new AneksFRM(null, this, main);
-                        f1.MdiParent = (Form)this.main;
+                        f1.MdiParent = this.main;
                         f1.Show();
                         break;
                     case "Edycja":
@@ -326,7 +326,7 @@ namespace Sekretariat.Umowy
                         {
                             UmowaAneksy zrodlo = (UmowaAneksy)wniosek;
                             AneksFRM f = new AneksFRM(zrodlo, this, main);
-                            f.MdiParent = (Form)this.main;
+                            f.MdiParent = this.main;
                             f.Show();
                         }
                         break;
@@ -362,7 +362,7 @@ namespace Sekretariat.Umowy
                 {
                     UmowaAneksy zrodlo = (UmowaAneksy)f;
                     AneksFRM aneksFRM = new AneksFRM(zrodlo, this, main);
-                    aneksFRM.MdiParent = (Form)this.main;
+                    aneksFRM.MdiParent = this.main;
                     aneksFRM.Show();
                 }
             }
@@ -418,7 +418,7 @@ namespace Sekretariat.Umowy
                 {
                     case "Dodaj":
                         RachunekFRM f1 = new RachunekFRM(null, this, main);
-                        f1.MdiParent = (Form)this.main;
+                        f1.MdiParent = this.main;
                         f1.Show();
                         break;
                     case "Edycja":
@@ -428,7 +428,7 @@ namespace Sekretariat.Umowy
                             // Only the Id of the focused bill is passed, wrapped in a new
                             // UmowaRachunki. The bill window receives nothing else from the row.
                             RachunekFRM f = new RachunekFRM(new UmowaRachunki() { Id = wniosek.Id}, this, main);
-                            f.MdiParent = (Form)this.main;
+                            f.MdiParent = this.main;
                             f.Show();
                         }
                         break;
@@ -462,7 +462,7 @@ namespace Sekretariat.Umowy
                 if (f != null)
                 {
                     RachunekFRM aneksFRM = new RachunekFRM(new UmowaRachunki() { Id = f.Id}, this, main);
-                    aneksFRM.MdiParent = (Form)this.main;
+                    aneksFRM.MdiParent = this.main;
                     aneksFRM.Show();
                 }
             }
