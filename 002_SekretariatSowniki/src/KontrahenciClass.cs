@@ -79,7 +79,7 @@ namespace Sekretariat.Słowniki
             // Example: czlonKodu "KON" and maximum Autonumer 41 give Kod "KON000042" and Autonumer
             // 42. The result is not checked against DlugoscKod, so a long prefix can exceed the
             // code column.
-            kontrahenci.Kod = czlonKodu + (num + 1).ToString().PadLeft(Convert.ToInt32(6), '0');
+            kontrahenci.Kod = czlonKodu + (num + 1).ToString().PadLeft(6, '0');
             kontrahenci.Autonumer = num + 1;
             kontrahenci.Pracownik = Operator.ID;
             bazaDataContext.SubmitChanges();
@@ -232,7 +232,7 @@ namespace Sekretariat.Słowniki
             {
                 num = bazaDataContext.Kontrahencis.Max((Sekretariat.Base.DataBase.Kontrahenci w) => w.Autonumer).Value;
             }
-            kontrahenci.Kod = czlonKodu + (num + 1).ToString().PadLeft(Convert.ToInt32(6), '0');
+            kontrahenci.Kod = czlonKodu + (num + 1).ToString().PadLeft(6, '0');
             kontrahenci.Autonumer = num + 1;
             kontrahenci.Pracownik = Operator.ID;
             bazaDataContext.SubmitChanges();
