@@ -149,8 +149,7 @@ FROM         Slowniki RIGHT OUTER JOIN
                       Zasoby LEFT OUTER JOIN
                       Kontrahenci ON Zasoby.Kontrahent = Kontrahenci.Id ON Operatorzy.ID = Zasoby.Pracownik";
 
-            var temp = dc.ExecuteQuery<ZasobItem>( sql );
-            view = new List<ZasobItem>( temp.ToList() );
+            view = dc.ExecuteQuery<ZasobItem>( sql ).ToList();
         }
 
         /// <summary>

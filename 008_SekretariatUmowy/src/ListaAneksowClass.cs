@@ -47,12 +47,7 @@ namespace Sekretariat.Umowy
 
                 // ExecuteQuery yields results lazily, so they must be read before the using block
                 // disposes the context.
-                var _view2 = _dc.ExecuteQuery<AneksDate>(query, umowa);
-
-
-                // Materialising here is required; enumerating after return would hit a disposed
-                // context.
-                return new List<AneksDate>(_view2.ToList());
+                return _dc.ExecuteQuery<AneksDate>(query, umowa).ToList();
             }
         }
         /// <summary>
@@ -75,8 +70,7 @@ namespace Sekretariat.Umowy
                         dbo.AneksPodmiot(UmowaAneksy.Id) as Podmiot,UmowaAneksy.Archiwalna,UmowaAneksy.MPK, UmowaAneksy.Rejon, UmowaAneksy.Wojewodztwo, UmowaAneksy.Miasto, UmowaAneksy.OkresWypowiedzenia,
                     UmowaAneksy.Przedmiot, UmowaAneksy.Kontrahent as KontrahentId, UmowaAneksy.Umowa as UmowaId
                     FROM dbo.UmowaAneksy ";
-            var _view2 = _dc.ExecuteQuery<AneksDate>(query);
-            _view = new List<AneksDate>(_view2.ToList());
+            _view = _dc.ExecuteQuery<AneksDate>(query).ToList();
         }
 
         /// <summary>
@@ -96,8 +90,7 @@ namespace Sekretariat.Umowy
                     WHERE     (UmowaAneksy.Data BETWEEN '" + new DateTime(RokOd, MiesiacOd, 1).ToString("yyyy-MM-dd") + "' AND '" + new DateTime(RokDo, MiesiacDo, 1).AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd") + "') order by UmowaAneksy.Numer DESC";
 
 
-            var _view2 = _dc.ExecuteQuery<AneksDate>(query);
-            _view = new List<AneksDate>(_view2.ToList());
+            _view = _dc.ExecuteQuery<AneksDate>(query).ToList();
         }
         /// <summary>
         /// Covers whole days: okresOd from 00:00:00 and okresDo up to 23:59:59. Results are ordered
@@ -115,8 +108,7 @@ namespace Sekretariat.Umowy
                     WHERE     (UmowaAneksy.Data BETWEEN '" + okresOd.ToString("yyyy-MM-dd 00:00:00") + "' AND '" + okresDo.ToString("yyyy-MM-dd 23:59:59") + "') order by UmowaAneksy.Numer DESC";
 
 
-            var _view2 = _dc.ExecuteQuery<AneksDate>(query);
-            _view = new List<AneksDate>(_view2.ToList());
+            _view = _dc.ExecuteQuery<AneksDate>(query).ToList();
         }
         /// <summary>
         /// Loads only annexes of contracts the operator may see. The rule in force is chosen by
@@ -145,8 +137,7 @@ namespace Sekretariat.Umowy
 
 
 
-            var _view2 = _dc.ExecuteQuery<AneksDate>(query);
-            _view = new List<AneksDate>(_view2.ToList());
+            _view = _dc.ExecuteQuery<AneksDate>(query).ToList();
         }
         /// <summary>
         /// Combines the month-based period of WczytajAneksy with the same two permission rules.
@@ -177,8 +168,7 @@ namespace Sekretariat.Umowy
                     UmowaAneksy.Umowa in (Select Umowa.Id FROM        Umowa where Umowa.Sprawa in (Select dbo.SprawyPrawa.Sprawa from dbo.SprawyPrawa where dostepna=1 and operator=" + IdOperatora.ToString() + " ))";
 
             }
-            var _view2 = _dc.ExecuteQuery<AneksDate>(query);
-            _view = new List<AneksDate>(_view2.ToList());
+            _view = _dc.ExecuteQuery<AneksDate>(query).ToList();
         }
         /// <summary>
         /// Same permission rules with whole-day bounds, as in WczytajAneksy(DateTime, DateTime).
@@ -209,8 +199,7 @@ namespace Sekretariat.Umowy
 					where (UmowaAneksy.Data BETWEEN '" + okresOd.ToString("yyyy-MM-dd 00:00:00") + "' AND '" + okresDo.ToString("yyyy-MM-dd 23:59:59") + @"') And
                     UmowaAneksy.Umowa in (Select Umowa.Id FROM        Umowa where Umowa.Sprawa in (Select dbo.SprawyPrawa.Sprawa from dbo.SprawyPrawa where dostepna=1 and operator=" + IdOperatora.ToString() + " ))";
             }
-            var _view2 = _dc.ExecuteQuery<AneksDate>(query);
-            _view = new List<AneksDate>(_view2.ToList());
+            _view = _dc.ExecuteQuery<AneksDate>(query).ToList();
         }
         /// <summary>
         /// Deletes in the database first and only then drops the item from View. If the delete
