@@ -115,8 +115,8 @@ namespace Sekretariat.Słowniki
                 // Connectors refer to shapes by their position among all descendants of body, so
                 // the status is turned into that position; for example, a shape at position 4 is
                 // matched by BeginItem="4".
-                int possesion = this.body.Descendants().ToList().IndexOf(index);
-                zdarzenia.AddRange(this.body.Descendants().Where(w => w.Attribute("BeginItem") != null).Where(w => w.Attribute("BeginItem").Value == possesion.ToString()));
+                int pozycja = this.body.Descendants().ToList().IndexOf(index);
+                zdarzenia.AddRange(this.body.Descendants().Where(w => w.Attribute("BeginItem") != null).Where(w => w.Attribute("BeginItem").Value == pozycja.ToString()));
             }
 
             return zdarzenia;

@@ -197,9 +197,9 @@ namespace Sekretariat.Umowy {
         /// Conversion reloads the annex by Id in a new context, so it returns null when no row
         /// matches, and changes to the result are not tracked by any AneksItemClass.
         /// </summary>
-        public static explicit operator UmowaAneksy(AneksDate umowa) {
+        public static explicit operator UmowaAneksy(AneksDate aneks) {
             BazaDataContext _dc = new BazaDataContext();
-            return _dc.UmowaAneksies.Where(w => w.Id == umowa.Id).FirstOrDefault();
+            return _dc.UmowaAneksies.Where(w => w.Id == aneks.Id).FirstOrDefault();
         }
     }
 }

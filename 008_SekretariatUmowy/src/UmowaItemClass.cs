@@ -70,9 +70,9 @@ namespace Sekretariat.Umowy
         {
             if (_umowa.IdZrodlowy != null)
             {
-                var zrodlowa =
+                var kontynuujaca =
                     _dc.Umowas.Where(w => w.IdZrodlowy == _umowa.Id).FirstOrDefault();
-                if (zrodlowa == null)
+                if (kontynuujaca == null)
                 {
                     blokada= false;
                     return null;
@@ -82,14 +82,14 @@ namespace Sekretariat.Umowy
                     _dc.Umowas.Where(w => w.Id == _umowa.IdZrodlowy.Value).
                         FirstOrDefault();
             }
-            var contyunotacja =
+            var kontynuacja =
                 _dc.Umowas.Where(w => w.IdZrodlowy == _umowa.Id).FirstOrDefault();
-            if (contyunotacja == null)
+            if (kontynuacja == null)
                 blokada = false;
             else
                 blokada = true;
             return
-                contyunotacja;
+                kontynuacja;
         }
 
         public Kontrahenci Kontrahent

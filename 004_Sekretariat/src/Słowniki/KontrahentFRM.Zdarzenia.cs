@@ -274,9 +274,9 @@ namespace Sekretariat.Słowniki
                 Otrzymana otrzymana = (Otrzymana)KontrahentKoresOtrzymanagridView.GetFocusedRow();
                 if (otrzymana != null)
                 {
-                    KorespondencjaFRM otrzyman = new KorespondencjaFRM(main, TypEwidencji.Otrzymana, otrzymana);
-                    otrzyman.MdiParent = main;
-                    otrzyman.Show();
+                    KorespondencjaFRM korespondencjaFRM = new KorespondencjaFRM(main, TypEwidencji.Otrzymana, otrzymana);
+                    korespondencjaFRM.MdiParent = main;
+                    korespondencjaFRM.Show();
                 }
             }
             catch (Exception ex)
@@ -292,9 +292,9 @@ namespace Sekretariat.Słowniki
                 Wyslana wyslana = (Wyslana)KontrahentKorWyslanagridView.GetFocusedRow();
                 if (wyslana != null)
                 {
-                    KorespondencjaFRM otrzyman = new KorespondencjaFRM(main, TypEwidencji.Wyslana, wyslana);
-                    otrzyman.MdiParent = main;
-                    otrzyman.Show();
+                    KorespondencjaFRM korespondencjaFRM = new KorespondencjaFRM(main, TypEwidencji.Wyslana, wyslana);
+                    korespondencjaFRM.MdiParent = main;
+                    korespondencjaFRM.Show();
                 }
             }
             catch (Exception ex)
@@ -589,7 +589,7 @@ namespace Sekretariat.Słowniki
                 var nip = KontrahenciClass.NormalizujNip(NiptextEdit.Text);
                 if (KontrahenciClass.ValidateNip(nip))
                 {
-                    BialaListaWorkerClass bialabListaWorker = new BialaListaWorkerClass();
+                    BialaListaWorkerClass bialaListaWorker = new BialaListaWorkerClass();
                     // The query uses today's date, so the report reflects the register status on
                     // the day it is generated.
                     var wynik = await BialaListaWorkerClass.PobierzDaneKontrahenta(nip, DateTime.Now.ToString("yyyy-MM-dd"));
@@ -600,7 +600,7 @@ namespace Sekretariat.Słowniki
                     var path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Biala lista " + Guid.NewGuid().ToString("N") + ".pdf");
                     try
                     {
-                        bialabListaWorker.CreatePdf(wynik, path);
+                        bialaListaWorker.CreatePdf(wynik, path);
                         // The attachment's display name replaces colons because the current
                         // date-time text contains them and they cannot appear in Windows file
                         // names.
