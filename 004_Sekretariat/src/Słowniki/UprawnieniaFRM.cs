@@ -150,7 +150,7 @@ namespace Sekretariat.Słowniki
             }
         }
 
-        private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
+        private void worker_DoWork(object sender, DoWorkEventArgs e)
         {
             this.DodajPrawa();
         }
@@ -377,7 +377,7 @@ namespace Sekretariat.Słowniki
             // 
             // worker
             // 
-            this.worker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker1_DoWork);
+            this.worker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.worker_DoWork);
             this.worker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.worker_RunWorkerCompleted);
             // 
             // UprawnieniaFRM

@@ -170,7 +170,7 @@ namespace Sekretariat.Umowy
 
         /// <summary>Dodaje umowe do listy.</summary>
         /// <param name="umowa">Dodawana umowa.</param>
-        public void AddDelegacja(Base.DataBase.Umowa umowa)
+        public void AddUmowa(Base.DataBase.Umowa umowa)
         {
             if (lista != null)
             {
