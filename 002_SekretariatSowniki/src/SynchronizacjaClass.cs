@@ -244,7 +244,7 @@ namespace Sekretariat.Słowniki
                 {
                     // Except returns distinct values and compares them ordinally, so matching is
                     // case-sensitive. It runs lazily, during the foreach below. The (string) cast
-                    // on line 216 throws InvalidCastException if a Kod cell is DBNull, where
+                    // on Kod below throws InvalidCastException if a Kod cell is DBNull, where
                     // ToString() elsewhere would give "".
                     IEnumerable<string> kodyKontrahenci = kontrahenci.AsEnumerable().Select(s => s.Kod);
                     IEnumerable<string> kody = dtKontrahenci.AsEnumerable().Select(s => (string)s["Kod"]);
