@@ -69,18 +69,18 @@ namespace Sekretariat.Słowniki
             // The audit entry needs the Guid, so the Guid is assigned first. The change log is
             // saved only after SubmitChanges succeeds, so a failed insert leaves no audit record.
             zmianyObiektowClass.DodajNowaZmiane(Sekretariat.Base.DataBase.ZmianyNaObiekcie.Wprowadzona, "Nowy kontrahent", kontrahenci.Guid.Value);
-            int num = 0;
+            int max = 0;
             // Max over an empty table or all-null Autonumer gives null, so numbering then starts
             // at 1.
             if (bazaDataContext.Kontrahencis.Max((Sekretariat.Base.DataBase.Kontrahenci w) => w.Autonumer).HasValue)
             {
-                num = bazaDataContext.Kontrahencis.Max((Sekretariat.Base.DataBase.Kontrahenci w) => w.Autonumer).Value;
+                max = bazaDataContext.Kontrahencis.Max((Sekretariat.Base.DataBase.Kontrahenci w) => w.Autonumer).Value;
             }
             // Example: czlonKodu "KON" and maximum Autonumer 41 give Kod "KON000042" and Autonumer
             // 42. The result is not checked against DlugoscKod, so a long prefix can exceed the
             // code column.
-            kontrahenci.Kod = czlonKodu + (num + 1).ToString().PadLeft(6, '0');
-            kontrahenci.Autonumer = num + 1;
+            kontrahenci.Kod = czlonKodu + (max + 1).ToString().PadLeft(6, '0');
+            kontrahenci.Autonumer = max + 1;
             kontrahenci.Pracownik = Operator.ID;
             bazaDataContext.SubmitChanges();
             zmianyObiektowClass.Save();
@@ -227,13 +227,13 @@ namespace Sekretariat.Słowniki
             bazaDataContext.Kontrahencis.InsertOnSubmit(kontrahenci);
             zmianyObiektowClass.DodajNowaZmiane(Sekretariat.Base.DataBase.ZmianyNaObiekcie.Wprowadzona, "Nowy kontrahent z KSEF", kontrahenci.Guid.Value);
 
-            int num = 0;
+            int max = 0;
             if (bazaDataContext.Kontrahencis.Max((Sekretariat.Base.DataBase.Kontrahenci w) => w.Autonumer).HasValue)
             {
-                num = bazaDataContext.Kontrahencis.Max((Sekretariat.Base.DataBase.Kontrahenci w) => w.Autonumer).Value;
+                max = bazaDataContext.Kontrahencis.Max((Sekretariat.Base.DataBase.Kontrahenci w) => w.Autonumer).Value;
             }
-            kontrahenci.Kod = czlonKodu + (num + 1).ToString().PadLeft(6, '0');
-            kontrahenci.Autonumer = num + 1;
+            kontrahenci.Kod = czlonKodu + (max + 1).ToString().PadLeft(6, '0');
+            kontrahenci.Autonumer = max + 1;
             kontrahenci.Pracownik = Operator.ID;
             bazaDataContext.SubmitChanges();
             zmianyObiektowClass.Save();
@@ -351,21 +351,21 @@ namespace Sekretariat.Słowniki
             if (autoKod)
             {
                 Administracja.Konfiguracja konfiguracja = new Administracja.Konfiguracja();
-                int num = 0;
+                int max = 0;
                 // The next number is the current maximum Autonumer plus one, or 1 when no row has
                 // a number. Max is read from the database, so the record inserted above but not
                 // yet submitted is not counted. Two saves running at the same time can read the
                 // same maximum.
                 if (context.Kontrahencis.Max((Sekretariat.Base.DataBase.Kontrahenci w) => w.Autonumer).HasValue)
                 {
-                    num = context.Kontrahencis.Max((Sekretariat.Base.DataBase.Kontrahenci w) => w.Autonumer).Value;
+                    max = context.Kontrahencis.Max((Sekretariat.Base.DataBase.Kontrahenci w) => w.Autonumer).Value;
                 }
                 // Padding width and prefix come from configuration here. The two Dodaj methods
                 // instead pad to 6 and take the prefix as a parameter. Example with prefix "K" and
                 // width 6: maximum 41 gives "K000042". If the number has more digits than the
                 // width, PadLeft leaves it unpadded.
-                kontrahent.Kod = konfiguracja.CzlonAutonumeracjiKontrahenta + (num + 1).ToString().PadLeft(Convert.ToInt32(konfiguracja.DopelnienieZeramiKontrahenta), '0');
-                kontrahent.Autonumer = num + 1;
+                kontrahent.Kod = konfiguracja.CzlonAutonumeracjiKontrahenta + (max + 1).ToString().PadLeft(Convert.ToInt32(konfiguracja.DopelnienieZeramiKontrahenta), '0');
+                kontrahent.Autonumer = max + 1;
             }
             else
             {
