@@ -60,13 +60,13 @@ namespace Sekretariat.Umowy
 
                 // Every operator starts unticked, so saving without ticking anything sends an
                 // all-false list.
-                UmowyPrawa iwa = new UmowyPrawa();
-                iwa.Operator = row.ID;
-                iwa.Dostepna = false;
-                iwa.OperatorS = row.Kod.ToUpper() + " - " + row.ToString();
-                iwa.DzialS = row.DzialNazwa;
+                UmowyPrawa prawo = new UmowyPrawa();
+                prawo.Operator = row.ID;
+                prawo.Dostepna = false;
+                prawo.OperatorS = row.Kod.ToUpper() + " - " + row.ToString();
+                prawo.DzialS = row.DzialNazwa;
 
-                UmowyPrawa.Add(iwa);
+                UmowyPrawa.Add(prawo);
             }
         }
 
