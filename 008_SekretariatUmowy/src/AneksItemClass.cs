@@ -46,8 +46,7 @@ namespace Sekretariat.Umowy {
         public Kontrahenci Kontrahent {
             get {
                 if (_aneks.Kontrahent.HasValue) {
-                    Kontrahenci k = _dc.Kontrahencis.Where(w => w.Id == _aneks.Kontrahent.Value).FirstOrDefault();
-                    return k;
+                    return _dc.Kontrahencis.Where(w => w.Id == _aneks.Kontrahent.Value).FirstOrDefault();
                 }
                 else
                     return null;
@@ -56,8 +55,7 @@ namespace Sekretariat.Umowy {
         public Operatorzy Pracownik {
             get {
                 if (_aneks.Pracownik.HasValue) {
-                    Operatorzy o = _dc.Operatorzies.Where(w => w.ID == _aneks.Pracownik.Value).FirstOrDefault();
-                    return o;
+                    return _dc.Operatorzies.Where(w => w.ID == _aneks.Pracownik.Value).FirstOrDefault();
                 }
                 else
                     return null;
@@ -67,8 +65,7 @@ namespace Sekretariat.Umowy {
         public Kontrahenci Lokalizacja {
             get {
                 if (_aneks.Lokalizacja.HasValue) {
-                    Kontrahenci k = _dc.Kontrahencis.Where(w => w.Id == _aneks.Lokalizacja.Value).FirstOrDefault();
-                    return k;
+                    return _dc.Kontrahencis.Where(w => w.Id == _aneks.Lokalizacja.Value).FirstOrDefault();
                 }
                 else
                     return null;
