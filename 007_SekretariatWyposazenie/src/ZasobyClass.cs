@@ -428,13 +428,13 @@ FROM         Slowniki RIGHT OUTER JOIN
         {
             if( _zasob.Kontrahent != null )
             {
-                DodajHistrorie( StatusHistoria.Odłączony, Kontrahent.Nazwa );
+                DodajHistorie( StatusHistoria.Odłączony, Kontrahent.Nazwa );
                 _zasob.Kontrahent = null;
             }
 
             if( _zasob.Pracownik != null )
             {
-                DodajHistrorie( StatusHistoria.Odłączony, Pracownik.ToString() );
+                DodajHistorie( StatusHistoria.Odłączony, Pracownik.ToString() );
                 _zasob.Pracownik = null;
             }
 
@@ -442,7 +442,7 @@ FROM         Slowniki RIGHT OUTER JOIN
             DodajPodmiotDoZestawu( null );
         }
 
-        public void DodajHistrorie( StatusHistoria status, string podmiot )
+        public void DodajHistorie( StatusHistoria status, string podmiot )
         {
             var historia = new ZasobyHistoria();
             historia.Data = DateTime.Now;
@@ -459,17 +459,17 @@ FROM         Slowniki RIGHT OUTER JOIN
         public void AddPracownik( Operatorzy pracownik )
         {
             if( _zasob.Pracownik != null )
-                DodajHistrorie( StatusHistoria.Odłączony, Pracownik.ToString() );
+                DodajHistorie( StatusHistoria.Odłączony, Pracownik.ToString() );
 
             _zasob.Pracownik = pracownik.ID;
 
             if( _zasob.Kontrahent != null )
             {
-                DodajHistrorie( StatusHistoria.Odłączony, Kontrahent.Nazwa );
+                DodajHistorie( StatusHistoria.Odłączony, Kontrahent.Nazwa );
                 _zasob.Kontrahent = null;
             }
 
-            DodajHistrorie( StatusHistoria.Przypisany, Pracownik.ToString() );
+            DodajHistorie( StatusHistoria.Przypisany, Pracownik.ToString() );
             DodajPodmiotDoZestawu( pracownik );
         }
 
@@ -480,17 +480,17 @@ FROM         Slowniki RIGHT OUTER JOIN
         public void AddKontrahent( Kontrahenci kontrahent )
         {
             if( _zasob.Kontrahent != null )
-                DodajHistrorie( StatusHistoria.Odłączony, Kontrahent.Nazwa );
+                DodajHistorie( StatusHistoria.Odłączony, Kontrahent.Nazwa );
 
             _zasob.Kontrahent = kontrahent.Id;
 
             if( _zasob.Pracownik != null )
             {
-                DodajHistrorie( StatusHistoria.Odłączony, Pracownik.ToString() );
+                DodajHistorie( StatusHistoria.Odłączony, Pracownik.ToString() );
                 _zasob.Pracownik = null;
             }
 
-            DodajHistrorie( StatusHistoria.Przypisany, Kontrahent.Nazwa );
+            DodajHistorie( StatusHistoria.Przypisany, Kontrahent.Nazwa );
             DodajPodmiotDoZestawu( kontrahent );
         }
 
