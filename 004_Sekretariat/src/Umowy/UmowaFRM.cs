@@ -396,10 +396,10 @@ namespace Sekretariat.Umowy
         /// </summary>
         public void GetRachunki()
         {
-            List<RachunekDate> d = ListaRachunkowClass.GetRachunkiUmowy(_umowa.Umowa.Id);
-            RachunkigridControl.DataSource = d;
+            List<RachunekDate> rachunki = ListaRachunkowClass.GetRachunkiUmowy(_umowa.Umowa.Id);
+            RachunkigridControl.DataSource = rachunki;
             if (_odswiezajListe && lista != null)
-                lista.OdswiezRozwijaczUmowy(_umowa.Umowa.Id, null, d.Count > 0);
+                lista.OdswiezRozwijaczUmowy(_umowa.Umowa.Id, null, rachunki.Count > 0);
         }
 
         /// <summary>
