@@ -250,7 +250,7 @@ namespace Sekretariat.Base.DataBase
                 {
                     // Floor rounds toward negative infinity, so -3.25 gives -4 whole units and 75
                     // hundredths in WartoscGr.
-                    return (decimal)Math.Floor((decimal)Wartosc);
+                    return Math.Floor((decimal)Wartosc);
                 }
                 return 0;
             }
@@ -268,7 +268,7 @@ namespace Sekretariat.Base.DataBase
                     // and Round(34.5) = 34 with banker's rounding; 12.995 gives 100 hundredths
                     // with 12 whole units.
                     int zl = (int)Math.Floor((decimal)Wartosc);
-                    return (decimal)Math.Round(100 * ((decimal)Wartosc - zl));
+                    return Math.Round(100 * ((decimal)Wartosc - zl));
                 }
                 return 0;
             }
@@ -282,7 +282,7 @@ namespace Sekretariat.Base.DataBase
             {
                 if (Waga != null)
                 {
-                    return (decimal)Math.Floor((decimal)Waga);
+                    return Math.Floor((decimal)Waga);
                 }
                 return 0;
             }
@@ -296,7 +296,7 @@ namespace Sekretariat.Base.DataBase
                 if (Waga != null)
                 {
                     int zl = (int)Math.Floor((decimal)Waga);
-                    return (decimal)Math.Round(100 * ((decimal)Waga - zl));
+                    return Math.Round(100 * ((decimal)Waga - zl));
                 }
                 return 0;
             }
@@ -311,7 +311,7 @@ namespace Sekretariat.Base.DataBase
             {
                 if (Oplata != null)
                 {
-                    return (decimal)Math.Floor((decimal)Oplata);
+                    return Math.Floor((decimal)Oplata);
                 }
                 return 0;
             }
@@ -325,7 +325,7 @@ namespace Sekretariat.Base.DataBase
                 if (Oplata != null)
                 {
                     int zl = (int)Math.Floor((decimal)Oplata);
-                    return (decimal)Math.Round(100 * ((decimal)Oplata - zl));
+                    return Math.Round(100 * ((decimal)Oplata - zl));
                 }
                 return 0;
             }
