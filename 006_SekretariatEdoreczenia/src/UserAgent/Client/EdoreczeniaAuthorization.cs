@@ -277,11 +277,9 @@ namespace Sekretariat.Edoreczenia.UserAgent.Client
                 throw new Exception(jObject.ToString());
             }
 
-            string textjToken = textAccessTtoken;
-
             TokenHelper tokenHelper = new TokenHelper
             {
-                Token = textjToken, 
+                Token = textAccessTtoken, 
                 CreationTime = DateTime.UtcNow, 
                 ExpiresIn = expiresIn
             };
@@ -296,7 +294,7 @@ namespace Sekretariat.Edoreczenia.UserAgent.Client
                 tokenMemory[adeAddress] = tokenHelper;
             }
 
-            return textjToken;
+            return textAccessTtoken;
         }
 
         /// <summary>
@@ -349,13 +347,11 @@ namespace Sekretariat.Edoreczenia.UserAgent.Client
                 throw new Exception(jObject.ToString());
             }
 
-            string textjToken = textAccessTtoken;
-
             conf.ExpiresIn = expiresIn;
 
             TokenHelper tokenHelper = new TokenHelper
             {
-                Token = textjToken,
+                Token = textAccessTtoken,
                 CreationTime = DateTime.UtcNow,
                 ExpiresIn = expiresIn
             };
@@ -369,7 +365,7 @@ namespace Sekretariat.Edoreczenia.UserAgent.Client
                 tokenMemory[conf.AdresADE] = tokenHelper;
             }
 
-            return textjToken;
+            return textAccessTtoken;
         }
 
         private class TokenHelper
