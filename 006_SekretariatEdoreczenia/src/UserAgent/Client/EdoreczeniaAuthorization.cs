@@ -269,9 +269,9 @@ namespace Sekretariat.Edoreczenia.UserAgent.Client
             // Expiry is brought forward 10 seconds so a token is not reused right at its limit.
             // Example: expires_in 300 is stored as 290.
             expiresIn -= 10;
-            string textAccessTtoken = accessToken?.ToString();
+            string textAccessToken = accessToken?.ToString();
 
-            if (textAccessTtoken==null) {
+            if (textAccessToken==null) {
                 // The whole response is put into the exception message so that server error fields
                 // are visible to the caller.
                 throw new Exception(jObject.ToString());
@@ -279,7 +279,7 @@ namespace Sekretariat.Edoreczenia.UserAgent.Client
 
             TokenHelper tokenHelper = new TokenHelper
             {
-                Token = textAccessTtoken, 
+                Token = textAccessToken, 
                 CreationTime = DateTime.UtcNow, 
                 ExpiresIn = expiresIn
             };
@@ -294,7 +294,7 @@ namespace Sekretariat.Edoreczenia.UserAgent.Client
                 tokenMemory[adeAddress] = tokenHelper;
             }
 
-            return textAccessTtoken;
+            return textAccessToken;
         }
 
         /// <summary>
@@ -340,9 +340,9 @@ namespace Sekretariat.Edoreczenia.UserAgent.Client
             JToken accessToken = jObject.SelectToken("access_token");
             int expiresIn = Convert.ToInt32(jObject.SelectToken("expires_in"));
             expiresIn -= 10;
-            string textAccessTtoken = accessToken?.ToString();
+            string textAccessToken = accessToken?.ToString();
 
-            if (textAccessTtoken == null)
+            if (textAccessToken == null)
             {
                 throw new Exception(jObject.ToString());
             }
@@ -351,7 +351,7 @@ namespace Sekretariat.Edoreczenia.UserAgent.Client
 
             TokenHelper tokenHelper = new TokenHelper
             {
-                Token = textAccessTtoken,
+                Token = textAccessToken,
                 CreationTime = DateTime.UtcNow,
                 ExpiresIn = expiresIn
             };
@@ -365,7 +365,7 @@ namespace Sekretariat.Edoreczenia.UserAgent.Client
                 tokenMemory[conf.AdresADE] = tokenHelper;
             }
 
-            return textAccessTtoken;
+            return textAccessToken;
         }
 
         private class TokenHelper
