@@ -119,9 +119,7 @@ namespace Sekretariat.Base
         {
             get
             {
-                var tmp = FirstWeekDay;
-                var tmp2 = tmp.AddDays(6);
-                return tmp2;
+                return FirstWeekDay.AddDays(6);
             }
         }
 
