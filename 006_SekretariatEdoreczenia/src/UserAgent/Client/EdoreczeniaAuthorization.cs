@@ -269,19 +269,17 @@ namespace Sekretariat.Edoreczenia.UserAgent.Client
             // Expiry is brought forward 10 seconds so a token is not reused right at its limit.
             // Example: expires_in 300 is stored as 290.
             expiresIn -= 10;
-            string textAccessTtoken = accessToken?.ToString();
+            string textAccessToken = accessToken?.ToString();
 
-            if (textAccessTtoken==null) {
+            if (textAccessToken==null) {
                 // The whole response is put into the exception message so that server error fields
                 // are visible to the caller.
                 throw new Exception(jObject.ToString());
             }
 
-            string textjToken = textAccessTtoken;
-
             TokenHelper tokenHelper = new TokenHelper
             {
-                Token = textjToken, 
+                Token = textAccessToken, 
                 CreationTime = DateTime.UtcNow, 
                 ExpiresIn = expiresIn
             };
@@ -296,7 +294,7 @@ namespace Sekretariat.Edoreczenia.UserAgent.Client
                 tokenMemory[adeAddress] = tokenHelper;
             }
 
-            return textjToken;
+            return textAccessToken;
         }
 
         /// <summary>
@@ -342,20 +340,18 @@ namespace Sekretariat.Edoreczenia.UserAgent.Client
             JToken accessToken = jObject.SelectToken("access_token");
             int expiresIn = Convert.ToInt32(jObject.SelectToken("expires_in"));
             expiresIn -= 10;
-            string textAccessTtoken = accessToken?.ToString();
+            string textAccessToken = accessToken?.ToString();
 
-            if (textAccessTtoken == null)
+            if (textAccessToken == null)
             {
                 throw new Exception(jObject.ToString());
             }
-
-            string textjToken = textAccessTtoken;
 
             conf.ExpiresIn = expiresIn;
 
             TokenHelper tokenHelper = new TokenHelper
             {
-                Token = textjToken,
+                Token = textAccessToken,
                 CreationTime = DateTime.UtcNow,
                 ExpiresIn = expiresIn
             };
@@ -369,7 +365,7 @@ namespace Sekretariat.Edoreczenia.UserAgent.Client
                 tokenMemory[conf.AdresADE] = tokenHelper;
             }
 
-            return textjToken;
+            return textAccessToken;
         }
 
         private class TokenHelper
