@@ -153,12 +153,12 @@ namespace Sekretariat.Archiwum
 		{
 			// A shared "Wszystkie" entry with no other fields is appended last to both lists,
 			// after the sorted entries.
-			RodzajDok = new List<Slowniki>((IEnumerable<Slowniki>)dc.Slownikis.Where((Slowniki w) => w.Typ ==Sekretariat.Base.Enum.Slowniki.SlownikTyp. RodzajeDokumentow.ToString()).OrderBy((Slowniki o) => o.Nazwa).ToList());
-			Dzial = new List<Slowniki>((IEnumerable<Slowniki>)dc.Slownikis.Where((Slowniki w) => w.Typ == Sekretariat.Base.Enum.Slowniki.SlownikTyp.RodzajeDokumentow.ToString()).OrderBy((Slowniki o) => o.Nazwa).ToList());
+			RodzajDok = new List<Slowniki>(dc.Slownikis.Where((Slowniki w) => w.Typ ==Sekretariat.Base.Enum.Slowniki.SlownikTyp. RodzajeDokumentow.ToString()).OrderBy((Slowniki o) => o.Nazwa).ToList());
+			Dzial = new List<Slowniki>(dc.Slownikis.Where((Slowniki w) => w.Typ == Sekretariat.Base.Enum.Slowniki.SlownikTyp.RodzajeDokumentow.ToString()).OrderBy((Slowniki o) => o.Nazwa).ToList());
 			Slowniki slowniki = new Slowniki();
-			((Slowniki)slowniki).Nazwa = "Wszystkie";
-			RodzajDok.Add((Slowniki)slowniki);
-			Dzial.Add((Slowniki)slowniki);
+			slowniki.Nazwa = "Wszystkie";
+			RodzajDok.Add(slowniki);
+			Dzial.Add(slowniki);
 		}
 
 		public void AddKontrahent(Kontrahenci kontrahent)
@@ -166,7 +166,7 @@ namespace Sekretariat.Archiwum
 			// The partner set here filters the next general search by its Id. The memo shows its
 			// ToString text.
 			this.kontrahent = kontrahent;
-			((Control)KontrahentmemoEdit).Text = ((object)kontrahent).ToString();
+			KontrahentmemoEdit.Text = kontrahent.ToString();
 		}
 
 		private void SzukajDokumentowSegregatory()
@@ -177,7 +177,7 @@ namespace Sekretariat.Archiwum
 			// sees only binders with an available permission row for their operator Id.
 			if (main._login.Operator.ObslugujeArchiwum.Value)
 			{
-				segregatory = new List<Segregatory>((IEnumerable<Segregatory>)dc.Segregatories.Where((Segregatory w) => w.Polka.HasValue).ToList());
+				segregatory = new List<Segregatory>(dc.Segregatories.Where((Segregatory w) => w.Polka.HasValue).ToList());
 			}
 			else
 			{
@@ -196,11 +196,11 @@ namespace Sekretariat.Archiwum
 					dk = new DokumentyDataContext(conf.PolaczenieDoBazy(seg.Baza));
 					if (kontrahent == null)
 					{
-						dokumenty = new List<DokumentSQL>((IEnumerable<DokumentSQL>)dk.DokumentSQLs.Where((DokumentSQL w) => w.Segregator == seg.Id).ToList());
+						dokumenty = new List<DokumentSQL>(dk.DokumentSQLs.Where((DokumentSQL w) => w.Segregator == seg.Id).ToList());
 					}
 					else
 					{
-						dokumenty = new List<DokumentSQL>((IEnumerable<DokumentSQL>)dk.DokumentSQLs.Where((DokumentSQL w) => w.Kontrahent == kontrahent.Id && w.Segregator == seg.Id).ToList());
+						dokumenty = new List<DokumentSQL>(dk.DokumentSQLs.Where((DokumentSQL w) => w.Kontrahent == kontrahent.Id && w.Segregator == seg.Id).ToList());
 					}
 					foreach (DokumentSQL d in dokumenty)
 					{
@@ -220,7 +220,7 @@ namespace Sekretariat.Archiwum
 			// granted to them, whether used or not.
 			if (main._login.Operator.ObslugujeArchiwum.Value)
 			{
-				teczki = new List<Teczki>((IEnumerable<Teczki>)dc.Teczkis.Where((Teczki w) => w.Uzyta.Value == true).ToList());
+				teczki = new List<Teczki>(dc.Teczkis.Where((Teczki w) => w.Uzyta.Value == true).ToList());
 			}
 			else
 			{
@@ -239,11 +239,11 @@ namespace Sekretariat.Archiwum
 					dk = new DokumentyDataContext(conf.PolaczenieDoBazy(seg.Baza));
 					if (kontrahent == null)
 					{
-						dokumenty = new List<DokumentSQL>((IEnumerable<DokumentSQL>)dk.DokumentSQLs.Where((DokumentSQL w) => w.Segregator == seg.Id).ToList());
+						dokumenty = new List<DokumentSQL>(dk.DokumentSQLs.Where((DokumentSQL w) => w.Segregator == seg.Id).ToList());
 					}
 					else
 					{
-						dokumenty = new List<DokumentSQL>((IEnumerable<DokumentSQL>)dk.DokumentSQLs.Where((DokumentSQL w) => w.Kontrahent == kontrahent.Id && w.Segregator == seg.Id).ToList());
+						dokumenty = new List<DokumentSQL>(dk.DokumentSQLs.Where((DokumentSQL w) => w.Kontrahent == kontrahent.Id && w.Segregator == seg.Id).ToList());
 					}
 					foreach (DokumentSQL d in dokumenty)
 					{
@@ -260,7 +260,7 @@ namespace Sekretariat.Archiwum
 			List<Segregatory> segregatory;
 			if (main._login.Operator.ObslugujeArchiwum.Value)
 			{
-				segregatory = new List<Segregatory>((IEnumerable<Segregatory>)dc.Segregatories.Where((Segregatory w) => w.Polka.HasValue).ToList());
+				segregatory = new List<Segregatory>(dc.Segregatories.Where((Segregatory w) => w.Polka.HasValue).ToList());
 			}
 			else
 			{
@@ -304,7 +304,7 @@ namespace Sekretariat.Archiwum
 			List<Teczki> teczki;
 			if (main._login.Operator.ObslugujeArchiwum.Value)
 			{
-				teczki = new List<Teczki>((IEnumerable<Teczki>)dc.Teczkis.Where((Teczki w) => w.Uzyta.Value == true).ToList());
+				teczki = new List<Teczki>(dc.Teczkis.Where((Teczki w) => w.Uzyta.Value == true).ToList());
 			}
 			else
 			{
@@ -369,7 +369,7 @@ namespace Sekretariat.Archiwum
 				{
 					return;
 				}
-				((Control)KontrahentmemoEdit).Text = "";
+				KontrahentmemoEdit.Text = "";
 				kontrahent = null;
 			}
 			else
@@ -377,8 +377,8 @@ namespace Sekretariat.Archiwum
 				// The list form gets this form as an argument alongside the main window and opens
 				// as an MDI child.
 				ListaKontrahentowFRM klf = new ListaKontrahentowFRM(main, this);
-				((Form)klf).MdiParent = (Form)main;
-				((Control)klf).Show();
+				klf.MdiParent = main;
+				klf.Show();
 			}
 		}
 
@@ -389,7 +389,7 @@ namespace Sekretariat.Archiwum
 				// Results are rebuilt on every search. With "Wszystkie" both searches append to
 				// this same list, binders first.
 				wyniki = new List<DokumentSQL>();
-				string text = ((object)((BaseEdit)radioGroup1).EditValue).ToString();
+				string text = radioGroup1.EditValue.ToString();
 				string text2 = text;
 				// These strings must match the radio item values set in InitializeComponent; any
 				// other value leaves the grid empty.
@@ -412,7 +412,7 @@ namespace Sekretariat.Archiwum
 					SzukajDokumentowSegregatory();
 					SzukajDokumentowTeczki();
 				}
-				DokumentygridControl.DataSource = (object)wyniki;
+				DokumentygridControl.DataSource = wyniki;
 			}
 			catch (Exception ex)
 			{
@@ -426,7 +426,7 @@ namespace Sekretariat.Archiwum
 			// the designer stops the icon from appearing.
 			if (e.Column.Name == "Image")
 			{
-				((DevExpress.Data.UnboundColumnDataEventArgs)e).Value = (object)Resources.DokumentS;
+				e.Value = Resources.DokumentS;
 			}
 		}
 
@@ -434,7 +434,7 @@ namespace Sekretariat.Archiwum
 		{
 			if (e.Column.Name == "ImageZal")
 			{
-				((DevExpress.Data.UnboundColumnDataEventArgs)e).Value = (object)Resources.Zalacznik;
+				e.Value = Resources.Zalacznik;
 			}
 		}
 
@@ -443,7 +443,7 @@ namespace Sekretariat.Archiwum
 			try
 			{
 				GC.Collect();
-				DokumentSQL zal = (DokumentSQL)((DevExpress.XtraGrid.Views.Base.ColumnView)ZnajdzDokumentygridView).GetFocusedRow();
+				DokumentSQL zal = (DokumentSQL)ZnajdzDokumentygridView.GetFocusedRow();
 				if (zal != null)
 				{
 					// The Archiwum tag written during the search decides whether the Id is looked
@@ -454,8 +454,8 @@ namespace Sekretariat.Archiwum
 						if (teczki != null)
 						{
 							DokumentFRM dokumentFRM = new DokumentFRM(main, teczki, zal);
-							((Form)dokumentFRM).MdiParent = (Form)main;
-							((Control)dokumentFRM).Show();
+							dokumentFRM.MdiParent = main;
+							dokumentFRM.Show();
 						}
 					}
 					else
@@ -464,8 +464,8 @@ namespace Sekretariat.Archiwum
 						if (segregatory != null)
 						{
 							DokumentFRM dokumentFRM2 = new DokumentFRM(main, segregatory, zal);
-							((Form)dokumentFRM2).MdiParent = (Form)main;
-							((Control)dokumentFRM2).Show();
+							dokumentFRM2.MdiParent = main;
+							dokumentFRM2.Show();
 						}
 					}
 				}
@@ -483,7 +483,7 @@ namespace Sekretariat.Archiwum
 				Cursor = Cursors.WaitCursor;
 				GC.Collect();
 				DevExpress.XtraGrid.Views.Grid.GridView grid = (DevExpress.XtraGrid.Views.Grid.GridView)sender;
-				ZalacznikSQL zal = (ZalacznikSQL)((DevExpress.XtraGrid.Views.Base.ColumnView)grid).GetFocusedRow();
+				ZalacznikSQL zal = (ZalacznikSQL)grid.GetFocusedRow();
 				// The attachment's database is taken from the binder that holds its parent
 				// document. If no binder with that Id exists, the double-click does nothing.
 				Segregatory segregatory = dc.Segregatories.Where((Segregatory w) => w.Id == zal.Dokument11.Segregator).FirstOrDefault();
@@ -515,8 +515,8 @@ namespace Sekretariat.Archiwum
 		private void organizatorListyToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			OrganizatorListyFRM org = new OrganizatorListyFRM(ZnajdzDokumentygridView, main);
-			((Form)org).StartPosition = FormStartPosition.CenterScreen;
-			((Control)org).Show();
+			org.StartPosition = FormStartPosition.CenterScreen;
+			org.Show();
 		}
 
 		private void WyszukajWgNazwysimpleButton_Click(object sender, EventArgs e)
@@ -525,7 +525,7 @@ namespace Sekretariat.Archiwum
 			{
 				// The same reset-then-append pattern applies to the by-name results.
 				wynikiWgNazy = new List<DokumentWgNazwy>();
-				string text = ((object)((BaseEdit)WgNazwyradioGroup).EditValue).ToString();
+				string text = WgNazwyradioGroup.EditValue.ToString();
 				string text2 = text;
 				if (!(text2 == "Wszystkie"))
 				{
@@ -546,7 +546,7 @@ namespace Sekretariat.Archiwum
 					SzukajDokumentowSegregatoryWgNazwy();
 					SzukajDokumentowTeczkiWgNazwy();
 				}
-				WgNazwygridControl.DataSource = (object)wynikiWgNazy;
+				WgNazwygridControl.DataSource = wynikiWgNazy;
 			}
 			catch (Exception ex)
 			{
@@ -582,8 +582,8 @@ namespace Sekretariat.Archiwum
 		private void OrganizatorWgNazwytoolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			OrganizatorListyFRM org = new OrganizatorListyFRM(ZnajdzWgNazwygridView, main);
-			((Form)org).StartPosition = FormStartPosition.CenterScreen;
-			((Control)org).Show();
+			org.StartPosition = FormStartPosition.CenterScreen;
+			org.Show();
 		}
 
 		private void ZnajdzWgNazwygridView_CustomUnboundColumnData(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDataEventArgs e)
@@ -597,11 +597,11 @@ namespace Sekretariat.Archiwum
 				{
 					if (zal.TypObiektu == "Załącznik")
 					{
-						((DevExpress.Data.UnboundColumnDataEventArgs)e).Value = (object)Resources.Zalacznik;
+						e.Value = Resources.Zalacznik;
 					}
 					else
 					{
-						((DevExpress.Data.UnboundColumnDataEventArgs)e).Value = (object)Resources.DokumentS;
+						e.Value = Resources.DokumentS;
 					}
 				}
 			}
@@ -615,7 +615,7 @@ namespace Sekretariat.Archiwum
 				// leaves the wait cursor showing.
 				Cursor = Cursors.WaitCursor;
 				GC.Collect();
-				DokumentWgNazwy zal = (DokumentWgNazwy)((DevExpress.XtraGrid.Views.Base.ColumnView)ZnajdzWgNazwygridView).GetFocusedRow();
+				DokumentWgNazwy zal = (DokumentWgNazwy)ZnajdzWgNazwygridView.GetFocusedRow();
 				if (zal != null)
 				{
 					// Exact type checks: each row wraps either a document or an attachment, and a
@@ -629,8 +629,8 @@ namespace Sekretariat.Archiwum
 							if (segregatory != null)
 							{
 								DokumentFRM dokumentFRM = new DokumentFRM(main, segregatory, dok);
-								((Form)dokumentFRM).MdiParent = (Form)main;
-								((Control)dokumentFRM).Show();
+								dokumentFRM.MdiParent = main;
+								dokumentFRM.Show();
 							}
 						}
 						else
@@ -639,8 +639,8 @@ namespace Sekretariat.Archiwum
 							if (teczki != null)
 							{
 								DokumentFRM dokumentFRM2 = new DokumentFRM(main, teczki, dok);
-								((Form)dokumentFRM2).MdiParent = (Form)main;
-								((Control)dokumentFRM2).Show();
+								dokumentFRM2.MdiParent = main;
+								dokumentFRM2.Show();
 							}
 						}
 					}
@@ -698,25 +698,25 @@ namespace Sekretariat.Archiwum
 		{
 			// Toggles the grid's built-in find panel, which filters rows already loaded and sends
 			// no new query.
-			if (((DevExpress.XtraGrid.Views.Base.ColumnView)ZnajdzDokumentygridView).IsFindPanelVisible)
+			if (ZnajdzDokumentygridView.IsFindPanelVisible)
 			{
-				((DevExpress.XtraGrid.Views.Base.ColumnView)ZnajdzDokumentygridView).HideFindPanel();
+				ZnajdzDokumentygridView.HideFindPanel();
 			}
 			else
 			{
-				((DevExpress.XtraGrid.Views.Base.ColumnView)ZnajdzDokumentygridView).ShowFindPanel();
+				ZnajdzDokumentygridView.ShowFindPanel();
 			}
 		}
 
 		private void simpleButton1_Click(object sender, EventArgs e)
 		{
-			if (((DevExpress.XtraGrid.Views.Base.ColumnView)ZnajdzWgNazwygridView).IsFindPanelVisible)
+			if (ZnajdzWgNazwygridView.IsFindPanelVisible)
 			{
-				((DevExpress.XtraGrid.Views.Base.ColumnView)ZnajdzWgNazwygridView).HideFindPanel();
+				ZnajdzWgNazwygridView.HideFindPanel();
 			}
 			else
 			{
-				((DevExpress.XtraGrid.Views.Base.ColumnView)ZnajdzWgNazwygridView).ShowFindPanel();
+				ZnajdzWgNazwygridView.ShowFindPanel();
 			}
 		}
 

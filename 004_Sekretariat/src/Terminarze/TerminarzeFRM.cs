@@ -89,7 +89,7 @@ namespace Sekretariat.Terminarze
         {
             try
             {
-                ((DevExpress.Utils.Menu.DXSubMenuItem)menu).Items.Clear();
+                menu.Items.Clear();
                 DevExpress.Utils.Menu.DXMenuItem editAppItem = new DevExpress.Utils.Menu.DXMenuItem("Edycja", new EventHandler(Edycja_Terminrza_Click));
                 editAppItem.ImageOptions.ImageUri.Uri = "icon%20builder/actions_zoom";
                 editAppItem.ImageOptions.SvgImageSize = new System.Drawing.Size(16, 16);

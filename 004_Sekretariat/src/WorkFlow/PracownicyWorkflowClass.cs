@@ -20,14 +20,12 @@ namespace Sekretariat.WorkFlow
             get
             {
                 List<Operatorzy> listaZaznaczonych = new List<Operatorzy>();
-                int[] selectedRows = ((DevExpress.XtraGrid.Views.Base.ColumnView)
-                    this.PracownicygridView).GetSelectedRows();
+                int[] selectedRows = this.PracownicygridView.GetSelectedRows();
                 foreach (int num in selectedRows)
                 {
                     // GetRow can return null for a handle that is not a data row, such as a group
                     // row; those are skipped so only employees are passed on.
-                    Operatorzy row = (Operatorzy)((BaseView)this.PracownicygridView).
-                        GetRow(num);
+                    Operatorzy row = (Operatorzy)this.PracownicygridView.GetRow(num);
                     if (row != null)
                         listaZaznaczonych.Add(row);
                 }
