@@ -361,11 +361,10 @@ namespace Sekretariat.Archiwum
 		private void MenuKontrahentbuttonEdit_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
 		{
 			string caption = e.Button.Caption;
-			string text = caption;
 			// Only the "Dodaj" and "Usuń" captions act; any other button is ignored.
-			if (!(text == "Dodaj"))
+			if (!(caption == "Dodaj"))
 			{
-				if (text != "Usuń")
+				if (caption != "Usuń")
 				{
 					return;
 				}
@@ -390,14 +389,13 @@ namespace Sekretariat.Archiwum
 				// this same list, binders first.
 				wyniki = new List<DokumentSQL>();
 				string text = radioGroup1.EditValue.ToString();
-				string text2 = text;
 				// These strings must match the radio item values set in InitializeComponent; any
 				// other value leaves the grid empty.
-				if (!(text2 == "Wszystkie"))
+				if (!(text == "Wszystkie"))
 				{
-					if (!(text2 == "Segregator"))
+					if (!(text == "Segregator"))
 					{
-						if (text2 == "Teczka")
+						if (text == "Teczka")
 						{
 							SzukajDokumentowTeczki();
 						}
@@ -526,12 +524,11 @@ namespace Sekretariat.Archiwum
 				// The same reset-then-append pattern applies to the by-name results.
 				wynikiWgNazy = new List<DokumentWgNazwy>();
 				string text = WgNazwyradioGroup.EditValue.ToString();
-				string text2 = text;
-				if (!(text2 == "Wszystkie"))
+				if (!(text == "Wszystkie"))
 				{
-					if (!(text2 == "Segregator"))
+					if (!(text == "Segregator"))
 					{
-						if (text2 == "Teczka")
+						if (text == "Teczka")
 						{
 							SzukajDokumentowTeczkiWgNazwy();
 						}

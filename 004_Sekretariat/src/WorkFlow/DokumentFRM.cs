@@ -313,36 +313,31 @@ namespace Sekretariat.WorkFlow
 		/// </summary>
 		private void SetControlValue(Control control, CechyDef definicja)
 		{
-			Type typeFromHandle = typeof(DateEdit);
-			if (control.GetType() == typeFromHandle)
+			if (control.GetType() == typeof(DateEdit))
 			{
 				DateEdit dateEdit = (DateEdit)control;
 				_dokument.SetCechaValue(definicja.Id, dateEdit.Text);
 				return;
 			}
-			typeFromHandle = typeof(TextEdit);
-			if (control.GetType() == typeFromHandle)
+			if (control.GetType() == typeof(TextEdit))
 			{
 				TextEdit textEdit = (TextEdit)control;
 				_dokument.SetCechaValue(definicja.Id, textEdit.Text);
 				return;
 			}
-			typeFromHandle = typeof(SpinEdit);
-			if (control.GetType() == typeFromHandle)
+			if (control.GetType() == typeof(SpinEdit))
 			{
 				SpinEdit spinEdit = (SpinEdit)control;
 				_dokument.SetCechaValue(definicja.Id, spinEdit.Text);
 				return;
 			}
-			typeFromHandle = typeof(ComboBoxEdit);
-			if (control.GetType() == typeFromHandle)
+			if (control.GetType() == typeof(ComboBoxEdit))
 			{
 				ComboBoxEdit comboBoxEdit = (ComboBoxEdit)control;
 				_dokument.SetCechaValue(definicja.Id, comboBoxEdit.Text);
 				return;
 			}
-			typeFromHandle = typeof(CheckEdit);
-			if (control.GetType() == typeFromHandle)
+			if (control.GetType() == typeof(CheckEdit))
 			{
 				CheckEdit checkEdit = (CheckEdit)control;
 				_dokument.SetCechaValue(definicja.Id, checkEdit.Checked.ToString());
@@ -486,26 +481,24 @@ namespace Sekretariat.WorkFlow
 
 		public virtual void Zapisz()
 		{
-			_dokument.Dokument.DataWprowadzenia = new DateTime?(DataWprowadzeniadateEdit.DateTime);
-			_dokument.Dokument.DataWystawienia = new DateTime?(DataDokumentudateEdit.DateTime);
-			_dokument.Dokument.SygnaturaCzasu = new int?(Convert.ToInt32(SygnaturaspinEdit.Value));
+			_dokument.Dokument.DataWprowadzenia = DataWprowadzeniadateEdit.DateTime;
+			_dokument.Dokument.DataWystawienia = DataDokumentudateEdit.DateTime;
+			_dokument.Dokument.SygnaturaCzasu = Convert.ToInt32(SygnaturaspinEdit.Value);
 			_dokument.Dokument.Temat = TemattextEdit.Text;
 			// Only controls with a CechyDef in Tag are read back; the fixed header editors carry
 			// no Tag and are saved through the explicit fields above.
-			foreach (object obj in DokumentlayoutControl.Controls)
+			foreach (Control control in DokumentlayoutControl.Controls)
 			{
-				Control control = (Control)obj;
 				if (control.Tag != null)
 				{
 					SetControlValue(control, (CechyDef)control.Tag);
 				}
 			}
-			foreach (object obj2 in OpislayoutControl.Controls)
+			foreach (Control control in OpislayoutControl.Controls)
 			{
-				Control control2 = (Control)obj2;
-				if (control2.Tag != null)
+				if (control.Tag != null)
 				{
-					SetControlValue(control2, (CechyDef)control2.Tag);
+					SetControlValue(control, (CechyDef)control.Tag);
 				}
 			}
 			// Renumbering runs before Save so the new number is part of the same save; it is
@@ -540,9 +533,7 @@ namespace Sekretariat.WorkFlow
 			TemattextEdit.Properties.ReadOnly = true;
 			foreach (Control control in DokumentlayoutControl.Controls)
 			{
-				Type type = control.GetType();
-				Type typeFromHandle = typeof(DateEdit);
-				if (type == typeFromHandle)
+				if (control.GetType() == typeof(DateEdit))
 				{
 					DateEdit dateEdit = (DateEdit)control;
 					dateEdit.Properties.ReadOnly = true;
@@ -588,9 +579,7 @@ namespace Sekretariat.WorkFlow
 		{
 			foreach (Control control in OpislayoutControl.Controls)
 			{
-				Type type = control.GetType();
-				Type typeFromHandle = typeof(DateEdit);
-				if (type == typeFromHandle)
+				if (control.GetType() == typeof(DateEdit))
 				{
 					DateEdit dateEdit = (DateEdit)control;
 					dateEdit.Properties.ReadOnly = true;
@@ -639,11 +628,10 @@ namespace Sekretariat.WorkFlow
 						foreach (ZmianyDokumentow zmianyDokumentow in source)
 						{
 							// Data is read with .Value, so a change without a date throws here.
-							DateTime? dataRaw = zmianyDokumentow.Data;
 							text += string.Concat(new string[]
 							{
 								"<b>Data:</b> ",
-								dataRaw.Value.ToString(),
+								zmianyDokumentow.Data.Value.ToString(),
 								" <b>Pracownik:</b> ",
 								zmianyDokumentow.PracownikName,
 								" <b> Zmana:</b> ",
@@ -651,33 +639,27 @@ namespace Sekretariat.WorkFlow
 								Environment.NewLine
 							});
 						}
-						Type type = control.GetType();
-						Type typeFromHandle = typeof(DateEdit);
-						if (type == typeFromHandle)
+						if (control.GetType() == typeof(DateEdit))
 						{
 							DateEdit dateEdit = (DateEdit)control;
 							dateEdit.ToolTip = text;
 						}
-						Type typeFromHandle2 = typeof(TextEdit);
-						if (control.GetType() == typeFromHandle2)
+						if (control.GetType() == typeof(TextEdit))
 						{
 							TextEdit textEdit = (TextEdit)control;
 							textEdit.ToolTip = text;
 						}
-						Type typeFromHandle3 = typeof(SpinEdit);
-						if (control.GetType() == typeFromHandle3)
+						if (control.GetType() == typeof(SpinEdit))
 						{
 							SpinEdit spinEdit = (SpinEdit)control;
 							spinEdit.ToolTip = text;
 						}
-						Type typeFromHandle4 = typeof(ComboBoxEdit);
-						if (control.GetType() == typeFromHandle4)
+						if (control.GetType() == typeof(ComboBoxEdit))
 						{
 							ComboBoxEdit comboBoxEdit = (ComboBoxEdit)control;
 							comboBoxEdit.ToolTip = text;
 						}
-						Type typeFromHandle5 = typeof(CheckEdit);
-						if (control.GetType() == typeFromHandle5)
+						if (control.GetType() == typeof(CheckEdit))
 						{
 							CheckEdit checkEdit = (CheckEdit)control;
 							checkEdit.ToolTip = text;
@@ -696,22 +678,20 @@ namespace Sekretariat.WorkFlow
 		{
 			if (_korespondencja != null)
 			{
-				Type typeFromHandle = typeof(Otrzymana);
-				if (_korespondencja.GetType() == typeFromHandle)
+				if (_korespondencja.GetType() == typeof(Otrzymana))
 				{
 					Otrzymana otrzymana = (Otrzymana)_korespondencja;
 					OtrzymanaItem otrzymanaItem = new OtrzymanaItem(otrzymana, this.main._login.Operator);
 					otrzymanaItem.Korespondencja.PismoTyp = "Workflow";
-					otrzymanaItem.Korespondencja.PismoPowiazanie = new int?(_dokument.Dokument.Id);
+					otrzymanaItem.Korespondencja.PismoPowiazanie = _dokument.Dokument.Id;
 					otrzymanaItem.Save();
 				}
-				Type typeFromHandle2 = typeof(Wyslana);
-				if (_korespondencja.GetType() == typeFromHandle2)
+				if (_korespondencja.GetType() == typeof(Wyslana))
 				{
 					Wyslana wyslana = (Wyslana)_korespondencja;
 					WyslanaItem wyslanaItem = new WyslanaItem(wyslana, this.main._login.Operator);
 					wyslanaItem.Korespondencja.PismoTyp = "Workflow";
-					wyslanaItem.Korespondencja.PismoPowiazanie = new int?(_dokument.Dokument.Id);
+					wyslanaItem.Korespondencja.PismoPowiazanie = _dokument.Dokument.Id;
 					wyslanaItem.Save();
 				}
 			}
