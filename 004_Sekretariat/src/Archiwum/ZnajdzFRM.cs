@@ -461,9 +461,9 @@ namespace Sekretariat.Archiwum
 						Segregatory segregatory = dc.Segregatories.Where((Segregatory w) => w.Id == zal.Segregator).FirstOrDefault();
 						if (segregatory != null)
 						{
-							DokumentFRM dokumentFRM2 = new DokumentFRM(main, segregatory, zal);
-							dokumentFRM2.MdiParent = main;
-							dokumentFRM2.Show();
+							DokumentFRM dokumentFRM = new DokumentFRM(main, segregatory, zal);
+							dokumentFRM.MdiParent = main;
+							dokumentFRM.Show();
 						}
 					}
 				}
@@ -635,9 +635,9 @@ namespace Sekretariat.Archiwum
 							Teczki teczki = dc.Teczkis.Where((Teczki w) => w.Id == dok.Segregator.Value).FirstOrDefault();
 							if (teczki != null)
 							{
-								DokumentFRM dokumentFRM2 = new DokumentFRM(main, teczki, dok);
-								dokumentFRM2.MdiParent = main;
-								dokumentFRM2.Show();
+								DokumentFRM dokumentFRM = new DokumentFRM(main, teczki, dok);
+								dokumentFRM.MdiParent = main;
+								dokumentFRM.Show();
 							}
 						}
 					}
@@ -646,10 +646,10 @@ namespace Sekretariat.Archiwum
 					if (zal.Obiekt.GetType() == typeof(ZalacznikSQL))
 					{
 						ZalacznikSQL zalacznik = (ZalacznikSQL)zal.Obiekt;
-						Segregatory segregatory2 = dc.Segregatories.Where((Segregatory w) => w.Id == zalacznik.Dokument11.Segregator).FirstOrDefault();
-						if (zalacznik != null && segregatory2 != null)
+						Segregatory segregatory = dc.Segregatories.Where((Segregatory w) => w.Id == zalacznik.Dokument11.Segregator).FirstOrDefault();
+						if (zalacznik != null && segregatory != null)
 						{
-							dk = new Sekretariat.Base.DataBase.DokumentyDataContext(conf.PolaczenieDoBazy(segregatory2.Baza));
+							dk = new Sekretariat.Base.DataBase.DokumentyDataContext(conf.PolaczenieDoBazy(segregatory.Baza));
 							string sciezka = SciezkaZalacznika(zalacznik.Nazwa);
 							File.WriteAllBytes(sciezka, ArchiwumWorker.GetZalacznik(dk, zalacznik));
 							if (File.Exists(sciezka))

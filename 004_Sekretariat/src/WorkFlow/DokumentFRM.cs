@@ -357,8 +357,8 @@ namespace Sekretariat.WorkFlow
 			}
 			if (definicja.OpisSekcja != null)
 			{
-				MemoryStream stream2 = new MemoryStream(definicja.OpisSekcja);
-				OpislayoutControl.RestoreLayoutFromStream(stream2);
+				MemoryStream stream = new MemoryStream(definicja.OpisSekcja);
+				OpislayoutControl.RestoreLayoutFromStream(stream);
 			}
 			DokumentlayoutControl.AllowCustomization = AllowCustomizationMenu;
 			OpislayoutControl.AllowCustomization = AllowCustomizationMenu;
@@ -826,11 +826,11 @@ namespace Sekretariat.WorkFlow
 						select w).FirstOrDefault<Segregatory>();
 						if (segregatory != null)
 						{
-							Sekretariat.Archiwum.DokumentFRM value = new Sekretariat.Archiwum.DokumentFRM(this.main, segregatory, new DokumentSQL
+							Sekretariat.Archiwum.DokumentFRM dokumentFRM = new Sekretariat.Archiwum.DokumentFRM(this.main, segregatory, new DokumentSQL
 							{
 								Id = _dokument.Dokument.ArchiwizacjaDokumentId.Value
 							});
-							value.Show();
+							dokumentFRM.Show();
 						}
 					}
 					if (_dokument.Dokument.ArchiwizacjaTyp == TypArchiwum.Teczka.ToString())
@@ -840,11 +840,11 @@ namespace Sekretariat.WorkFlow
 						select w).FirstOrDefault();
 						if (teczki != null)
 						{
-							Sekretariat.Archiwum.DokumentFRM value2 = new Sekretariat.Archiwum.DokumentFRM(this.main, teczki, new DokumentSQL
+							Sekretariat.Archiwum.DokumentFRM dokumentFRM = new Sekretariat.Archiwum.DokumentFRM(this.main, teczki, new DokumentSQL
 							{
 								Id = _dokument.Dokument.ArchiwizacjaDokumentId.Value
 							});
-							value2.Show();
+							dokumentFRM.Show();
 						}
 					}
 				}

@@ -21,11 +21,11 @@ namespace Sekretariat.WorkFlow
             {
                 List<Operatorzy> listaZaznaczonych = new List<Operatorzy>();
                 int[] selectedRows = this.PracownicygridView.GetSelectedRows();
-                foreach (int num in selectedRows)
+                foreach (int rowHandle in selectedRows)
                 {
                     // GetRow can return null for a handle that is not a data row, such as a group
                     // row; those are skipped so only employees are passed on.
-                    Operatorzy row = (Operatorzy)this.PracownicygridView.GetRow(num);
+                    Operatorzy row = (Operatorzy)this.PracownicygridView.GetRow(rowHandle);
                     if (row != null)
                         listaZaznaczonych.Add(row);
                 }
