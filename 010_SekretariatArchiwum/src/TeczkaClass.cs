@@ -119,8 +119,8 @@ namespace Sekretariat.Archiwum
         /// </summary>
         public decimal ProcentZajetosci(out decimal Wolnych, out decimal WielkoscSegrgatora)
         {
-            decimal wr = 0;
-            decimal bytes = 0;
+            decimal procent = 0;
+            decimal iloscMB = 0;
             Wolnych = 0;
             WielkoscSegrgatora = 0;
             if (konfiguracja.LiczenieMiejscaArchiwum == false)
@@ -138,19 +138,19 @@ namespace Sekretariat.Archiwum
                                 FROM         Dokument INNER JOIN  Zalacznik ON Dokument.Id = Zalacznik.Dokument
                                 where Segregator={0}";
                 var suma = dcDok.ExecuteQuery<Int64>(sql, teczka.Id);
-                bytes = Convert.ToDecimal(suma.FirstOrDefault().ToString());
+                iloscMB = Convert.ToDecimal(suma.FirstOrDefault().ToString());
                 // A missing or non-positive size leaves the percentage and the out arguments
                 // 0; with size 200 and 3 used, the result is 1.5 and 197 free.
                 if (teczka.Wielkosc != null)
                     if (teczka.Wielkosc.Value > 0)
                     {
-                        wr = ((bytes / teczka.Wielkosc.Value) * 100);
-                        Wolnych = teczka.Wielkosc.Value - bytes;
+                        procent = ((iloscMB / teczka.Wielkosc.Value) * 100);
+                        Wolnych = teczka.Wielkosc.Value - iloscMB;
                         WielkoscSegrgatora = teczka.Wielkosc.Value;
                     }
             }
 
-            return wr;
+            return procent;
         }
 
         /// <summary>
@@ -182,25 +182,25 @@ namespace Sekretariat.Archiwum
         public void DodajDokumentyExcel(DataTable data)
 
         {
-            var cut = data.Columns;
+            var columns = data.Columns;
             foreach (DataRow row in data.Rows)
             {
 
-                if (cut.Contains("Nazwa"))
+                if (columns.Contains("Nazwa"))
                     if (row["Nazwa"].ToString().Length > 0)
                     {
                         DokumentClass d = new DokumentClass(teczka, null);
                         d.Dokument.Nazwa = row["Nazwa"].ToString();
-                        if (cut.Contains("Data"))
+                        if (columns.Contains("Data"))
                             if (row["Data"].ToString().Length > 0)
                                 d.Dokument.Data = Convert.ToDateTime(row["Data"].ToString());
-                        if (cut.Contains("Uwagi"))
+                        if (columns.Contains("Uwagi"))
                             if (row["Uwagi"].ToString().Length > 0)
                                 d.Dokument.Opis = row["Uwagi"].ToString();
-                        if (cut.Contains("Typ"))
+                        if (columns.Contains("Typ"))
                             if (row["Typ"].ToString().Length > 0)
                                 d.Dokument.Typ = row["Typ"].ToString();
-                        if (cut.Contains("Kontrahent"))
+                        if (columns.Contains("Kontrahent"))
                             if (row["Kontrahent"].ToString().Length > 0)
                             {
                                 var sqlKontr = from w in dc.Kontrahencis
