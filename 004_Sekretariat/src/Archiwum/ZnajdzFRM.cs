@@ -186,28 +186,24 @@ namespace Sekretariat.Archiwum
 					select p.p;
 				segregatory = new List<Segregatory>(querable.ToList());
 			}
-			using (List<Segregatory>.Enumerator enumerator = segregatory.GetEnumerator())
+			foreach (Segregatory seg in segregatory)
 			{
-				while (enumerator.MoveNext())
+				// Documents live in the database named by each binder. dk is replaced on every
+				// pass, so after the loop it points at the last binder's database.
+				dk = new DokumentyDataContext(conf.PolaczenieDoBazy(seg.Baza));
+				if (kontrahent == null)
 				{
-					Segregatory seg = enumerator.Current;
-					// Documents live in the database named by each binder. dk is replaced on every
-					// pass, so after the loop it points at the last binder's database.
-					dk = new DokumentyDataContext(conf.PolaczenieDoBazy(seg.Baza));
-					if (kontrahent == null)
-					{
-						dokumenty = new List<DokumentSQL>(dk.DokumentSQLs.Where((DokumentSQL w) => w.Segregator == seg.Id).ToList());
-					}
-					else
-					{
-						dokumenty = new List<DokumentSQL>(dk.DokumentSQLs.Where((DokumentSQL w) => w.Kontrahent == kontrahent.Id && w.Segregator == seg.Id).ToList());
-					}
-					foreach (DokumentSQL d in dokumenty)
-					{
-					    d.Archiwum = "Segregator";
-					    d.ArchiwumNazwa = seg.Nazwa;
-						wyniki.Add(d);
-					}
+					dokumenty = new List<DokumentSQL>(dk.DokumentSQLs.Where((DokumentSQL w) => w.Segregator == seg.Id).ToList());
+				}
+				else
+				{
+					dokumenty = new List<DokumentSQL>(dk.DokumentSQLs.Where((DokumentSQL w) => w.Kontrahent == kontrahent.Id && w.Segregator == seg.Id).ToList());
+				}
+				foreach (DokumentSQL d in dokumenty)
+				{
+				    d.Archiwum = "Segregator";
+				    d.ArchiwumNazwa = seg.Nazwa;
+					wyniki.Add(d);
 				}
 			}
 		}
@@ -229,28 +225,24 @@ namespace Sekretariat.Archiwum
 					select p.p;
 				teczki = new List<Teczki>(querable.ToList());
 			}
-			using (List<Teczki>.Enumerator enumerator = teczki.GetEnumerator())
+			foreach (Teczki seg in teczki)
 			{
-				while (enumerator.MoveNext())
+				// Folder documents are matched through the same Segregator column as binder
+				// documents, using the folder's Id.
+				dk = new DokumentyDataContext(conf.PolaczenieDoBazy(seg.Baza));
+				if (kontrahent == null)
 				{
-					Teczki seg = enumerator.Current;
-					// Folder documents are matched through the same Segregator column as binder
-					// documents, using the folder's Id.
-					dk = new DokumentyDataContext(conf.PolaczenieDoBazy(seg.Baza));
-					if (kontrahent == null)
-					{
-						dokumenty = new List<DokumentSQL>(dk.DokumentSQLs.Where((DokumentSQL w) => w.Segregator == seg.Id).ToList());
-					}
-					else
-					{
-						dokumenty = new List<DokumentSQL>(dk.DokumentSQLs.Where((DokumentSQL w) => w.Kontrahent == kontrahent.Id && w.Segregator == seg.Id).ToList());
-					}
-					foreach (DokumentSQL d in dokumenty)
-					{
-					    d.Archiwum = "Teczka";
-					    d.ArchiwumNazwa = seg.Nazwa;
-						wyniki.Add(d);
-					}
+					dokumenty = new List<DokumentSQL>(dk.DokumentSQLs.Where((DokumentSQL w) => w.Segregator == seg.Id).ToList());
+				}
+				else
+				{
+					dokumenty = new List<DokumentSQL>(dk.DokumentSQLs.Where((DokumentSQL w) => w.Kontrahent == kontrahent.Id && w.Segregator == seg.Id).ToList());
+				}
+				foreach (DokumentSQL d in dokumenty)
+				{
+				    d.Archiwum = "Teczka";
+				    d.ArchiwumNazwa = seg.Nazwa;
+					wyniki.Add(d);
 				}
 			}
 		}
@@ -269,31 +261,27 @@ namespace Sekretariat.Archiwum
 					select p.p;
 				segregatory = new List<Segregatory>(querable.ToList());
 			}
-			using (List<Segregatory>.Enumerator enumerator = segregatory.GetEnumerator())
+			foreach (Segregatory seg in segregatory)
 			{
-				while (enumerator.MoveNext())
+				dk = new DokumentyDataContext(conf.PolaczenieDoBazy(seg.Baza));
+				if (DokumentycheckEdit.Checked)
 				{
-					Segregatory seg = enumerator.Current;
-					dk = new DokumentyDataContext(conf.PolaczenieDoBazy(seg.Baza));
-					if (DokumentycheckEdit.Checked)
+					// The typed text goes straight into SQL LIKE. With no % the match is
+					// exact, so "umowa" will not find "umowa 1", while "umowa%" will.
+					var queryableDokumenty = dk.DokumentSQLs.Where((DokumentSQL d) => d.Segregator == seg.Id && SqlMethods.Like(d.Nazwa, NazwatextEdit.Text));
+					foreach (DokumentSQL dokument in queryableDokumenty)
 					{
-						// The typed text goes straight into SQL LIKE. With no % the match is
-						// exact, so "umowa" will not find "umowa 1", while "umowa%" will.
-						var queryableDokumenty = dk.DokumentSQLs.Where((DokumentSQL d) => d.Segregator == seg.Id && SqlMethods.Like(d.Nazwa, NazwatextEdit.Text));
-						foreach (DokumentSQL dokument in queryableDokumenty)
-						{
-							wynikiWgNazy.Add(new DokumentWgNazwy(dokument, dokument.Nazwa, dokument.Data.Value.ToShortDateString(), dokument.Typ, "Dokument", dokument.KontrahentS, "Segregator", seg.Nazwa));
-						}
+						wynikiWgNazy.Add(new DokumentWgNazwy(dokument, dokument.Nazwa, dokument.Data.Value.ToShortDateString(), dokument.Typ, "Dokument", dokument.KontrahentS, "Segregator", seg.Nazwa));
 					}
-					if (ZalacznikicheckEdit.Checked)
+				}
+				if (ZalacznikicheckEdit.Checked)
+				{
+					// An attachment's binder is read through its parent document, so the
+					// attachment is listed under its document's binder.
+					var queryableZalaczniki = dk.ZalacznikSQLs.Where((ZalacznikSQL z) => z.Dokument11.Segregator == seg.Id && SqlMethods.Like(z.Nazwa, NazwatextEdit.Text));
+					foreach (ZalacznikSQL zalacznik in queryableZalaczniki)
 					{
-						// An attachment's binder is read through its parent document, so the
-						// attachment is listed under its document's binder.
-						var queryableZalaczniki = dk.ZalacznikSQLs.Where((ZalacznikSQL z) => z.Dokument11.Segregator == seg.Id && SqlMethods.Like(z.Nazwa, NazwatextEdit.Text));
-						foreach (ZalacznikSQL zalacznik in queryableZalaczniki)
-						{
-							wynikiWgNazy.Add(new DokumentWgNazwy(zalacznik, zalacznik.Nazwa, null, null, "Załącznik", zalacznik.Dokument11.KontrahentS, "Segregator", seg.Nazwa));
-						}
+						wynikiWgNazy.Add(new DokumentWgNazwy(zalacznik, zalacznik.Nazwa, null, null, "Załącznik", zalacznik.Dokument11.KontrahentS, "Segregator", seg.Nazwa));
 					}
 				}
 			}
@@ -313,29 +301,25 @@ namespace Sekretariat.Archiwum
 					select p.p;
 				teczki = new List<Teczki>(querable.ToList());
 			}
-			using (List<Teczki>.Enumerator enumerator = teczki.GetEnumerator())
+			foreach (Teczki seg in teczki)
 			{
-				while (enumerator.MoveNext())
+				dk = new DokumentyDataContext(conf.PolaczenieDoBazy(seg.Baza));
+				if (DokumentycheckEdit.Checked)
 				{
-					Teczki seg = enumerator.Current;
-					dk = new DokumentyDataContext(conf.PolaczenieDoBazy(seg.Baza));
-					if (DokumentycheckEdit.Checked)
+					var queryableDokumenty = dk.DokumentSQLs.Where((DokumentSQL d) => d.Segregator == seg.Id && SqlMethods.Like(d.Nazwa, NazwatextEdit.Text));
+					foreach (DokumentSQL d in queryableDokumenty)
 					{
-						var queryableDokumenty = dk.DokumentSQLs.Where((DokumentSQL d) => d.Segregator == seg.Id && SqlMethods.Like(d.Nazwa, NazwatextEdit.Text));
-						foreach (DokumentSQL d in queryableDokumenty)
-						{
-							// Rows from folders are tagged "Teczki". When such a row is opened,
-							// any tag other than "Segregator" takes the folder branch.
-							wynikiWgNazy.Add(new DokumentWgNazwy(d, d.Nazwa, d.Data.Value.ToShortDateString(), d.Typ, "Dokument", d.KontrahentS, "Teczki", seg.Nazwa));
-						}
+						// Rows from folders are tagged "Teczki". When such a row is opened,
+						// any tag other than "Segregator" takes the folder branch.
+						wynikiWgNazy.Add(new DokumentWgNazwy(d, d.Nazwa, d.Data.Value.ToShortDateString(), d.Typ, "Dokument", d.KontrahentS, "Teczki", seg.Nazwa));
 					}
-					if (ZalacznikicheckEdit.Checked)
+				}
+				if (ZalacznikicheckEdit.Checked)
+				{
+					var queryableZalaczniki = dk.ZalacznikSQLs.Where((ZalacznikSQL z) => z.Dokument11.Segregator == seg.Id && SqlMethods.Like(z.Nazwa, NazwatextEdit.Text));
+					foreach (ZalacznikSQL z in queryableZalaczniki)
 					{
-						var queryableZalaczniki = dk.ZalacznikSQLs.Where((ZalacznikSQL z) => z.Dokument11.Segregator == seg.Id && SqlMethods.Like(z.Nazwa, NazwatextEdit.Text));
-						foreach (ZalacznikSQL z in queryableZalaczniki)
-						{
-							wynikiWgNazy.Add(new DokumentWgNazwy(z, z.Nazwa, null, null, "Załącznik", z.Dokument11.KontrahentS, "Teczki", seg.Nazwa));
-						}
+						wynikiWgNazy.Add(new DokumentWgNazwy(z, z.Nazwa, null, null, "Załącznik", z.Dokument11.KontrahentS, "Teczki", seg.Nazwa));
 					}
 				}
 			}
