@@ -48,18 +48,18 @@ namespace Sekretariat.WorkFlow
         /// <returns>W formacie: data...dzień (ten sam miesiąc) lub data...data</returns>
         public override string ToString()
         {
-            string cia = "";
+            string tekst = "";
 
             // For a range within one month, only the day number is shown after "...", e.g.
             // 2014-03-05...20.
             if (_from.Month == _to.Month && _from.Year == _to.Year)
             {
-                cia = _from.Date.ToShortDateString() + "..." + _to.Date.Day.ToString();
+                tekst = _from.Date.ToShortDateString() + "..." + _to.Date.Day.ToString();
             }
-            else   cia = _from.Date.ToShortDateString() + "..." + _to.Date.ToShortDateString();
+            else   tekst = _from.Date.ToShortDateString() + "..." + _to.Date.ToShortDateString();
 
 
-            return cia;
+            return tekst;
         }
         /// <summary>
         /// Tworzy okres o podanym pierwszym i ostatnim dniu.
@@ -289,7 +289,7 @@ namespace Sekretariat.WorkFlow
         /// <returns>Właściwy FromTo</returns>
         public static FromTo Parse(string value)
         {
-            FromTo cos;
+            FromTo okres;
             try
             {
                 if (value == "")
@@ -432,14 +432,14 @@ namespace Sekretariat.WorkFlow
                     p = new DateTime(u.Year, u.Month, day);
                 }
 
-                cos = new FromTo(p, u);
+                okres = new FromTo(p, u);
             }
             catch (System.FormatException)
             {
                 throw new System.FormatException("Niewłaściwy format okresu. Wprowadź np jako: " +
                     DateTime.Now.ToShortDateString() + ".." + DateTime.Now.ToShortDateString());
             }
-            return cos;
+            return okres;
         }
 
         /// <summary>
@@ -459,9 +459,9 @@ namespace Sekretariat.WorkFlow
         /// <returns>Dzien dla tego miesica</returns>
         public static DateTime OstatniDzienMiesiaca(DateTime Data)
         {
-            DateTime cos = new DateTime(Data.Year, Data.Month, 1);
-            cos = cos.AddMonths(1);
-            return cos.AddDays(-1);
+            DateTime dzien = new DateTime(Data.Year, Data.Month, 1);
+            dzien = dzien.AddMonths(1);
+            return dzien.AddDays(-1);
         }
 
         /// <summary>
