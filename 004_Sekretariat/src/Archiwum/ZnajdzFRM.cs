@@ -153,12 +153,12 @@ namespace Sekretariat.Archiwum
 		{
 			// A shared "Wszystkie" entry with no other fields is appended last to both lists,
 			// after the sorted entries.
-			RodzajDok = new List<Slowniki>((IEnumerable<Slowniki>)dc.Slownikis.Where((Slowniki w) => w.Typ ==Sekretariat.Base.Enum.Slowniki.SlownikTyp. RodzajeDokumentow.ToString()).OrderBy((Slowniki o) => o.Nazwa).ToList());
-			Dzial = new List<Slowniki>((IEnumerable<Slowniki>)dc.Slownikis.Where((Slowniki w) => w.Typ == Sekretariat.Base.Enum.Slowniki.SlownikTyp.RodzajeDokumentow.ToString()).OrderBy((Slowniki o) => o.Nazwa).ToList());
+			RodzajDok = new List<Slowniki>(dc.Slownikis.Where((Slowniki w) => w.Typ ==Sekretariat.Base.Enum.Slowniki.SlownikTyp. RodzajeDokumentow.ToString()).OrderBy((Slowniki o) => o.Nazwa).ToList());
+			Dzial = new List<Slowniki>(dc.Slownikis.Where((Slowniki w) => w.Typ == Sekretariat.Base.Enum.Slowniki.SlownikTyp.RodzajeDokumentow.ToString()).OrderBy((Slowniki o) => o.Nazwa).ToList());
 			Slowniki slowniki = new Slowniki();
-			((Slowniki)slowniki).Nazwa = "Wszystkie";
-			RodzajDok.Add((Slowniki)slowniki);
-			Dzial.Add((Slowniki)slowniki);
+			slowniki.Nazwa = "Wszystkie";
+			RodzajDok.Add(slowniki);
+			Dzial.Add(slowniki);
 		}
 
 		public void AddKontrahent(Kontrahenci kontrahent)
@@ -166,7 +166,7 @@ namespace Sekretariat.Archiwum
 			// The partner set here filters the next general search by its Id. The memo shows its
 			// ToString text.
 			this.kontrahent = kontrahent;
-			((Control)KontrahentmemoEdit).Text = ((object)kontrahent).ToString();
+			KontrahentmemoEdit.Text = kontrahent.ToString();
 		}
 
 		private void SzukajDokumentowSegregatory()
@@ -177,7 +177,7 @@ namespace Sekretariat.Archiwum
 			// sees only binders with an available permission row for their operator Id.
 			if (main._login.Operator.ObslugujeArchiwum.Value)
 			{
-				segregatory = new List<Segregatory>((IEnumerable<Segregatory>)dc.Segregatories.Where((Segregatory w) => w.Polka.HasValue).ToList());
+				segregatory = new List<Segregatory>(dc.Segregatories.Where((Segregatory w) => w.Polka.HasValue).ToList());
 			}
 			else
 			{
@@ -186,28 +186,24 @@ namespace Sekretariat.Archiwum
 					select p.p;
 				segregatory = new List<Segregatory>(querable.ToList());
 			}
-			using (List<Segregatory>.Enumerator enumerator = segregatory.GetEnumerator())
+			foreach (Segregatory seg in segregatory)
 			{
-				while (enumerator.MoveNext())
+				// Documents live in the database named by each binder. dk is replaced on every
+				// pass, so after the loop it points at the last binder's database.
+				dk = new DokumentyDataContext(conf.PolaczenieDoBazy(seg.Baza));
+				if (kontrahent == null)
 				{
-					Segregatory seg = enumerator.Current;
-					// Documents live in the database named by each binder. dk is replaced on every
-					// pass, so after the loop it points at the last binder's database.
-					dk = new DokumentyDataContext(conf.PolaczenieDoBazy(seg.Baza));
-					if (kontrahent == null)
-					{
-						dokumenty = new List<DokumentSQL>((IEnumerable<DokumentSQL>)dk.DokumentSQLs.Where((DokumentSQL w) => w.Segregator == seg.Id).ToList());
-					}
-					else
-					{
-						dokumenty = new List<DokumentSQL>((IEnumerable<DokumentSQL>)dk.DokumentSQLs.Where((DokumentSQL w) => w.Kontrahent == kontrahent.Id && w.Segregator == seg.Id).ToList());
-					}
-					foreach (DokumentSQL d in dokumenty)
-					{
-					    d.Archiwum = "Segregator";
-					    d.ArchiwumNazwa = seg.Nazwa;
-						wyniki.Add(d);
-					}
+					dokumenty = new List<DokumentSQL>(dk.DokumentSQLs.Where((DokumentSQL w) => w.Segregator == seg.Id).ToList());
+				}
+				else
+				{
+					dokumenty = new List<DokumentSQL>(dk.DokumentSQLs.Where((DokumentSQL w) => w.Kontrahent == kontrahent.Id && w.Segregator == seg.Id).ToList());
+				}
+				foreach (DokumentSQL d in dokumenty)
+				{
+				    d.Archiwum = "Segregator";
+				    d.ArchiwumNazwa = seg.Nazwa;
+					wyniki.Add(d);
 				}
 			}
 		}
@@ -220,7 +216,7 @@ namespace Sekretariat.Archiwum
 			// granted to them, whether used or not.
 			if (main._login.Operator.ObslugujeArchiwum.Value)
 			{
-				teczki = new List<Teczki>((IEnumerable<Teczki>)dc.Teczkis.Where((Teczki w) => w.Uzyta.Value == true).ToList());
+				teczki = new List<Teczki>(dc.Teczkis.Where((Teczki w) => w.Uzyta.Value == true).ToList());
 			}
 			else
 			{
@@ -229,28 +225,24 @@ namespace Sekretariat.Archiwum
 					select p.p;
 				teczki = new List<Teczki>(querable.ToList());
 			}
-			using (List<Teczki>.Enumerator enumerator = teczki.GetEnumerator())
+			foreach (Teczki seg in teczki)
 			{
-				while (enumerator.MoveNext())
+				// Folder documents are matched through the same Segregator column as binder
+				// documents, using the folder's Id.
+				dk = new DokumentyDataContext(conf.PolaczenieDoBazy(seg.Baza));
+				if (kontrahent == null)
 				{
-					Teczki seg = enumerator.Current;
-					// Folder documents are matched through the same Segregator column as binder
-					// documents, using the folder's Id.
-					dk = new DokumentyDataContext(conf.PolaczenieDoBazy(seg.Baza));
-					if (kontrahent == null)
-					{
-						dokumenty = new List<DokumentSQL>((IEnumerable<DokumentSQL>)dk.DokumentSQLs.Where((DokumentSQL w) => w.Segregator == seg.Id).ToList());
-					}
-					else
-					{
-						dokumenty = new List<DokumentSQL>((IEnumerable<DokumentSQL>)dk.DokumentSQLs.Where((DokumentSQL w) => w.Kontrahent == kontrahent.Id && w.Segregator == seg.Id).ToList());
-					}
-					foreach (DokumentSQL d in dokumenty)
-					{
-					    d.Archiwum = "Teczka";
-					    d.ArchiwumNazwa = seg.Nazwa;
-						wyniki.Add(d);
-					}
+					dokumenty = new List<DokumentSQL>(dk.DokumentSQLs.Where((DokumentSQL w) => w.Segregator == seg.Id).ToList());
+				}
+				else
+				{
+					dokumenty = new List<DokumentSQL>(dk.DokumentSQLs.Where((DokumentSQL w) => w.Kontrahent == kontrahent.Id && w.Segregator == seg.Id).ToList());
+				}
+				foreach (DokumentSQL d in dokumenty)
+				{
+				    d.Archiwum = "Teczka";
+				    d.ArchiwumNazwa = seg.Nazwa;
+					wyniki.Add(d);
 				}
 			}
 		}
@@ -260,7 +252,7 @@ namespace Sekretariat.Archiwum
 			List<Segregatory> segregatory;
 			if (main._login.Operator.ObslugujeArchiwum.Value)
 			{
-				segregatory = new List<Segregatory>((IEnumerable<Segregatory>)dc.Segregatories.Where((Segregatory w) => w.Polka.HasValue).ToList());
+				segregatory = new List<Segregatory>(dc.Segregatories.Where((Segregatory w) => w.Polka.HasValue).ToList());
 			}
 			else
 			{
@@ -269,31 +261,27 @@ namespace Sekretariat.Archiwum
 					select p.p;
 				segregatory = new List<Segregatory>(querable.ToList());
 			}
-			using (List<Segregatory>.Enumerator enumerator = segregatory.GetEnumerator())
+			foreach (Segregatory seg in segregatory)
 			{
-				while (enumerator.MoveNext())
+				dk = new DokumentyDataContext(conf.PolaczenieDoBazy(seg.Baza));
+				if (DokumentycheckEdit.Checked)
 				{
-					Segregatory seg = enumerator.Current;
-					dk = new DokumentyDataContext(conf.PolaczenieDoBazy(seg.Baza));
-					if (DokumentycheckEdit.Checked)
+					// The typed text goes straight into SQL LIKE. With no % the match is
+					// exact, so "umowa" will not find "umowa 1", while "umowa%" will.
+					var queryableDokumenty = dk.DokumentSQLs.Where((DokumentSQL d) => d.Segregator == seg.Id && SqlMethods.Like(d.Nazwa, NazwatextEdit.Text));
+					foreach (DokumentSQL dokument in queryableDokumenty)
 					{
-						// The typed text goes straight into SQL LIKE. With no % the match is
-						// exact, so "umowa" will not find "umowa 1", while "umowa%" will.
-						var queryableDokumenty = dk.DokumentSQLs.Where((DokumentSQL d) => d.Segregator == seg.Id && SqlMethods.Like(d.Nazwa, NazwatextEdit.Text));
-						foreach (DokumentSQL dokument in queryableDokumenty)
-						{
-							wynikiWgNazy.Add(new DokumentWgNazwy(dokument, dokument.Nazwa, dokument.Data.Value.ToShortDateString(), dokument.Typ, "Dokument", dokument.KontrahentS, "Segregator", seg.Nazwa));
-						}
+						wynikiWgNazy.Add(new DokumentWgNazwy(dokument, dokument.Nazwa, dokument.Data.Value.ToShortDateString(), dokument.Typ, "Dokument", dokument.KontrahentS, "Segregator", seg.Nazwa));
 					}
-					if (ZalacznikicheckEdit.Checked)
+				}
+				if (ZalacznikicheckEdit.Checked)
+				{
+					// An attachment's binder is read through its parent document, so the
+					// attachment is listed under its document's binder.
+					var queryableZalaczniki = dk.ZalacznikSQLs.Where((ZalacznikSQL z) => z.Dokument11.Segregator == seg.Id && SqlMethods.Like(z.Nazwa, NazwatextEdit.Text));
+					foreach (ZalacznikSQL zalacznik in queryableZalaczniki)
 					{
-						// An attachment's binder is read through its parent document, so the
-						// attachment is listed under its document's binder.
-						var queryableZalaczniki = dk.ZalacznikSQLs.Where((ZalacznikSQL z) => z.Dokument11.Segregator == seg.Id && SqlMethods.Like(z.Nazwa, NazwatextEdit.Text));
-						foreach (ZalacznikSQL zalacznik in queryableZalaczniki)
-						{
-							wynikiWgNazy.Add(new DokumentWgNazwy(zalacznik, zalacznik.Nazwa, null, null, "Załącznik", zalacznik.Dokument11.KontrahentS, "Segregator", seg.Nazwa));
-						}
+						wynikiWgNazy.Add(new DokumentWgNazwy(zalacznik, zalacznik.Nazwa, null, null, "Załącznik", zalacznik.Dokument11.KontrahentS, "Segregator", seg.Nazwa));
 					}
 				}
 			}
@@ -304,7 +292,7 @@ namespace Sekretariat.Archiwum
 			List<Teczki> teczki;
 			if (main._login.Operator.ObslugujeArchiwum.Value)
 			{
-				teczki = new List<Teczki>((IEnumerable<Teczki>)dc.Teczkis.Where((Teczki w) => w.Uzyta.Value == true).ToList());
+				teczki = new List<Teczki>(dc.Teczkis.Where((Teczki w) => w.Uzyta.Value == true).ToList());
 			}
 			else
 			{
@@ -313,29 +301,25 @@ namespace Sekretariat.Archiwum
 					select p.p;
 				teczki = new List<Teczki>(querable.ToList());
 			}
-			using (List<Teczki>.Enumerator enumerator = teczki.GetEnumerator())
+			foreach (Teczki seg in teczki)
 			{
-				while (enumerator.MoveNext())
+				dk = new DokumentyDataContext(conf.PolaczenieDoBazy(seg.Baza));
+				if (DokumentycheckEdit.Checked)
 				{
-					Teczki seg = enumerator.Current;
-					dk = new DokumentyDataContext(conf.PolaczenieDoBazy(seg.Baza));
-					if (DokumentycheckEdit.Checked)
+					var queryableDokumenty = dk.DokumentSQLs.Where((DokumentSQL d) => d.Segregator == seg.Id && SqlMethods.Like(d.Nazwa, NazwatextEdit.Text));
+					foreach (DokumentSQL d in queryableDokumenty)
 					{
-						var queryableDokumenty = dk.DokumentSQLs.Where((DokumentSQL d) => d.Segregator == seg.Id && SqlMethods.Like(d.Nazwa, NazwatextEdit.Text));
-						foreach (DokumentSQL d in queryableDokumenty)
-						{
-							// Rows from folders are tagged "Teczki". When such a row is opened,
-							// any tag other than "Segregator" takes the folder branch.
-							wynikiWgNazy.Add(new DokumentWgNazwy(d, d.Nazwa, d.Data.Value.ToShortDateString(), d.Typ, "Dokument", d.KontrahentS, "Teczki", seg.Nazwa));
-						}
+						// Rows from folders are tagged "Teczki". When such a row is opened,
+						// any tag other than "Segregator" takes the folder branch.
+						wynikiWgNazy.Add(new DokumentWgNazwy(d, d.Nazwa, d.Data.Value.ToShortDateString(), d.Typ, "Dokument", d.KontrahentS, "Teczki", seg.Nazwa));
 					}
-					if (ZalacznikicheckEdit.Checked)
+				}
+				if (ZalacznikicheckEdit.Checked)
+				{
+					var queryableZalaczniki = dk.ZalacznikSQLs.Where((ZalacznikSQL z) => z.Dokument11.Segregator == seg.Id && SqlMethods.Like(z.Nazwa, NazwatextEdit.Text));
+					foreach (ZalacznikSQL z in queryableZalaczniki)
 					{
-						var queryableZalaczniki = dk.ZalacznikSQLs.Where((ZalacznikSQL z) => z.Dokument11.Segregator == seg.Id && SqlMethods.Like(z.Nazwa, NazwatextEdit.Text));
-						foreach (ZalacznikSQL z in queryableZalaczniki)
-						{
-							wynikiWgNazy.Add(new DokumentWgNazwy(z, z.Nazwa, null, null, "Załącznik", z.Dokument11.KontrahentS, "Teczki", seg.Nazwa));
-						}
+						wynikiWgNazy.Add(new DokumentWgNazwy(z, z.Nazwa, null, null, "Załącznik", z.Dokument11.KontrahentS, "Teczki", seg.Nazwa));
 					}
 				}
 			}
@@ -361,15 +345,14 @@ namespace Sekretariat.Archiwum
 		private void MenuKontrahentbuttonEdit_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
 		{
 			string caption = e.Button.Caption;
-			string text = caption;
 			// Only the "Dodaj" and "Usuń" captions act; any other button is ignored.
-			if (!(text == "Dodaj"))
+			if (!(caption == "Dodaj"))
 			{
-				if (text != "Usuń")
+				if (caption != "Usuń")
 				{
 					return;
 				}
-				((Control)KontrahentmemoEdit).Text = "";
+				KontrahentmemoEdit.Text = "";
 				kontrahent = null;
 			}
 			else
@@ -377,8 +360,8 @@ namespace Sekretariat.Archiwum
 				// The list form gets this form as an argument alongside the main window and opens
 				// as an MDI child.
 				ListaKontrahentowFRM klf = new ListaKontrahentowFRM(main, this);
-				((Form)klf).MdiParent = (Form)main;
-				((Control)klf).Show();
+				klf.MdiParent = main;
+				klf.Show();
 			}
 		}
 
@@ -389,15 +372,14 @@ namespace Sekretariat.Archiwum
 				// Results are rebuilt on every search. With "Wszystkie" both searches append to
 				// this same list, binders first.
 				wyniki = new List<DokumentSQL>();
-				string text = ((object)((BaseEdit)radioGroup1).EditValue).ToString();
-				string text2 = text;
+				string text = radioGroup1.EditValue.ToString();
 				// These strings must match the radio item values set in InitializeComponent; any
 				// other value leaves the grid empty.
-				if (!(text2 == "Wszystkie"))
+				if (!(text == "Wszystkie"))
 				{
-					if (!(text2 == "Segregator"))
+					if (!(text == "Segregator"))
 					{
-						if (text2 == "Teczka")
+						if (text == "Teczka")
 						{
 							SzukajDokumentowTeczki();
 						}
@@ -412,7 +394,7 @@ namespace Sekretariat.Archiwum
 					SzukajDokumentowSegregatory();
 					SzukajDokumentowTeczki();
 				}
-				DokumentygridControl.DataSource = (object)wyniki;
+				DokumentygridControl.DataSource = wyniki;
 			}
 			catch (Exception ex)
 			{
@@ -426,7 +408,7 @@ namespace Sekretariat.Archiwum
 			// the designer stops the icon from appearing.
 			if (e.Column.Name == "Image")
 			{
-				((DevExpress.Data.UnboundColumnDataEventArgs)e).Value = (object)Resources.DokumentS;
+				e.Value = Resources.DokumentS;
 			}
 		}
 
@@ -434,7 +416,7 @@ namespace Sekretariat.Archiwum
 		{
 			if (e.Column.Name == "ImageZal")
 			{
-				((DevExpress.Data.UnboundColumnDataEventArgs)e).Value = (object)Resources.Zalacznik;
+				e.Value = Resources.Zalacznik;
 			}
 		}
 
@@ -443,7 +425,7 @@ namespace Sekretariat.Archiwum
 			try
 			{
 				GC.Collect();
-				DokumentSQL zal = (DokumentSQL)((DevExpress.XtraGrid.Views.Base.ColumnView)ZnajdzDokumentygridView).GetFocusedRow();
+				DokumentSQL zal = (DokumentSQL)ZnajdzDokumentygridView.GetFocusedRow();
 				if (zal != null)
 				{
 					// The Archiwum tag written during the search decides whether the Id is looked
@@ -454,8 +436,8 @@ namespace Sekretariat.Archiwum
 						if (teczki != null)
 						{
 							DokumentFRM dokumentFRM = new DokumentFRM(main, teczki, zal);
-							((Form)dokumentFRM).MdiParent = (Form)main;
-							((Control)dokumentFRM).Show();
+							dokumentFRM.MdiParent = main;
+							dokumentFRM.Show();
 						}
 					}
 					else
@@ -463,9 +445,9 @@ namespace Sekretariat.Archiwum
 						Segregatory segregatory = dc.Segregatories.Where((Segregatory w) => w.Id == zal.Segregator).FirstOrDefault();
 						if (segregatory != null)
 						{
-							DokumentFRM dokumentFRM2 = new DokumentFRM(main, segregatory, zal);
-							((Form)dokumentFRM2).MdiParent = (Form)main;
-							((Control)dokumentFRM2).Show();
+							DokumentFRM dokumentFRM = new DokumentFRM(main, segregatory, zal);
+							dokumentFRM.MdiParent = main;
+							dokumentFRM.Show();
 						}
 					}
 				}
@@ -483,7 +465,7 @@ namespace Sekretariat.Archiwum
 				Cursor = Cursors.WaitCursor;
 				GC.Collect();
 				DevExpress.XtraGrid.Views.Grid.GridView grid = (DevExpress.XtraGrid.Views.Grid.GridView)sender;
-				ZalacznikSQL zal = (ZalacznikSQL)((DevExpress.XtraGrid.Views.Base.ColumnView)grid).GetFocusedRow();
+				ZalacznikSQL zal = (ZalacznikSQL)grid.GetFocusedRow();
 				// The attachment's database is taken from the binder that holds its parent
 				// document. If no binder with that Id exists, the double-click does nothing.
 				Segregatory segregatory = dc.Segregatories.Where((Segregatory w) => w.Id == zal.Dokument11.Segregator).FirstOrDefault();
@@ -515,8 +497,8 @@ namespace Sekretariat.Archiwum
 		private void organizatorListyToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			OrganizatorListyFRM org = new OrganizatorListyFRM(ZnajdzDokumentygridView, main);
-			((Form)org).StartPosition = FormStartPosition.CenterScreen;
-			((Control)org).Show();
+			org.StartPosition = FormStartPosition.CenterScreen;
+			org.Show();
 		}
 
 		private void WyszukajWgNazwysimpleButton_Click(object sender, EventArgs e)
@@ -525,13 +507,12 @@ namespace Sekretariat.Archiwum
 			{
 				// The same reset-then-append pattern applies to the by-name results.
 				wynikiWgNazy = new List<DokumentWgNazwy>();
-				string text = ((object)((BaseEdit)WgNazwyradioGroup).EditValue).ToString();
-				string text2 = text;
-				if (!(text2 == "Wszystkie"))
+				string text = WgNazwyradioGroup.EditValue.ToString();
+				if (!(text == "Wszystkie"))
 				{
-					if (!(text2 == "Segregator"))
+					if (!(text == "Segregator"))
 					{
-						if (text2 == "Teczka")
+						if (text == "Teczka")
 						{
 							SzukajDokumentowTeczkiWgNazwy();
 						}
@@ -546,7 +527,7 @@ namespace Sekretariat.Archiwum
 					SzukajDokumentowSegregatoryWgNazwy();
 					SzukajDokumentowTeczkiWgNazwy();
 				}
-				WgNazwygridControl.DataSource = (object)wynikiWgNazy;
+				WgNazwygridControl.DataSource = wynikiWgNazy;
 			}
 			catch (Exception ex)
 			{
@@ -582,8 +563,8 @@ namespace Sekretariat.Archiwum
 		private void OrganizatorWgNazwytoolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			OrganizatorListyFRM org = new OrganizatorListyFRM(ZnajdzWgNazwygridView, main);
-			((Form)org).StartPosition = FormStartPosition.CenterScreen;
-			((Control)org).Show();
+			org.StartPosition = FormStartPosition.CenterScreen;
+			org.Show();
 		}
 
 		private void ZnajdzWgNazwygridView_CustomUnboundColumnData(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDataEventArgs e)
@@ -597,11 +578,11 @@ namespace Sekretariat.Archiwum
 				{
 					if (zal.TypObiektu == "Załącznik")
 					{
-						((DevExpress.Data.UnboundColumnDataEventArgs)e).Value = (object)Resources.Zalacznik;
+						e.Value = Resources.Zalacznik;
 					}
 					else
 					{
-						((DevExpress.Data.UnboundColumnDataEventArgs)e).Value = (object)Resources.DokumentS;
+						e.Value = Resources.DokumentS;
 					}
 				}
 			}
@@ -615,7 +596,7 @@ namespace Sekretariat.Archiwum
 				// leaves the wait cursor showing.
 				Cursor = Cursors.WaitCursor;
 				GC.Collect();
-				DokumentWgNazwy zal = (DokumentWgNazwy)((DevExpress.XtraGrid.Views.Base.ColumnView)ZnajdzWgNazwygridView).GetFocusedRow();
+				DokumentWgNazwy zal = (DokumentWgNazwy)ZnajdzWgNazwygridView.GetFocusedRow();
 				if (zal != null)
 				{
 					// Exact type checks: each row wraps either a document or an attachment, and a
@@ -629,8 +610,8 @@ namespace Sekretariat.Archiwum
 							if (segregatory != null)
 							{
 								DokumentFRM dokumentFRM = new DokumentFRM(main, segregatory, dok);
-								((Form)dokumentFRM).MdiParent = (Form)main;
-								((Control)dokumentFRM).Show();
+								dokumentFRM.MdiParent = main;
+								dokumentFRM.Show();
 							}
 						}
 						else
@@ -638,9 +619,9 @@ namespace Sekretariat.Archiwum
 							Teczki teczki = dc.Teczkis.Where((Teczki w) => w.Id == dok.Segregator.Value).FirstOrDefault();
 							if (teczki != null)
 							{
-								DokumentFRM dokumentFRM2 = new DokumentFRM(main, teczki, dok);
-								((Form)dokumentFRM2).MdiParent = (Form)main;
-								((Control)dokumentFRM2).Show();
+								DokumentFRM dokumentFRM = new DokumentFRM(main, teczki, dok);
+								dokumentFRM.MdiParent = main;
+								dokumentFRM.Show();
 							}
 						}
 					}
@@ -649,10 +630,10 @@ namespace Sekretariat.Archiwum
 					if (zal.Obiekt.GetType() == typeof(ZalacznikSQL))
 					{
 						ZalacznikSQL zalacznik = (ZalacznikSQL)zal.Obiekt;
-						Segregatory segregatory2 = dc.Segregatories.Where((Segregatory w) => w.Id == zalacznik.Dokument11.Segregator).FirstOrDefault();
-						if (zalacznik != null && segregatory2 != null)
+						Segregatory segregatory = dc.Segregatories.Where((Segregatory w) => w.Id == zalacznik.Dokument11.Segregator).FirstOrDefault();
+						if (zalacznik != null && segregatory != null)
 						{
-							dk = new Sekretariat.Base.DataBase.DokumentyDataContext(conf.PolaczenieDoBazy(segregatory2.Baza));
+							dk = new Sekretariat.Base.DataBase.DokumentyDataContext(conf.PolaczenieDoBazy(segregatory.Baza));
 							string sciezka = SciezkaZalacznika(zalacznik.Nazwa);
 							File.WriteAllBytes(sciezka, ArchiwumWorker.GetZalacznik(dk, zalacznik));
 							if (File.Exists(sciezka))
@@ -698,25 +679,25 @@ namespace Sekretariat.Archiwum
 		{
 			// Toggles the grid's built-in find panel, which filters rows already loaded and sends
 			// no new query.
-			if (((DevExpress.XtraGrid.Views.Base.ColumnView)ZnajdzDokumentygridView).IsFindPanelVisible)
+			if (ZnajdzDokumentygridView.IsFindPanelVisible)
 			{
-				((DevExpress.XtraGrid.Views.Base.ColumnView)ZnajdzDokumentygridView).HideFindPanel();
+				ZnajdzDokumentygridView.HideFindPanel();
 			}
 			else
 			{
-				((DevExpress.XtraGrid.Views.Base.ColumnView)ZnajdzDokumentygridView).ShowFindPanel();
+				ZnajdzDokumentygridView.ShowFindPanel();
 			}
 		}
 
 		private void simpleButton1_Click(object sender, EventArgs e)
 		{
-			if (((DevExpress.XtraGrid.Views.Base.ColumnView)ZnajdzWgNazwygridView).IsFindPanelVisible)
+			if (ZnajdzWgNazwygridView.IsFindPanelVisible)
 			{
-				((DevExpress.XtraGrid.Views.Base.ColumnView)ZnajdzWgNazwygridView).HideFindPanel();
+				ZnajdzWgNazwygridView.HideFindPanel();
 			}
 			else
 			{
-				((DevExpress.XtraGrid.Views.Base.ColumnView)ZnajdzWgNazwygridView).ShowFindPanel();
+				ZnajdzWgNazwygridView.ShowFindPanel();
 			}
 		}
 
