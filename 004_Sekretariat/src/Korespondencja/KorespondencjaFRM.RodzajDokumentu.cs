@@ -11,7 +11,7 @@ namespace Sekretariat.Korespondencja
         {
             // Passes the toolbar's sender and ItemClickEventArgs straight through, so the form's
             // save handler must not rely on them being a button or plain EventArgs.
-            simpleButton1_Click(sender, e);
+            ZapiszBezZamykania_Click(sender, e);
         }
 
 
@@ -24,12 +24,12 @@ namespace Sekretariat.Korespondencja
                 {
                     // The cast assumes the lookup's data source holds DataBase.Slowniki rows; any
                     // other row type throws and lands in the catch.
-                    DataBase.Slowniki rownaSietab = (DataBase.Slowniki)RodzajDokumentulookUpEdit.GetSelectedDataRow();
-                    if (rownaSietab != null)
+                    DataBase.Slowniki slownik = (DataBase.Slowniki)RodzajDokumentulookUpEdit.GetSelectedDataRow();
+                    if (slownik != null)
                     {
-                        if (rownaSietab.IsWorkflow)
+                        if (slownik.IsWorkflow)
                         {
-                            ProcessWorkflow(rownaSietab);
+                            ProcessWorkflow(slownik);
                         }
                         else
                             NoWorkflow();

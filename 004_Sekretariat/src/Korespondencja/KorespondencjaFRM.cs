@@ -276,7 +276,7 @@ namespace Sekretariat.Korespondencja
             NrDokumentutextEdit_Leave(null, null);
         }
 
-        public KorespondencjaFRM(Main main, TypEwidencji typ, KorespondencjaListaFRM lista, DataBase.Wyslana KorOtrzymana)
+        public KorespondencjaFRM(Main main, TypEwidencji typ, KorespondencjaListaFRM lista, DataBase.Wyslana KorWyslana)
         {
             InitializeComponent();
 
@@ -287,7 +287,7 @@ namespace Sekretariat.Korespondencja
             this.lista = lista;
             dc = new DataBase.BazaDataContext();
 
-            wyslana = new WyslanaItem(KorOtrzymana, main._login.Operator);
+            wyslana = new WyslanaItem(KorWyslana, main._login.Operator);
 
             WczytajSłowniki();
             Bindowanie();
@@ -323,7 +323,7 @@ namespace Sekretariat.Korespondencja
             NrDokumentutextEdit_Leave(null, null);
         }
 
-        public KorespondencjaFRM(Main main, TypEwidencji typ, DataBase.Wyslana KorOtrzymana)
+        public KorespondencjaFRM(Main main, TypEwidencji typ, DataBase.Wyslana KorWyslana)
         {
             InitializeComponent();
 
@@ -333,7 +333,7 @@ namespace Sekretariat.Korespondencja
             this.typ = typ;
             dc = new DataBase.BazaDataContext();
 
-            wyslana = new WyslanaItem(KorOtrzymana, main._login.Operator);
+            wyslana = new WyslanaItem(KorWyslana, main._login.Operator);
 
             WczytajSłowniki();
             Bindowanie();

@@ -576,15 +576,15 @@ namespace Sekretariat.Wydruki.Korespondencja
         {
             // Returns early when there are no order numbers and no delivery terms, so no space is
             // inserted.
-            bool maOtwortzenie = data.NrZamowien.Count > 0;
+            bool maZamowienia = data.NrZamowien.Count > 0;
             bool maWarunkiDostawy = !string.IsNullOrEmpty(data.WarunkiDostawy);
 
-            if (!maOtwortzenie && !maWarunkiDostawy) return;
+            if (!maZamowienia && !maWarunkiDostawy) return;
 
             // Oblicz dodatkową wysokość
             float dodatkowaWysokosc = 31;
             float tableHeight = 0;
-            if (maOtwortzenie)
+            if (maZamowienia)
             {
                 // One 22-unit row for the header plus one per order number. Example: 2 orders give
                 // 22*3 = 66, so the inserted height is 31+20+66+8 = 125.
@@ -613,7 +613,7 @@ namespace Sekretariat.Wydruki.Korespondencja
             Detail.Controls.Add(tytulLabel);
             currentY += 25;
 
-            if (maOtwortzenie)
+            if (maZamowienia)
             {
                 var zamHeader = UtworzLabel("Zamówienie", 300, currentY, 427, 18, 9, true);
                 Detail.Controls.Add(zamHeader);
