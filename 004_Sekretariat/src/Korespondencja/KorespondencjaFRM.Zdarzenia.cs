@@ -117,7 +117,7 @@ namespace Sekretariat.Korespondencja
             organizatorListy.Show();
         }
 
-        private void simpleButton1_Click(object sender, EventArgs e)
+        private void ZapiszBezZamykania_Click(object sender, EventArgs e)
         {
             try
             {

@@ -286,10 +286,10 @@ namespace Sekretariat.Korespondencja
 
             // In selection mode only the data is loaded. The timer is not started, so the list
             // does not refresh or alert by itself.
-            this.Shown += KorespondencjaListaFRM_Shown2;
+            this.Shown += KorespondencjaListaFRM_ShownTrybWyboru;
         }
 
-        private async void KorespondencjaListaFRM_Shown2(object sender, EventArgs e)
+        private async void KorespondencjaListaFRM_ShownTrybWyboru(object sender, EventArgs e)
         {
             await WczytajDaneAsync();
         }
