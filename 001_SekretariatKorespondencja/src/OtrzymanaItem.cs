@@ -402,9 +402,7 @@ namespace Sekretariat.Korespondencja
                 return null;
             // The name is matched case-insensitively and may contain ".pdf" anywhere, not only at
             // the end. It returns null when there is no match.
-            ZalacznikiOtrzymane zal = ZalacznikiLista.Where(w => w.Nazwa.ToLower().Contains(".pdf")).FirstOrDefault();
-
-            return zal;
+            return ZalacznikiLista.Where(w => w.Nazwa.ToLower().Contains(".pdf")).FirstOrDefault();
         }
     }
 }

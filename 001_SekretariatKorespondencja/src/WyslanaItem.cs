@@ -366,8 +366,7 @@ namespace Sekretariat.Korespondencja
 			if (!konfiguracja.PodgladPdf) return null;
 			// Picks the first attachment whose name contains ".pdf" anywhere, case-insensitively;
 			// returns null when preview is off or none matches.
-			var plik = ZalacznikiLista.Where(w => w.Nazwa.ToLower().Contains(".pdf")).FirstOrDefault();
-			return plik;
+			return ZalacznikiLista.Where(w => w.Nazwa.ToLower().Contains(".pdf")).FirstOrDefault();
 		}
 
 		/// <summary>
@@ -392,15 +391,13 @@ namespace Sekretariat.Korespondencja
 			// Filtrowanie do OrderBy
 			var comparer = StringComparer.Create(System.Globalization.CultureInfo.GetCultureInfo("pl-PL"), ignoreCase: true);
 
-			var ladna = wynik
+			return wynik
 				.Select(s => string.Join(" ", (s ?? "").Split((char[])null, StringSplitOptions.RemoveEmptyEntries)))
 				.Where(s => s.Length > 0)
 				.OrderBy(s => s, comparer)
 				.ThenBy(s => s, StringComparer.Ordinal)
 				.Distinct(comparer)
 				.ToList();
-
-			return ladna;
 		}
 
 		/// <summary>

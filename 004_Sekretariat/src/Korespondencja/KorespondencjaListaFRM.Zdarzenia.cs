@@ -335,7 +335,7 @@ namespace Sekretariat.Korespondencja
 		row.Korespondencja.NumerDokumentu = i.ToString() + "dokument";
 		Random rand = new Random();
 		int randomnumber = rand.Next(Count);
-		row.Korespondencja.Kontrahent = ((KorespondencjaItem)row).dc.Kontrahencis.ToList()[rand.Next(Count)].Id;
+		row.Korespondencja.Kontrahent = row.dc.Kontrahencis.ToList()[rand.Next(Count)].Id;
 		row.Korespondencja.Dzial = slownikdzialy[rand.Next(slownikdzialy.Count)].Id; ;
 		row.Korespondencja.Rodzaj = slownikrodzaje[rand.Next(slownikrodzaje.Count)].Id; ;
 		int day = rand.Next(1, 28);
