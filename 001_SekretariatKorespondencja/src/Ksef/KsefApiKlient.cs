@@ -329,7 +329,7 @@ namespace Sekretariat.Korespondencja.Ksef
 			}
 			using Stream zrodlo = await odpowiedz.Content.ReadAsStreamAsync().ConfigureAwait(continueOnCapturedContext: false);
 			using SHA256 haszowanie = SHA256.Create();
-			byte[] bufor = new byte[81920];
+			byte[] bufor = new byte[RozmiarBufora];
 			while (true)
 			{
 				int przeczytano;
