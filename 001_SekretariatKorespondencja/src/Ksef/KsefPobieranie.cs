@@ -13,7 +13,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Threading.Tasks;
-using NewtonJson = Newtonsoft.Json;
+using Newtonsoft.Json;
 using Sekretariat.Administracja;
 using Sekretariat.Base;
 using Sekretariat.Base.DataBase;
@@ -654,9 +654,9 @@ namespace Sekretariat.Korespondencja.Ksef
 				try
 				{
 					using (StreamReader czytnik = new StreamReader(plik.Open(), Encoding.UTF8))
-						metadane = NewtonJson.JsonConvert.DeserializeObject<KsefMetadanePaczki>(czytnik.ReadToEnd(), KsefApiKlient.UstawieniaJson);
+						metadane = JsonConvert.DeserializeObject<KsefMetadanePaczki>(czytnik.ReadToEnd(), KsefApiKlient.UstawieniaJson);
 				}
-				catch (NewtonJson.JsonException ex)
+				catch (JsonException ex)
 				{
 					throw Uszkodzona(podmiot, PlikMetadanych + ": " + ex.Message.Trim().TrimEnd('.'));
 				}
