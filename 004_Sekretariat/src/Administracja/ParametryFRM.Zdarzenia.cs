@@ -98,59 +98,7 @@ namespace Sekretariat.Administracja
                     // and in the heading, so both get the same value. Layout uses nested
                     // presentation tables, bgcolor/width attributes and inline styles, the usual
                     // way to keep HTML mail looking alike across mail clients.
-                    memoEditSzablonEmail.Text =
-                        "<!DOCTYPE html>\r\n" +
-                        "<html lang='pl'>\r\n" +
-                        "<head>\r\n" +
-                        "<meta http-equiv='Content-Type' content='text/html; charset=utf-8'>\r\n" +
-                        "<meta name='viewport' content='width=device-width, initial-scale=1'>\r\n" +
-                        "<title>{4}</title>\r\n" +
-                        "</head>\r\n" +
-                        "<body style='margin:0; padding:0; background-color:#f2f4f7;'>\r\n" +
-                        "<table role='presentation' width='100%' cellpadding='0' cellspacing='0' border='0' bgcolor='#f2f4f7' style='background-color:#f2f4f7;'>\r\n" +
-                        "<tr>\r\n" +
-                        "<td align='center' style='padding:24px 12px;'>\r\n" +
-                        "<table role='presentation' width='600' cellpadding='0' cellspacing='0' border='0' bgcolor='#ffffff' style='width:100%; max-width:600px; background-color:#ffffff; border:1px solid #e3e7ed; border-radius:8px;'>\r\n" +
-                        "<tr>\r\n" +
-                        "<td height='4' bgcolor='#1d5fd1' style='height:4px; line-height:4px; font-size:4px; background-color:#1d5fd1; border-radius:8px 8px 0 0;'>&nbsp;</td>\r\n" +
-                        "</tr>\r\n" +
-                        "<tr>\r\n" +
-                        "<td style='padding:24px 32px 0 32px; font-family:Segoe UI, Arial, Helvetica, sans-serif;'>\r\n" +
-                        "<h1 style='margin:0; font-size:21px; line-height:28px; font-weight:600; color:#101828;'>{4}</h1>\r\n" +
-                        "</td>\r\n" +
-                        "</tr>\r\n" +
-                        "<tr>\r\n" +
-                        "<td style='padding:10px 32px 22px 32px; font-family:Segoe UI, Arial, Helvetica, sans-serif; font-size:15px; line-height:23px; color:#344054;'>{3}</td>\r\n" +
-                        "</tr>\r\n" +
-                        "<tr>\r\n" +
-                        "<td style='padding:0 32px 28px 32px;'>\r\n" +
-                        "<table role='presentation' width='100%' cellpadding='0' cellspacing='0' border='0'>\r\n" +
-                        "<tr>\r\n" +
-                        "<td width='110' valign='top' style='padding:11px 12px 11px 0; border-top:1px solid #eaecf0; font-family:Segoe UI, Arial, Helvetica, sans-serif; font-size:13px; line-height:20px; color:#5f6b7d;'>Sygnatura</td>\r\n" +
-                        "<td valign='top' style='padding:11px 0; border-top:1px solid #eaecf0; font-family:Segoe UI, Arial, Helvetica, sans-serif; font-size:15px; line-height:20px; font-weight:600; color:#101828;'>{0}</td>\r\n" +
-                        "</tr>\r\n" +
-                        "<tr>\r\n" +
-                        "<td width='110' valign='top' style='padding:11px 12px 11px 0; border-top:1px solid #eaecf0; font-family:Segoe UI, Arial, Helvetica, sans-serif; font-size:13px; line-height:20px; color:#5f6b7d;'>Kontrahent</td>\r\n" +
-                        "<td valign='top' style='padding:11px 0; border-top:1px solid #eaecf0; font-family:Segoe UI, Arial, Helvetica, sans-serif; font-size:15px; line-height:20px; color:#101828;'>{1}</td>\r\n" +
-                        "</tr>\r\n" +
-                        "<tr>\r\n" +
-                        "<td width='110' valign='top' style='padding:11px 12px 11px 0; border-top:1px solid #eaecf0; border-bottom:1px solid #eaecf0; font-family:Segoe UI, Arial, Helvetica, sans-serif; font-size:13px; line-height:20px; color:#5f6b7d;'>Adres</td>\r\n" +
-                        "<td valign='top' style='padding:11px 0; border-top:1px solid #eaecf0; border-bottom:1px solid #eaecf0; font-family:Segoe UI, Arial, Helvetica, sans-serif; font-size:15px; line-height:20px; color:#101828;'>{2}</td>\r\n" +
-                        "</tr>\r\n" +
-                        "</table>\r\n" +
-                        "</td>\r\n" +
-                        "</tr>\r\n" +
-                        "</table>\r\n" +
-                        "<table role='presentation' width='600' cellpadding='0' cellspacing='0' border='0' style='width:100%; max-width:600px;'>\r\n" +
-                        "<tr>\r\n" +
-                        "<td align='center' style='padding:16px 24px 0 24px; font-family:Segoe UI, Arial, Helvetica, sans-serif; font-size:12px; line-height:18px; color:#5f6b7d;'>Wiadomość wysłana z programu Sekretariat.</td>\r\n" +
-                        "</tr>\r\n" +
-                        "</table>\r\n" +
-                        "</td>\r\n" +
-                        "</tr>\r\n" +
-                        "</table>\r\n" +
-                        "</body>\r\n" +
-                        "</html>";
+                    memoEditSzablonEmail.Text = Konfiguracja.DomyslnySzablonEmailKontrahent;
                 }
             }
             catch (Exception ex)
@@ -172,79 +120,13 @@ namespace Sekretariat.Administracja
                 {
                     // The subject uses the same named {Temat} placeholder as the body, so a task's
                     // subject and heading always match.
-                    SzablonZadaniaTemattextEdit.Text = "Nowe zadanie: {Temat}";
+                    SzablonZadaniaTemattextEdit.Text = Konfiguracja.DomyslnySzablonEmailZadanieTemat;
                     // Named placeholders used by this template: {Temat}, {Zlecajacy}, {CzasOd},
                     // {CzasDo}, {Priorytet}, {Kategoria} and {Opis}. {Opis} sits outside any
                     // paragraph tag, so the description's own markup is inserted unwrapped. The
                     // layout follows the correspondence template: presentation tables and inline
                     // styles for mail clients.
-                    SzablonZadaniamemoEdit.Text =
-                        "<!DOCTYPE html>\r\n" +
-                        "<html lang='pl'>\r\n" +
-                        "<head>\r\n" +
-                        "<meta http-equiv='Content-Type' content='text/html; charset=utf-8'>\r\n" +
-                        "<meta name='viewport' content='width=device-width, initial-scale=1'>\r\n" +
-                        "<title>{Temat}</title>\r\n" +
-                        "</head>\r\n" +
-                        "<body style='margin:0; padding:0; background-color:#f2f4f7;'>\r\n" +
-                        "<table role='presentation' width='100%' cellpadding='0' cellspacing='0' border='0' bgcolor='#f2f4f7' style='background-color:#f2f4f7;'>\r\n" +
-                        "<tr>\r\n" +
-                        "<td align='center' style='padding:24px 12px;'>\r\n" +
-                        "<table role='presentation' width='600' cellpadding='0' cellspacing='0' border='0' bgcolor='#ffffff' style='width:100%; max-width:600px; background-color:#ffffff; border:1px solid #e3e7ed; border-radius:8px;'>\r\n" +
-                        "<tr>\r\n" +
-                        "<td height='4' bgcolor='#1d5fd1' style='height:4px; line-height:4px; font-size:4px; background-color:#1d5fd1; border-radius:8px 8px 0 0;'>&nbsp;</td>\r\n" +
-                        "</tr>\r\n" +
-                        "<tr>\r\n" +
-                        "<td style='padding:24px 32px 0 32px; font-family:Segoe UI, Arial, Helvetica, sans-serif;'>\r\n" +
-                        "<p style='margin:0 0 6px 0; font-size:12px; line-height:16px; font-weight:600; letter-spacing:1px; text-transform:uppercase; color:#1d5fd1;'>Nowe zadanie</p>\r\n" +
-                        "<h1 style='margin:0; font-size:21px; line-height:28px; font-weight:600; color:#101828;'>{Temat}</h1>\r\n" +
-                        "<p style='margin:8px 0 0 0; font-size:15px; line-height:23px; color:#344054;'>{Zlecajacy} zleca Ci nowe zadanie.</p>\r\n" +
-                        "</td>\r\n" +
-                        "</tr>\r\n" +
-                        "<tr>\r\n" +
-                        "<td style='padding:20px 32px 0 32px;'>\r\n" +
-                        "<table role='presentation' width='100%' cellpadding='0' cellspacing='0' border='0' bgcolor='#eef3fd' style='background-color:#eef3fd; border-radius:6px;'>\r\n" +
-                        "<tr>\r\n" +
-                        "<td style='padding:12px 16px; font-family:Segoe UI, Arial, Helvetica, sans-serif; font-size:13px; line-height:18px; color:#1d4fae;'>Termin<br><span style='font-size:19px; line-height:28px; font-weight:600; color:#101828;'>{CzasDo}</span></td>\r\n" +
-                        "</tr>\r\n" +
-                        "</table>\r\n" +
-                        "</td>\r\n" +
-                        "</tr>\r\n" +
-                        "<tr>\r\n" +
-                        "<td style='padding:12px 32px 0 32px;'>\r\n" +
-                        "<table role='presentation' width='100%' cellpadding='0' cellspacing='0' border='0'>\r\n" +
-                        "<tr>\r\n" +
-                        "<td width='110' valign='top' style='padding:10px 12px 10px 0; border-bottom:1px solid #eaecf0; font-family:Segoe UI, Arial, Helvetica, sans-serif; font-size:13px; line-height:20px; color:#5f6b7d;'>Początek</td>\r\n" +
-                        "<td valign='top' style='padding:10px 0; border-bottom:1px solid #eaecf0; font-family:Segoe UI, Arial, Helvetica, sans-serif; font-size:15px; line-height:20px; color:#101828;'>{CzasOd}</td>\r\n" +
-                        "</tr>\r\n" +
-                        "<tr>\r\n" +
-                        "<td width='110' valign='top' style='padding:10px 12px 10px 0; border-bottom:1px solid #eaecf0; font-family:Segoe UI, Arial, Helvetica, sans-serif; font-size:13px; line-height:20px; color:#5f6b7d;'>Priorytet</td>\r\n" +
-                        "<td valign='top' style='padding:10px 0; border-bottom:1px solid #eaecf0; font-family:Segoe UI, Arial, Helvetica, sans-serif; font-size:15px; line-height:20px; color:#101828;'>{Priorytet}</td>\r\n" +
-                        "</tr>\r\n" +
-                        "<tr>\r\n" +
-                        "<td width='110' valign='top' style='padding:10px 12px 10px 0; border-bottom:1px solid #eaecf0; font-family:Segoe UI, Arial, Helvetica, sans-serif; font-size:13px; line-height:20px; color:#5f6b7d;'>Kategoria</td>\r\n" +
-                        "<td valign='top' style='padding:10px 0; border-bottom:1px solid #eaecf0; font-family:Segoe UI, Arial, Helvetica, sans-serif; font-size:15px; line-height:20px; color:#101828;'>{Kategoria}</td>\r\n" +
-                        "</tr>\r\n" +
-                        "</table>\r\n" +
-                        "</td>\r\n" +
-                        "</tr>\r\n" +
-                        "<tr>\r\n" +
-                        "<td style='padding:20px 32px 28px 32px; font-family:Segoe UI, Arial, Helvetica, sans-serif; font-size:15px; line-height:23px; color:#344054;'>\r\n" +
-                        "<p style='margin:0 0 4px 0; font-size:13px; line-height:20px; color:#5f6b7d;'>Opis</p>\r\n" +
-                        "{Opis}\r\n" +
-                        "</td>\r\n" +
-                        "</tr>\r\n" +
-                        "</table>\r\n" +
-                        "<table role='presentation' width='600' cellpadding='0' cellspacing='0' border='0' style='width:100%; max-width:600px;'>\r\n" +
-                        "<tr>\r\n" +
-                        "<td align='center' style='padding:16px 24px 0 24px; font-family:Segoe UI, Arial, Helvetica, sans-serif; font-size:12px; line-height:18px; color:#5f6b7d;'>Zadanie znajdziesz w programie Sekretariat: na liście zadań i na pulpicie „Na dziś”.</td>\r\n" +
-                        "</tr>\r\n" +
-                        "</table>\r\n" +
-                        "</td>\r\n" +
-                        "</tr>\r\n" +
-                        "</table>\r\n" +
-                        "</body>\r\n" +
-                        "</html>";
+                    SzablonZadaniamemoEdit.Text = Konfiguracja.DomyslnySzablonEmailZadanie;
                 }
             }
             catch (Exception ex)
