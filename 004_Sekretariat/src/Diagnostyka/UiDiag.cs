@@ -171,7 +171,7 @@ namespace Sekretariat.Diagnostyka
                 return;
             try { UiDiagZapis.ZapiszMeta(metaStart); }
             catch { UiDiagZapis.ZapisWylaczony = true; return; }
-            try { UiDiagZapis.Dopisz("inventory.jsonl", inwentarz); }
+            try { UiDiagZapis.Dopisz(UiDiagZapis.PlikInwentarz, inwentarz); }
             catch (Exception ex) { UiDiagZapis.Blad(null, "Start.inwentarz", ex); }
         }
 
@@ -408,9 +408,9 @@ namespace Sekretariat.Diagnostyka
                 bledySkanu = (skan1 == null ? 0 : skan1.BledySkanu) + skan2.BledySkanu,
                 zamkniecieIsDisposed, zamkniecieIsHandleCreated
             });
-            UiDiagZapis.Dopisz("defects.jsonl", wierszeDefektow);
-            UiDiagZapis.Dopisz("controls.jsonl", wierszeKontrolek);
-            UiDiagZapis.Dopisz("forms.jsonl", new[] { wiersz });
+            UiDiagZapis.Dopisz(UiDiagZapis.PlikDefekty, wierszeDefektow);
+            UiDiagZapis.Dopisz(UiDiagZapis.PlikKontrolki, wierszeKontrolek);
+            UiDiagZapis.Dopisz(UiDiagZapis.PlikFormatki, new[] { wiersz });
         }
 
         internal static string Czas()
