@@ -70,7 +70,7 @@ namespace Sekretariat.Korespondencja
                                               Slowniki AS Dotyczy ON Otrzymana.Rodzaj = Dotyczy.Id
                         WHERE     (Otrzymana.DataWprowadzenia BETWEEN '{0}' AND '{1}') order by Otrzymana.Numer DESC",
                         new DateTime(RokOd, MiesiacOd, 1).ToString("yyyy-MM-dd"),
-                        new DateTime(RokDo, MiesiacDo, 1).AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd"), Operator.ID.ToString());
+                        new DateTime(RokDo, MiesiacDo, 1).AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd 23:59:59"), Operator.ID.ToString());
                     // ExecuteQuery maps the result columns to KorespondencjaData by name. The
                     // aliases in the SELECT must therefore match its property names.
                     var result = dc.ExecuteQuery<KorespondencjaData>(readCommand);                    
