@@ -56,7 +56,7 @@ namespace Sekretariat.Korespondencja
                                               Slowniki AS Dotyczy ON Wyslana.Rodzaj = Dotyczy.Id
                         WHERE     (Wyslana.DataWprowadzenia BETWEEN '{0}' AND '{1}') order by Wyslana.Numer DESC",
                        new DateTime(RokOd , MiesiacOd, 1).ToString("yyyy-MM-dd"),
-                       new DateTime(RokDo, MiesiacDo, 1).AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd"),
+                       new DateTime(RokDo, MiesiacDo, 1).AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd 23:59:59"),
                        Operator.ID.ToString()
                     );
 
