@@ -319,6 +319,7 @@ namespace Sekretariat.Korespondencja.Ksef
 				string tekst;
 				try
 				{
+					using CancellationTokenRegistration przerwijOdczyt = przerwij.Token.Register(odpowiedz.Dispose);
 					tekst = ((odpowiedz.Content != null) ? (await odpowiedz.Content.ReadAsStringAsync().ConfigureAwait(continueOnCapturedContext: false)) : "");
 				}
 				catch (Exception) when (przerwij.IsCancellationRequested)
@@ -339,7 +340,7 @@ namespace Sekretariat.Korespondencja.Ksef
 					// limit therefore applies per read, e.g. 120 s without a byte, not to the
 					// whole download.
 					przerwij.CancelAfter(LimitBezczynnosciCzesci);
-					przeczytano = await zrodlo.ReadAsync(bufor, 0, bufor.Length).ConfigureAwait(continueOnCapturedContext: false);
+					przeczytano = await zrodlo.ReadAsync(bufor, 0, bufor.Length, przerwij.Token).ConfigureAwait(continueOnCapturedContext: false);
 					przerwij.CancelAfter(-1);
 				}
 				catch (Exception) when (przerwij.IsCancellationRequested)
