@@ -85,13 +85,13 @@ namespace Sekretariat.Słowniki
                 if (_korespondencja.GetType() == typeof(Otrzymana))
                 {
                     Otrzymana korespondencja = (Otrzymana)_korespondencja;
-                    if (korespondencja.PismoPowiazanie.HasValue) return korespondencja.GUID.Value;
+                    if (korespondencja.GUID.HasValue) return korespondencja.GUID.Value;
                     else return Guid.Empty;
                 }
                 else
                 {
                     Wyslana korespondencja = (Wyslana)_korespondencja;
-                    if (korespondencja.PismoPowiazanie.HasValue) return (Guid)korespondencja.GUID;
+                    if (korespondencja.GUID.HasValue) return (Guid)korespondencja.GUID;
                     else return Guid.Empty;
                 }
             }
