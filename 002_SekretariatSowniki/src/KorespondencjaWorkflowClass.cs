@@ -107,9 +107,9 @@ namespace Sekretariat.Słowniki
         public List<XElement> GetAkcje(string status)
         {
             List<XElement> zdarzenia = new List<XElement>();
-            // Every descendant must carry a Content attribute, otherwise reading its Value throws;
-            // an unknown status gives an empty list.
-            XElement index = this.body.Descendants().Where(w => w.Attribute("Content").Value == status).FirstOrDefault();
+            // Descendants without a Content attribute are skipped; an unknown status gives an
+            // empty list.
+            XElement index = this.body.Descendants().Where(w => w.Attribute("Content") != null && w.Attribute("Content").Value == status).FirstOrDefault();
             if (index != null)
             {
                 // Connectors refer to shapes by their position among all descendants of body, so
@@ -126,7 +126,7 @@ namespace Sekretariat.Słowniki
         {
             // Only connectors are searched, and the first one whose Content matches the action is
             // used.
-            XElement zdarzenie = this.body.Descendants().Where(w => w.Attribute("ItemKind") != null).Where(w => w.Attribute("ItemKind").Value == "DiagramConnector" || w.Attribute("ItemKind").Value == "DiagramConnectorEx").Where(w => w.Attribute("Content").Value == akcja).FirstOrDefault();
+            XElement zdarzenie = this.body.Descendants().Where(w => w.Attribute("ItemKind") != null).Where(w => w.Attribute("ItemKind").Value == "DiagramConnector" || w.Attribute("ItemKind").Value == "DiagramConnectorEx").Where(w => w.Attribute("Content") != null && w.Attribute("Content").Value == akcja).FirstOrDefault();
             if (zdarzenie != null)
             {
                 bool wymagajNotatki = false;
@@ -145,7 +145,7 @@ namespace Sekretariat.Słowniki
 
         public XElement GetZdarzenie(string akcja)
         {
-            XElement zdarzenie = this.body.Descendants().Where(w => w.Attribute("ItemKind") != null).Where(w => w.Attribute("ItemKind").Value == "DiagramConnector" || w.Attribute("ItemKind").Value == "DiagramConnectorEx").Where(w => w.Attribute("Content").Value == akcja).FirstOrDefault();
+            XElement zdarzenie = this.body.Descendants().Where(w => w.Attribute("ItemKind") != null).Where(w => w.Attribute("ItemKind").Value == "DiagramConnector" || w.Attribute("ItemKind").Value == "DiagramConnectorEx").Where(w => w.Attribute("Content") != null && w.Attribute("Content").Value == akcja).FirstOrDefault();
             if (zdarzenie != null)
             {
                 // EndItem is a position among all descendants of body, not an identifier; a value
