@@ -70,14 +70,14 @@ namespace Sekretariat.Słowniki
         }
 
         /// <summary>
-        /// Copies each wrapper's XML back into its entity before submitting. An entry added since
-        /// loading still has Id 0, so several unsaved entries all match the first one with Id 0.
+        /// Copies each wrapper's XML back into its entity before submitting. Entries are matched by
+        /// reference, so unsaved entries that still have Id 0 each get their own XML.
         /// </summary>
         public void Save()
         {
             foreach (SprawyData data in sprawyData)
             {
-                Slowniki slownik = sprawy.Where(w => w.Id == data.Slownik.Id).FirstOrDefault();
+                Slowniki slownik = sprawy.Where(w => w == data.Slownik).FirstOrDefault();
                 slownik.Value = new XElement(data.Element);
             }
             dc.SubmitChanges();
