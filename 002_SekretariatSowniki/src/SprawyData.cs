@@ -58,8 +58,8 @@ namespace Sekretariat.Słowniki
                      XAttribute atr = new XAttribute("DataRozpoczecia", "");
                     element.Add(atr);
                 }
-                // A null value becomes DateTime.MinValue through Convert, not an empty attribute.
-                element.Attribute("DataRozpoczecia").Value = Convert.ToDateTime(value).ToString("yyyy-MM-dd");
+                // A null value is stored as an empty attribute, which reads back as null.
+                element.Attribute("DataRozpoczecia").Value = value.HasValue ? value.Value.ToString("yyyy-MM-dd") : "";
             }
         }
         public DateTime? DataZakonczenia
