@@ -322,7 +322,7 @@ namespace Sekretariat.WorkFlow
                 string[] split = value.Split('-');
 
 
-                if (i < 0 && split.Length <= 2)  // nie pelny okres
+                if (i < 0 && split.Length <= 2 && IsOnlyDigit(split[0]))  // nie pelny okres
                 {
 
                     int rok = int.Parse(split[0]);
@@ -480,7 +480,7 @@ namespace Sekretariat.WorkFlow
         /// <summary>
         /// Sprawdzenie czy okres jest pelnym miesiacem
         /// </summary>
-        public bool PelenMiesiac { get { return (_from.Day == 1 && _to.AddDays(1).Day == 1); } }
+        public bool PelenMiesiac { get { return (_from.Day == 1 && _to.Day == DateTime.DaysInMonth(_to.Year, _to.Month)); } }
 
         /// <summary>
         /// Sprawdzenie czy okres jest jednym miesiacem
