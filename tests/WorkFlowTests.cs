@@ -69,6 +69,27 @@ namespace Sekretariat.Tests
         }
     
         [Fact]
+        public void DocumentEnteredDuringTheLastDayOfThePeriodIsListedInEveryView()
+        {
+            var autor = new Pracownik(baza.Administrator.ID);
+            var odbiorca = NowyPracownik();
+            var dokument = new DokumentClass(autor, null, NowaDefinicja(autor).Definicja);
+            dokument.Dokument.DataWprowadzenia = DateTime.Today.AddHours(10);
+            dokument.Przekaz(new List<Operatorzy> { odbiorca.Opert }, "");
+            dokument.Save();
+
+            var lista = new ListaDokumentowClass(odbiorca);
+            foreach (var widok in new[] { WidokDokumentow.DoOpisania, WidokDokumentow.Wszystkie })
+            {
+                lista.WczytajDokumenty(FromTo.Dzien(DateTime.Today), widok.ToString());
+                Assert.Contains(lista.View, d => d.Id == dokument.Dokument.Id);
+            }
+            odbiorca.Opert.WorkFlowAdministrator = true;
+            lista.WczytajDokumenty(FromTo.Dzien(DateTime.Today), WidokDokumentow.Wszystkie.ToString());
+            Assert.Contains(lista.View, d => d.Id == dokument.Dokument.Id);
+        }
+
+        [Fact]
         public void DefinitionExportedToAFileIsImportedWithItsFields()
         {
             var autor = new Pracownik(baza.Administrator.ID);

@@ -46,8 +46,8 @@ namespace Sekretariat.WorkFlow
                     "                          , dbo.Podmiot( Dokumenty.Id)as Podmiot , dbo.StatusDokumentu(Dokumenty.Status) as Status,Dokumenty.ArchiwizacjaTyp,Dokumenty.Temat\r\n" +
                     "                    FROM         Dokumenty INNER JOIN\r\n" +
                     "                          DefinicjeDokumentow ON Dokumenty.Definicja = DefinicjeDokumentow.Id\r\n" +
-                    "                    where DataWprowadzenia between {0} and {1}";
-                p = new object[] { okres.From.Date.ToString("yyyy-MM-dd"), okres.To.Date.ToString("yyyy-MM-dd") };
+                    "                    where DataWprowadzenia >= {0} and DataWprowadzenia < {1}";
+                p = new object[] { okres.From.Date.ToString("yyyy-MM-dd"), okres.To.Date.AddDays(1).ToString("yyyy-MM-dd") };
 
 
             }
@@ -69,12 +69,12 @@ namespace Sekretariat.WorkFlow
                     "                      DefinicjeDokumentow ON Dokumenty.Definicja = DefinicjeDokumentow.Id LEFT OUTER JOIN\r\n" +
                     "                      ObiegDokumentow ON Dokumenty.Id = ObiegDokumentow.Dokument\r\n" +
                     "                  WHERE     (ObiegDokumentow.Opisany = 'false') AND (ObiegDokumentow.Pracownik = {0}" +
-                    ")   GROUP BY Dokumenty.Id, Dokumenty.Guid, Dokumenty.DataWystawienia,  Dokumenty.DataWprowadzenia, Dokumenty.Numer, \r\n                      Dokumenty.SygnaturaCzasu, Dokumenty.NumerPelny, DefinicjeDokumentow.Symbol + '-' + DefinicjeDokumentow.Nazwa, dbo.Podmiot(Dokumenty.Id), \r\n                      dbo.StatusDokumentu(Dokumenty.Status),Dokumenty.ArchiwizacjaTyp,Dokumenty.Temat\r\n                  HAVING (Dokumenty.DataWprowadzenia BETWEEN CONVERT(DATETIME, {1}, 102) AND CONVERT(DATETIME, {2}, 102))";
+                    ")   GROUP BY Dokumenty.Id, Dokumenty.Guid, Dokumenty.DataWystawienia,  Dokumenty.DataWprowadzenia, Dokumenty.Numer, \r\n                      Dokumenty.SygnaturaCzasu, Dokumenty.NumerPelny, DefinicjeDokumentow.Symbol + '-' + DefinicjeDokumentow.Nazwa, dbo.Podmiot(Dokumenty.Id), \r\n                      dbo.StatusDokumentu(Dokumenty.Status),Dokumenty.ArchiwizacjaTyp,Dokumenty.Temat\r\n                  HAVING (Dokumenty.DataWprowadzenia >= CONVERT(DATETIME, {1}, 102) AND Dokumenty.DataWprowadzenia < CONVERT(DATETIME, {2}, 102))";
                 // {0} is the operator ID of the employee, and {1} and {2} are the range bounds
-                // with the time of day cut off. BETWEEN includes both bounds, but the upper one is
-                // midnight, so a document entered later on the last day falls outside the range if
-                // DataWprowadzenia carries a time.
-                p = new object[] { _pracownik.Opert.ID, okres.From.Date.ToString("yyyy-MM-dd"), okres.To.Date.ToString("yyyy-MM-dd") };
+                // with the time of day cut off. The lower bound is included; the upper one is
+                // midnight after the last day and is excluded, so a document entered at any time
+                // on the last day stays inside the range.
+                p = new object[] { _pracownik.Opert.ID, okres.From.Date.ToString("yyyy-MM-dd"), okres.To.Date.AddDays(1).ToString("yyyy-MM-dd") };
             }
 
                 if (widok ==WidokDokumentow.Opisane.ToString()  )
@@ -87,8 +87,8 @@ namespace Sekretariat.WorkFlow
                     "                      DefinicjeDokumentow ON Dokumenty.Definicja = DefinicjeDokumentow.Id LEFT OUTER JOIN\r\n" +
                     "                      ObiegDokumentow ON Dokumenty.Id = ObiegDokumentow.Dokument\r\n" +
                     "                  WHERE     (ObiegDokumentow.Opisany = 'true') AND (ObiegDokumentow.Pracownik = {0}" +
-                    ")   GROUP BY Dokumenty.Id, Dokumenty.Guid, Dokumenty.DataWystawienia,  Dokumenty.DataWprowadzenia, Dokumenty.Numer, \r\n                      Dokumenty.SygnaturaCzasu, Dokumenty.NumerPelny, DefinicjeDokumentow.Symbol + '-' + DefinicjeDokumentow.Nazwa, dbo.Podmiot(Dokumenty.Id), \r\n                      dbo.StatusDokumentu(Dokumenty.Status),Dokumenty.ArchiwizacjaTyp,Dokumenty.Temat\r\n                  HAVING  (Dokumenty.DataWprowadzenia BETWEEN CONVERT(DATETIME, {1}, 102) AND CONVERT(DATETIME, {2}, 102))";
-                p = new object[] { _pracownik.Opert.ID, okres.From.Date.ToString("yyyy-MM-dd"), okres.To.Date.ToString("yyyy-MM-dd") };
+                    ")   GROUP BY Dokumenty.Id, Dokumenty.Guid, Dokumenty.DataWystawienia,  Dokumenty.DataWprowadzenia, Dokumenty.Numer, \r\n                      Dokumenty.SygnaturaCzasu, Dokumenty.NumerPelny, DefinicjeDokumentow.Symbol + '-' + DefinicjeDokumentow.Nazwa, dbo.Podmiot(Dokumenty.Id), \r\n                      dbo.StatusDokumentu(Dokumenty.Status),Dokumenty.ArchiwizacjaTyp,Dokumenty.Temat\r\n                  HAVING  (Dokumenty.DataWprowadzenia >= CONVERT(DATETIME, {1}, 102) AND Dokumenty.DataWprowadzenia < CONVERT(DATETIME, {2}, 102))";
+                p = new object[] { _pracownik.Opert.ID, okres.From.Date.ToString("yyyy-MM-dd"), okres.To.Date.AddDays(1).ToString("yyyy-MM-dd") };
             }
                 if (widok ==WidokDokumentow.Wszystkie.ToString()  )
             {
@@ -105,8 +105,8 @@ namespace Sekretariat.WorkFlow
                     "                      ObiegDokumentow ON Dokumenty.Id = ObiegDokumentow.Dokument\r\n" +
                     "                  WHERE     (ObiegDokumentow.Pracownik = {0}" +
                     ")" +
-                    " OR   (Dokumenty.OperatorUtworzyl = {0}) GROUP BY Dokumenty.Id, Dokumenty.Guid, Dokumenty.DataWystawienia,  Dokumenty.DataWprowadzenia, Dokumenty.Numer, \r\n                      Dokumenty.SygnaturaCzasu, Dokumenty.NumerPelny, DefinicjeDokumentow.Symbol + '-' + DefinicjeDokumentow.Nazwa, dbo.Podmiot(Dokumenty.Id), \r\n                      dbo.StatusDokumentu(Dokumenty.Status),Dokumenty.ArchiwizacjaTyp,Dokumenty.Temat\r\n                  HAVING  (Dokumenty.DataWprowadzenia BETWEEN CONVERT(DATETIME, {1}, 102) AND CONVERT(DATETIME, {2}, 102))";
-                p = new object[] { _pracownik.Opert.ID, okres.From.Date.ToString("yyyy-MM-dd"), okres.To.Date.ToString("yyyy-MM-dd") };
+                    " OR   (Dokumenty.OperatorUtworzyl = {0}) GROUP BY Dokumenty.Id, Dokumenty.Guid, Dokumenty.DataWystawienia,  Dokumenty.DataWprowadzenia, Dokumenty.Numer, \r\n                      Dokumenty.SygnaturaCzasu, Dokumenty.NumerPelny, DefinicjeDokumentow.Symbol + '-' + DefinicjeDokumentow.Nazwa, dbo.Podmiot(Dokumenty.Id), \r\n                      dbo.StatusDokumentu(Dokumenty.Status),Dokumenty.ArchiwizacjaTyp,Dokumenty.Temat\r\n                  HAVING  (Dokumenty.DataWprowadzenia >= CONVERT(DATETIME, {1}, 102) AND Dokumenty.DataWprowadzenia < CONVERT(DATETIME, {2}, 102))";
+                p = new object[] { _pracownik.Opert.ID, okres.From.Date.ToString("yyyy-MM-dd"), okres.To.Date.AddDays(1).ToString("yyyy-MM-dd") };
             }
             }
 
