@@ -178,6 +178,11 @@ namespace Sekretariat.Administracja
         {
             if (dxValidationProvider1.Validate())
             {
+                if (HaslotextEdit.Text != PotwHaslotextEdit.Text)
+                {
+                    ShowDialogInfo(new InfoException("Hasła nie są takie same"));
+                    return;
+                }
                 // Zapis copies the form into prc.Opert before the uniqueness check, so
                 // ItniejeLogin checks the login just typed. If the login is taken, those changes
                 // stay in prc.Opert but are not saved, and a later save writes them together.
