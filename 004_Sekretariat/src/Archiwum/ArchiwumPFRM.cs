@@ -68,6 +68,7 @@ namespace Sekretariat.Archiwum
                     dodajPółkęToolStripMenuItem.Visible = false;
                     edytujPółkęToolStripMenuItem.Visible = false;
                     usuńPółkęToolStripMenuItem.Visible = false;
+                    dodajPółkęToolStripMenuItem1.Visible = false;
                 }
             }
             else
@@ -75,6 +76,21 @@ namespace Sekretariat.Archiwum
                 dodajPółkęToolStripMenuItem.Visible = false;
                 edytujPółkęToolStripMenuItem.Visible = false;
                 usuńPółkęToolStripMenuItem.Visible = false;
+                dodajPółkęToolStripMenuItem1.Visible = false;
+            }
+        }
+        private void UsunKontrolki(Control rodzic)
+        {
+            List<Control> stare = rodzic.Controls.Cast<Control>().Where(c => c.Tag != null).ToList();
+            rodzic.Controls.Clear();
+            foreach (Control c in stare)
+            {
+                if (c is GroupControl)
+                    UsunKontrolki(c);
+                System.Drawing.Font f = c is VerticalLabel ? c.Font : null;
+                c.Dispose();
+                if (f != null)
+                    f.Dispose();
             }
         }
         public void AddLayout()
@@ -83,7 +99,7 @@ namespace Sekretariat.Archiwum
             // control is then recreated from its lists, so Tags on the old controls are not
             // reused.
             arch = new Archiwum(main._login.Operator);
-            SzafaxtraScrollableControl.Controls.Clear();
+            UsunKontrolki(SzafaxtraScrollableControl);
             int y = 10;
             foreach (Polki pz in arch.ListaPolek)
             {
@@ -132,7 +148,7 @@ namespace Sekretariat.Archiwum
                     if (pz.Id == polka.Id)
                     {
                         GroupControl gr = (GroupControl)control;
-                        gr.Controls.Clear();
+                        UsunKontrolki(gr);
                         WczytajSegregatory(pz, gr);
                     }
                 }
