@@ -236,6 +236,8 @@ namespace Sekretariat.Archiwum
         /// </summary>
         private void OpenFile(string sFile)
         {
+            try
+            {
             if (prawa.IsAvailable("[Z] Archiwum:Dodawanie załączniki"))
             {
                 FileInfo localFile = new FileInfo(sFile);
@@ -255,6 +257,11 @@ namespace Sekretariat.Archiwum
                     ZalacznikigridControl.RefreshDataSource();
                     ZalacznikigridControl.RefreshDataSource();
                 }
+            }
+            }
+            catch (Exception ex)
+            {
+                ShowDialogInfo(ex);
             }
         }
 
