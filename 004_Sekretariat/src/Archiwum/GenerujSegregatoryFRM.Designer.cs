@@ -112,7 +112,7 @@ namespace Sekretariat.Archiwum
             // 
             this.NazwatextEdit.Location = new System.Drawing.Point(138, 33);
             this.NazwatextEdit.Name = "NazwatextEdit";
-            this.NazwatextEdit.Properties.Mask.EditMask = "[a-zA-Z0-7]+";
+            this.NazwatextEdit.Properties.Mask.EditMask = "[a-zA-Z0-9]+";
             this.NazwatextEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.NazwatextEdit.Properties.MaxLength = 40;
             this.NazwatextEdit.Size = new System.Drawing.Size(196, 20);

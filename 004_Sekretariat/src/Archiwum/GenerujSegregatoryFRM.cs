@@ -36,8 +36,8 @@ namespace Sekretariat.Archiwum
             this.teczki = true;
         }
         /// <summary>
-        /// A name left blank blocks saving; the designer mask allows only letters and the digits
-        /// 0-7, up to 40 characters.
+        /// A name left blank blocks saving; the designer mask allows only letters and digits, up to
+        /// 40 characters.
         /// </summary>
         private void Validacja()
         {
