@@ -183,7 +183,7 @@ namespace Sekretariat.Archiwum
                     case "Edycja":
                         {
                             DokumentSQL d = (DokumentSQL)SegregatorDokumentygridView.GetFocusedRow();
-                            if (seg != null)
+                            if (d != null)
                             {
                                 DokumentFRM dok = new DokumentFRM(main, this, seg.Segregator, d);
                                 dok.MdiParent = main;
@@ -227,7 +227,7 @@ namespace Sekretariat.Archiwum
             {
                  
                 DokumentSQL d = (DokumentSQL)SegregatorDokumentygridView.GetFocusedRow();
-                if (seg != null)
+                if (d != null)
                 {
                     DokumentFRM dok = new DokumentFRM(main, this, seg.Segregator, d);
                     dok.MdiParent = main;
