@@ -13,7 +13,7 @@ namespace Sekretariat.Base
         {
             // Read-only access, so a workbook already open elsewhere may still fail if that
             // program locks it exclusively.
-            using (var stream = File.Open(path, FileMode.Open, FileAccess.Read))
+            using (var stream = File.Open(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             {
                 // The factory detects the workbook format from the stream content.
                 using (var reader = ExcelReaderFactory.CreateReader(stream))
