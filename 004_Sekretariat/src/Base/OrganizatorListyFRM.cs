@@ -136,7 +136,7 @@ namespace Sekretariat.Base
                     {
                         PivotGridField col = (PivotGridField)KolumnylookUpEdit.GetSelectedDataRow();
                         if (col != null)
-                            propertyGridColumns.PropertyGrid.SelectedObject = col.SummaryType;
+                            propertyGridColumns.PropertyGrid.SelectedObject = col;
                     }
                     break;
 
