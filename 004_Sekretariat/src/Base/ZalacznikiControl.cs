@@ -185,6 +185,8 @@ namespace Sekretariat.Base
         /// </summary>
         void AddFileDragDrop(string sFile)
         {
+            try
+            {
             if (main._konfiguracja.ZapisywanieZalacznikow)
             {
                 FileInfo fileInfo = new FileInfo(sFile);
@@ -205,6 +207,11 @@ namespace Sekretariat.Base
                     this.ZalacznikigridControl.DataSource = zalaczniki.ZalacznikiLista;
                     this.ZalacznikigridControl.RefreshDataSource();
                 }
+            }
+            }
+            catch (Exception exp)
+            {
+                messageForm.ShowDialogInfo(exp);
             }
         }
 
