@@ -278,8 +278,7 @@ namespace Sekretariat.Edoreczenia
         }
 
         /// <summary>
-        /// Same download flow as the handler below, but it reloads through WczytajDaneAsync without
-        /// the wait form and adds a completion line to the log.
+        /// Same download flow as the handler below, but it adds a completion line to the log.
         /// </summary>
         private async void PobierzsimpleButton_Click(object sender, EventArgs e)
         {
@@ -348,12 +347,10 @@ namespace Sekretariat.Edoreczenia
                 memofrm.progressBarControl.EditValue = 0;
                 memofrm.progressBarControl.Visible = false;
 
-                // This reload bypasses WczytajDaneAsync, so the _isLoading guard does not apply
-                // here and it can overlap a load started by a range change. The range is read
-                // inside the worker lambda, not captured first.
-                await Task.Run(() => wiadomosci.WczytajWiadomosci(
-                    OkresfromToUserControl.FromTo.From,
-                    OkresfromToUserControl.FromTo.To));
+                // This reload goes through WczytajDaneAsync, so the _isLoading guard applies
+                // here and it cannot overlap a load started by a range change. The range is read
+                // on the UI thread before the worker starts.
+                await WczytajDaneAsync(showWaitForm: false);
                 
                 EdoreczeniagridControl.DataSource = wiadomosci.View;
                 EdoreczeniagridControl.RefreshDataSource();
