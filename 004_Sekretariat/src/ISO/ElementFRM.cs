@@ -16,6 +16,8 @@ namespace Sekretariat.ISO
         private ProcesyPozycje pozycja;
         private List<ProcesyPracownicy> Pracownicy;
         private List<DokumentyISO> Dokumenty;
+        // Steps that restore the collections and pending deletions when the form is cancelled.
+        private List<Action> Cofnij = new List<Action>();
         BazaDataContext dc;
         Main main;
 
@@ -151,6 +153,7 @@ namespace Sekretariat.ISO
             ProcesyPozycjeDokumenty procesyPozycjeDokumenty = new ProcesyPozycjeDokumenty();
             procesyPozycjeDokumenty.Dokument = dokument.Id;
             pozycja.ProcesyPozycjeDokumenties.Add(procesyPozycjeDokumenty);
+            Cofnij.Add(() => pozycja.ProcesyPozycjeDokumenties.Remove(procesyPozycjeDokumenty));
             Dokumenty.Add(dokument);
             // The grid is rebound and refreshed so the added row appears.
             DokumentygridControl.DataSource = Dokumenty;
@@ -160,6 +163,16 @@ namespace Sekretariat.ISO
         private void AnulujsimpleButton_Click(object sender, EventArgs e)
         {
             Close();
+        }
+
+        /// <summary>
+        /// Closing without saving, by Anuluj or the window's close box, undoes what the form did
+        /// to the box's collections and to the pending deletions.
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            for (int i = Cofnij.Count - 1; i >= 0; i--) Cofnij[i]();
+            base.OnFormClosed(e);
         }
 
         private void ZapiszsimpleButton_Click(object sender, EventArgs e)
@@ -178,6 +191,7 @@ namespace Sekretariat.ISO
                         diagram.IstniejeTabela(pozycja.Guid);
                         Zapisz();
                         diagram.MakeTable(pozycja);
+                        Cofnij.Clear();
                         Close();
                     }
                     if (forma == TypFormy.edycja)
@@ -186,6 +200,7 @@ namespace Sekretariat.ISO
                         // diagram is then refreshed from it.
                         Zapisz();
                         diagram.AktualizujTabele(pozycja);
+                        Cofnij.Clear();
                         Close();
                     }
                 }
@@ -217,10 +232,11 @@ namespace Sekretariat.ISO
                         if (usuwany != null)
                         {
                             Pracownicy.Remove(usuwany);
-                            pozycja.ProcesyPracownicies.Remove(usuwany);
+                            bool wZbiorze = pozycja.ProcesyPracownicies.Remove(usuwany);
                             // A non-zero Id marks a row that is already in the database, so its
                             // deletion is queued on dc. A new row only needs to leave the lists.
                             if (usuwany.Id != 0) dc.ProcesyPracownicies.DeleteOnSubmit(usuwany);
+                            if (wZbiorze) Cofnij.Add(() => { pozycja.ProcesyPracownicies.Add(usuwany); if (usuwany.Id != 0) dc.ProcesyPracownicies.InsertOnSubmit(usuwany); });
                             PracownicygridControl.RefreshDataSource();
                         }
                         break;
@@ -258,6 +274,7 @@ namespace Sekretariat.ISO
                                     // As with staff, only links already stored (Id not 0) are
                                     // queued for deletion.
                                     if (poz.Id != 0) dc.ProcesyPozycjeDokumenties.DeleteOnSubmit(poz);
+                                    Cofnij.Add(() => { pozycja.ProcesyPozycjeDokumenties.Add(poz); if (poz.Id != 0) dc.ProcesyPozycjeDokumenties.InsertOnSubmit(poz); });
                                 }
                                 DokumentygridControl.RefreshDataSource();
                             }
@@ -306,6 +323,7 @@ namespace Sekretariat.ISO
                                 zal.Zalacznik = data;
                                 zal.Nazwa = info.Name;
                                 pozycja.ProcesyPozycjeZalacznikis.Add(zal);
+                                Cofnij.Add(() => pozycja.ProcesyPozycjeZalacznikis.Remove(zal));
                                 // ToList gives a snapshot, so the grid must be rebound after every
                                 // change to the collection.
                                 ElementyZalacznikigridControl.DataSource = pozycja.ProcesyPozycjeZalacznikis.ToList();
@@ -339,6 +357,7 @@ namespace Sekretariat.ISO
                             {
                                 pozycja.ProcesyPozycjeZalacznikis.Remove(datadel);
                                 if (datadel.Id != 0) dc.ProcesyPozycjeZalacznikis.DeleteOnSubmit(datadel);
+                                Cofnij.Add(() => { pozycja.ProcesyPozycjeZalacznikis.Add(datadel); if (datadel.Id != 0) dc.ProcesyPozycjeZalacznikis.InsertOnSubmit(datadel); });
                                 ElementyZalacznikigridControl.DataSource = pozycja.ProcesyPozycjeZalacznikis.ToList();
                             }
                         }
@@ -355,6 +374,7 @@ namespace Sekretariat.ISO
                             // It relies on the file still being there when it is opened.
                             zal.Nazwa = info.FullName;
                             pozycja.ProcesyPozycjeZalacznikis.Add(zal);
+                            Cofnij.Add(() => pozycja.ProcesyPozycjeZalacznikis.Remove(zal));
                             ElementyZalacznikigridControl.DataSource = pozycja.ProcesyPozycjeZalacznikis.ToList();
                         }
                         break;
