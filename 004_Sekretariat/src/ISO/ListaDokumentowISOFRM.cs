@@ -173,12 +173,13 @@ namespace Sekretariat.ISO
                 DokumentyISO dokument = (DokumentyISO)ListaDokISOgridView.GetFocusedRow();
                 if (dokument != null)
                 {
-                    // Removal runs only after the user answers yes; the grid is then refreshed
-                    // from its current source.
+                    // Removal runs only after the user answers yes; the grid is then refreshed,
+                    // and a source built by the archive filter is rebuilt from lista.View.
                     if (MsgYesNo("Czy na pewno usunąć dokument?") == DialogResult.Yes)
                     {
                         lista.UsunDokument(dokument);
-                        gridControl.RefreshDataSource();
+                        if (ReferenceEquals(gridControl.DataSource, lista.View)) gridControl.RefreshDataSource();
+                        else PokazujArchiwalnecheckEdit_CheckedChanged(sender, e);
                     }
                 }
             }
@@ -238,7 +239,8 @@ namespace Sekretariat.ISO
                     if (MsgYesNo("Czy na pewno utworzyć nową wersję dokumentu?") == DialogResult.Yes)
                     {
                         lista.NowaWersja(dokument);
-                        gridControl.RefreshDataSource();
+                        if (ReferenceEquals(gridControl.DataSource, lista.View)) gridControl.RefreshDataSource();
+                        else PokazujArchiwalnecheckEdit_CheckedChanged(sender, e);
                     }
                 }
             }
@@ -277,8 +279,9 @@ namespace Sekretariat.ISO
 
                     // Both states rebuild the source from lista.View into a detached list, so rows
                     // bound here do not see later changes to lista.View until the box is toggled
-                    // again or WczytajDane rebinds it. With the box ticked every value of the
-                    // nullable Archiwalna passes, so all documents are shown.
+                    // again, a delete or new version rebuilds it, or WczytajDane rebinds it. With
+                    // the box ticked every value of the nullable Archiwalna passes, so all
+                    // documents are shown.
                     gridControl.DataSource = lista.View.Where(w => w.Archiwalna == true || w.Archiwalna == false || w.Archiwalna == null).ToList();
 
                 }
