@@ -77,10 +77,13 @@ namespace Sekretariat.ISO
         /// <summary>
         /// The two branches remove the same three buttons and move the grid up into the row freed
         /// by moving preview into the top-left slot; Height grows by 30 to keep the bottom edge.
-        /// Running it twice, as F5 does through WczytajDane, shifts and grows the grid again.
+        /// Running it again, as F5 does through WczytajDane, leaves the layout as it is once the
+        /// buttons have been removed.
         /// </summary>
         private void Prawa()
         {
+            if (!groupControl1.Controls.Contains(NowaksimpleButton))
+                return;
             if (ksiegaJakosciFRM != null)
             {
                 PrzypiszsimpleButton.Visible = true;
