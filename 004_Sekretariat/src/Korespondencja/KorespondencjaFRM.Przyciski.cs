@@ -634,7 +634,7 @@ namespace Sekretariat.Korespondencja
                                     {
                                         File.WriteAllBytes(System.IO.Path.Combine(folder, Path.GetFileName(z.Nazwa)), z.Zalacznik);
                                     }
-                                    else
+                                    else if (File.Exists(z.Nazwa))
                                     {//plik jest w lokalizacji wskazanej proszę zapisać pod nową nazwą
                                         FileInfo fi = new FileInfo(z.Nazwa);
                                         File.WriteAllBytes(System.IO.Path.Combine(folder, fi.Name), File.ReadAllBytes(z.Nazwa));
@@ -654,7 +654,7 @@ namespace Sekretariat.Korespondencja
                                     }
                                     else
                                     {
-                                        if (z.HTML == null)
+                                        if (z.HTML == null && File.Exists(z.Nazwa))
                                         {
                                             FileInfo fi = new FileInfo(z.Nazwa);
                                             File.WriteAllBytes(System.IO.Path.Combine(folder, fi.Name), File.ReadAllBytes(z.Nazwa));
