@@ -567,11 +567,12 @@ namespace Sekretariat.Korespondencja
                     {
                         wyslana.WyslijEmailDoKontrahenta();
                     }
+                    else
+                        return;
                 }
                 else
                     wyslana.WyslijEmailDoKontrahenta();
-                // The confirmation and status refresh also run when the user answers No to the
-                // prompt.
+                // The confirmation and status refresh run only after the correspondence is sent.
                 MsgInfo("Wysłano korespondencję.");
                 StatuscomboBoxEdit.Text = wyslana.Korespondencja.Status;
             }
