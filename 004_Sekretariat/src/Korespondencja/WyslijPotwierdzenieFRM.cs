@@ -15,6 +15,7 @@ namespace Sekretariat.Korespondencja {
         private Sekretariat.Base.DataBase.BazaDataContext dc;
         private Sekretariat.Administracja.TrescMail trescMail = new Sekretariat.Administracja.TrescMail();
         private Thread trd;
+        private volatile bool przerwano;
 
         private MailNaglowek MaillingNaglowek;
 
@@ -84,9 +85,19 @@ namespace Sekretariat.Korespondencja {
             }
         }
 
+        private void OdswiezGrid() {
+            if (przerwano) return;
+            try {
+                gridControl1.Invoke(new MethodInvoker(gridControl1.RefreshDataSource));
+            } catch (ObjectDisposedException) {
+            } catch (InvalidOperationException) {
+            }
+        }
+
         private void WysliMailling() {
             Application.DoEvents();
             foreach (WysylaneMaile item in Lista) {
+                if (przerwano) return;
                 try {
                     if (MaillingNaglowek != null) {
                         // Each recipient gets its own send call with the header's subject, HTML
@@ -97,14 +108,14 @@ namespace Sekretariat.Korespondencja {
 
                     }
                     item.Status = ("Wysłano");
-                    gridControl1.RefreshDataSource();
+                    OdswiezGrid();
                     Application.DoEvents();
                 } catch (Exception ex) {
                     item.Status = ex.Message;
-                    gridControl1.RefreshDataSource();
+                    OdswiezGrid();
                     Application.DoEvents();
                 }
-                gridControl1.RefreshDataSource();
+                OdswiezGrid();
                 Application.DoEvents();
             }
             // Runs even if some sends failed, so the mailing is marked sent once the loop ends; a
@@ -139,11 +150,13 @@ namespace Sekretariat.Korespondencja {
         }
 
         private void WyslijPotwierdzenieFRM_FormClosing(object sender, FormClosingEventArgs e) {
-            // The threads are background threads, so if the user confirms the close, any sending
-            // still in progress ends with the process and the header is not marked sent.
+            // If the user confirms the close, the mailing thread stops before its next recipient,
+            // no longer touches the grid, and the header is not marked sent.
             if (trd != null && trd.IsAlive) {
                 if (MsgYesNo("Nie zakończono jeszcze wysyłania. Czy na pewno chcesz zakończyć wysyłanie ?") == DialogResult.No) {
                     e.Cancel = true;
+                } else {
+                    przerwano = true;
                 }
             }
         }
