@@ -41,6 +41,7 @@ namespace Sekretariat.Korespondencja
             KontrahencigridControl.DataSource = korSeryjna.Kontrahenci;
             groupControl1.Text = "Dodaj wysyłkę seryjną";
             Validacja();
+            Prawa();
             Bindowanie();
             WygladListy();
             m_DelegateOpenFile = new DelegateOpenFile(AddFileDragDrop);
@@ -346,8 +347,13 @@ namespace Sekretariat.Korespondencja
 
         private void worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Runs on the UI thread after DodajWyslana returns or throws. The form closes in
-            // either case, and e.Error is not looked at.
+            // Runs on the UI thread after DodajWyslana returns or throws. On an error it is shown
+            // and the form stays open; otherwise the form closes.
+            if (e.Error != null)
+            {
+                ShowDialogInfo(e.Error);
+                return;
+            }
             Close();
         }
 
