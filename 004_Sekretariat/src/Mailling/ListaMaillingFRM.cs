@@ -141,9 +141,9 @@ namespace Sekretariat.Mailling
             Sekretariat.Base.DataBase.MailNaglowek row = (Sekretariat.Base.DataBase.MailNaglowek)ListaMailingowagridView.GetFocusedRow();
             if (row != null)
             {
-                // Wyslano is nullable; .Value throws InvalidOperationException when it is null, so
-                // a campaign with no sent flag cannot be sent from here.
-                if (row.Wyslano.Value)
+                // Wyslano is nullable; a campaign with no sent flag is treated as not yet
+                // sent.
+                if (row.Wyslano == true)
                 {
                     // A campaign already sent asks before the send window opens again; unsent
                     // campaigns open it at once.
