@@ -88,8 +88,9 @@ namespace Sekretariat.SMS
             }
             catch (Exception e)
             {
-                // Any failure is only logged, leaving the grid as it was.
+                // Any failure is logged and shown to the user, leaving the grid as it was.
                 Globals.Log(e);
+                this.ShowDialogInfo(e);
             }
         }
 
