@@ -64,6 +64,14 @@ namespace Sekretariat.Słowniki
                             {
                                 rodzaje.Delete(item);
                                 DodatkoweStatusygridControl.RefreshDataSource();
+                                bool mozna = true;
+                                for (int i = 0; i < DodatkoweStatusygridView.DataRowCount; i++)
+                                {
+                                    Slowniki r = DodatkoweStatusygridView.GetRow(i) as Slowniki;
+                                    if (r != null && r.Id == 0 && !rodzaje.MoznaDodac(r))
+                                        mozna = false;
+                                }
+                                ZapiszsimpleButton.Enabled = mozna;
                             }
                             else
                                 MsgInfo("Nie można usunąć statusu dookumentu. Istnieje korespondencja z nim powiązana.");
@@ -84,8 +92,8 @@ namespace Sekretariat.Słowniki
                 if (!rodzaje.MoznaDodac(s))
                 {
                     MsgInfo("Instnieje już rodzaj o nazwie " + s.Nazwa + ". Zmień nazwę aby odblokować zapis. ");
-                    // Save stays disabled until a later edit of a new row passes the check;
-                    // deleting the clashing row does not enable it again.
+                    // Save stays disabled until a later edit of a new row passes the check
+                    // or the clashing row is deleted.
                     ZapiszsimpleButton.Enabled = false;
                 }
                 else
