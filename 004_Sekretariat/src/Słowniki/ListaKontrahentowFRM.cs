@@ -420,9 +420,9 @@ namespace Sekretariat.Słowniki
             if (prawa.IsAvailable("[Z] Kontrahenci:Synchronizacja"))
                 SynchrpnizacjasimpleButton.Visible = true;
 
-            // .Value throws when ObslugujeSekretariat is null, unlike the GetValueOrDefault checks
+            // A null ObslugujeSekretariat counts as false, as in the GetValueOrDefault checks
             // used in the loading code.
-            if (main._login.Operator.ObslugujeSekretariat.Value)
+            if (main._login.Operator.ObslugujeSekretariat.GetValueOrDefault(false))
                 SeryjneUprawnieniasimpleButton.Visible = true;
 
         }
@@ -626,6 +626,8 @@ namespace Sekretariat.Słowniki
                         // grid showing every row.
                         baza.SubmitChanges();
                         foreach (Kontrahenci k in knts) ListaKontrahentow.Remove(k);
+                        var widoczne = KontrahencigridControl.DataSource as List<Kontrahenci>;
+                        if (widoczne != null && widoczne != ListaKontrahentow) foreach (Kontrahenci k in knts) widoczne.Remove(k);
                         KontrahencigridControl.RefreshDataSource();
                     }
                 }
@@ -633,6 +635,7 @@ namespace Sekretariat.Słowniki
             }
             catch (Exception ex)
             {
+                foreach (Kontrahenci k in baza.GetChangeSet().Deletes.OfType<Kontrahenci>().ToList()) baza.Kontrahencis.InsertOnSubmit(k);
                 ShowDialogInfo(ex);
                 KontrahencigridControl.RefreshDataSource();
             }
