@@ -84,7 +84,9 @@ namespace Sekretariat.Słowniki
                             // in use is refused only after the prompt.
                             if (slownik.MoznaUsunac(i))
                             {
+                                bool blokowalZapis = i.Id == 0 && !slownik.MoznaDodac(i);
                                 slownik.Delete(i);
+                                if (blokowalZapis) ZapiszsimpleButton.Enabled = true;
                                 GrupygridControl.RefreshDataSource();
                             }
                             else
@@ -135,8 +137,8 @@ namespace Sekretariat.Słowniki
                 if (!slownik.MoznaDodac(row))
                 {
                     MsgInfo("Instnieje już slownik o nazwie " + row.Nazwa + ". Zmień nazwę aby odblokować zapis. ");
-                    // Save stays disabled until a later update of a new row passes MoznaDodac.
-                    // That is the only place it is turned back on.
+                    // Save stays disabled until a later update of a new row passes MoznaDodac,
+                    // or until the new row with the duplicate name is deleted.
                     ZapiszsimpleButton.Enabled = false;
                 }
                 else ZapiszsimpleButton.Enabled = true;
