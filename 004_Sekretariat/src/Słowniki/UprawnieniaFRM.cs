@@ -157,16 +157,21 @@ namespace Sekretariat.Słowniki
 
         private void worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Closes even when DoWork threw, because the error on RunWorkerCompleted is not
-            // checked.
+            // Stays open and shows the error when DoWork threw; closes only after a successful
+            // save.
             loadingControl.Visible = false;
+            if (e.Error != null)
+            {
+                ShowDialogInfo(e.Error);
+                return;
+            }
             this.Close();
         }
 
         private void UprawnieniaFRM_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing is blocked while saving so the form cannot go away mid-write; the completion
-            // handler closes it once the worker ends.
+            // handler closes it once the worker ends successfully.
             if (worker.IsBusy)
                 e.Cancel = true;
         }
