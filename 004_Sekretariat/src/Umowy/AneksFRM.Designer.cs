@@ -374,7 +374,7 @@ namespace Sekretariat.Umowy
             "kujawsko-pomorskie",
             "lubelskie",
             "lubuskie",
-            "łudzkie",
+            "łódzkie",
             "małopolskie",
             "mazowieckie",
             "opolskie",
