@@ -194,9 +194,8 @@ namespace Sekretariat.Umowy
         private void Zapisz()
         {
             _aneks.Aneks.Data = DatadateEdit.DateTime;
-            // The start date is always written back; an empty editor supplies DateTime's minimum
-            // value rather than null.
-            _aneks.Aneks.OkresOd = OkresOddateEdit.DateTime;
+            // The start date is always written back; an empty editor gives null.
+            _aneks.Aneks.OkresOd = OkresOddateEdit.EditValue != null ? OkresOddateEdit.DateTime : (DateTime?)null;
             // An empty end date leaves the earlier OkresDo on the record; it is not cleared,
             // unlike DataWaloryzacji below.
             if (OkresDodateEdit.EditValue != null)
@@ -344,7 +343,7 @@ namespace Sekretariat.Umowy
 
         private void OkresDodateEdit_EditValueChanged(object sender, EventArgs e)
         {
-            if (OkresOddateEdit.DateTime.Date > OkresDodateEdit.DateTime.Date)
+            if (OkresDodateEdit.EditValue != null && OkresOddateEdit.DateTime.Date > OkresDodateEdit.DateTime.Date)
             {
                 dxErrorProvider1.SetError(OkresDodateEdit, "Podana data nie może być mniejsza od początkowej");
             }
