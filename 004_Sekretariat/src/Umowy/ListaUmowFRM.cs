@@ -39,6 +39,9 @@ namespace Sekretariat.Umowy
         /// <summary>Trwa wczytywanie danych listy.</summary>
         private bool _isLoading = false;
 
+        /// <summary>W trakcie wczytywania zażądano ponownego wczytania (np. zmiana dat).</summary>
+        private bool _ponownieWczytaj = false;
+
         public delegate void OdswiezAneksyDelegate();
 
         #endregion
@@ -102,8 +105,8 @@ namespace Sekretariat.Umowy
         public async Task WczytajDaneAsync()
         {
             // Reentrancy guard. F5 or a date change that arrives while a load is running is
-            // dropped, not queued.
-            if (_isLoading) return;
+            // remembered and loaded once the running load has finished.
+            if (_isLoading) { _ponownieWczytaj = true; return; }
             _isLoading = true;
             try
             {
@@ -148,6 +151,13 @@ namespace Sekretariat.Umowy
                 }
                 // Cleared in finally, so a failed load does not block every later one.
                 _isLoading = false;
+            }
+
+            // A request that arrived during the load is served now with the current range.
+            if (_ponownieWczytaj)
+            {
+                _ponownieWczytaj = false;
+                await WczytajDaneAsync();
             }
         }
 
@@ -545,7 +555,7 @@ namespace Sekretariat.Umowy
             // The base handler runs first, so keys common to list forms keep working before F5 and
             // Ctrl+F are handled here.
             base.MojaFormaList_KeyDown(sender, e);  
-            // F5 goes through the same guarded load, so pressing it during a load does nothing.
+            // F5 goes through the same guarded load, so pressing it during a load queues one reload.
             if (e.KeyCode == Keys.F5) await WczytajDaneAsync();
             if (e.KeyCode == Keys.F && e.Modifiers == Keys.Control)
             {
