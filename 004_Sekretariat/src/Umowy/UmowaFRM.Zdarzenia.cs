@@ -54,14 +54,17 @@ namespace Sekretariat.Umowy
         {
             // Both comparisons use .Date, so the time of day is ignored and equal dates pass. For
             // example, a start on the 10th and an end on the 1st of the same month is flagged.
-            // Each handler sets or clears the error only on its own editor.
+            // Each handler sets the error on its own editor and clears it on both.
             if (OkresDodateEdit.EditValue != null)
                 if ((OkresOddateEdit.DateTime.Date > OkresDodateEdit.DateTime.Date))
                 {
                     dxErrorProvider1.SetError(OkresOddateEdit, "Podana data nie może być większa od końcowej");
                 }
                 else
+                {
                     dxErrorProvider1.SetError(OkresOddateEdit, "");
+                    dxErrorProvider1.SetError(OkresDodateEdit, "");
+                }
 
             // The duration is recalculated on every change, even while the period is reversed.
             ObliczCzas();
@@ -74,7 +77,10 @@ namespace Sekretariat.Umowy
                 dxErrorProvider1.SetError(OkresDodateEdit, "Podana data nie może być mniejsza od początkowej");
             }
             else
+            {
                 dxErrorProvider1.SetError(OkresDodateEdit, "");
+                dxErrorProvider1.SetError(OkresOddateEdit, "");
+            }
 
             ObliczCzas();
         }
