@@ -436,11 +436,13 @@ namespace Sekretariat.Umowy
                 _umowa.Umowa.Rodzaj = Convert.ToInt32(RodzajDokumentulookUpEdit.EditValue);
             }
             _umowa.Umowa.Data = DatadateEdit.DateTime;
-            // OkresOd is always written, even when the editor is empty.
-            _umowa.Umowa.OkresOd = OkresOddateEdit.DateTime;
-            // An empty end date leaves the stored OkresDo unchanged instead of clearing it.
+            // An empty start date is stored as null.
+            _umowa.Umowa.OkresOd = OkresOddateEdit.EditValue != null ? (DateTime?)OkresOddateEdit.DateTime : null;
+            // An empty end date clears the stored OkresDo.
             if(OkresDodateEdit.EditValue!=null)
                 _umowa.Umowa.OkresDo = OkresDodateEdit.DateTime;
+            else
+                _umowa.Umowa.OkresDo = null;
             _umowa.Umowa.Wartosc = WartoscspinEdit.Value;
             _umowa.Umowa.Przedmiot = PrzedmiotmemoEdit.Text;
             _umowa.Umowa.Uwagi = UwagimemoEdit.Text;
@@ -457,7 +459,7 @@ namespace Sekretariat.Umowy
             _umowa.Umowa.Waloryzacja = WaloryzacjaspinEdit.Value;
             _umowa.Umowa.Spolka = SpolkacomboBoxEdit.Text;
             _umowa.Umowa.NrUmowyDodatkowy = NrUmowyDodatkowytextEdit.Text;
-            // The indexation date and the case link, unlike OkresDo, are cleared when their
+            // The indexation date and the case link, like OkresDo, are cleared when their
             // editors are empty.
             if (DataWaloryzacjidateEdit.EditValue != null)
                 _umowa.Umowa.DataWaloryzacji = DataWaloryzacjidateEdit.DateTime;
