@@ -27,6 +27,7 @@ namespace Sekretariat.Base
             set
             {
                 ds.Tables[0].Rows[0]["Serwer"] = value;
+                serwer = value;
             }
         }
         public string _LoginSQL
@@ -40,6 +41,7 @@ namespace Sekretariat.Base
                     ds.Tables[0].Columns.Add("Login");
                 }
                 ds.Tables[0].Rows[0]["Login"] = value;
+                loginSQL = value;
             }
         }
         public string _BazaSQL
@@ -51,6 +53,7 @@ namespace Sekretariat.Base
             set
             {
                 ds.Tables[0].Rows[0]["Baza"] = value;
+                bazaSQL = value;
             }
         }
         public string _Haslo
@@ -66,6 +69,7 @@ namespace Sekretariat.Base
                     ds.Tables[0].Columns.Add("Haslo");
                 }
                 ds.Tables[0].Rows[0]["Haslo"] = Encode(value);
+                haslo = value;
             }
         }
         public string _TimeOut
