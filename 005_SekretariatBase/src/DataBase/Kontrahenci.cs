@@ -139,7 +139,7 @@ namespace Sekretariat.Base.DataBase
         {
 			get
 			{
-				string ulica = AdresUlica;
+				string ulica = AdresUlica ?? "";
 				if (ulica == "")
 				{
 					ulica = AdresMiejscowosc;
@@ -154,7 +154,7 @@ namespace Sekretariat.Base.DataBase
 				ulica = ulica + " " + AdresNumerdomu;
 				// The slash appears only when both numbers are present. A flat number without a
 				// house number follows the space with no separator.
-				if (AdresNumerdomu != "" && AdresNumerlokalu != "")
+				if (!string.IsNullOrEmpty(AdresNumerdomu) && !string.IsNullOrEmpty(AdresNumerlokalu))
 				{
 					ulica += "/";
 				}
@@ -169,7 +169,7 @@ namespace Sekretariat.Base.DataBase
 		{
 			get
 			{
-				string ulica = KontaktUlica;
+				string ulica = KontaktUlica ?? "";
 				if (ulica == "")
 				{
 					ulica = KontaktMiejscowosc;
@@ -179,7 +179,7 @@ namespace Sekretariat.Base.DataBase
 					ulica = string.Format("ul. {0}", ulica);
 				}
 				ulica = ulica + " " + KontaktNumerdomu;
-				if (KontaktNumerdomu != "" && KontaktNumerlokalu != "")
+				if (!string.IsNullOrEmpty(KontaktNumerdomu) && !string.IsNullOrEmpty(KontaktNumerlokalu))
 				{
 					ulica += "/";
 				}
@@ -200,9 +200,9 @@ namespace Sekretariat.Base.DataBase
 				string rt = AdresKodpocztowy;
 				// Without a street, the town already opens the street line (see UlicaFormat), so
 				// here only one of town or post office follows the postcode.
-				if (AdresUlica != "")
+				if (!string.IsNullOrEmpty(AdresUlica))
 				{
-					if (AdresPoczta != "" && AdresPoczta.ToUpper() != AdresMiejscowosc.ToUpper())
+					if (!string.IsNullOrEmpty(AdresPoczta) && AdresPoczta.ToUpper() != AdresMiejscowosc.ToUpper())
 					{
 						rt = AdresMiejscowosc+", "+ rt + " " + AdresPoczta;
 					}
@@ -211,7 +211,7 @@ namespace Sekretariat.Base.DataBase
 						rt = rt + " " + AdresMiejscowosc;
 					}
 				}
-				else if (AdresPoczta != "")
+				else if (!string.IsNullOrEmpty(AdresPoczta))
 				{
 					rt = rt + " " + AdresPoczta;
 				}
@@ -235,9 +235,9 @@ namespace Sekretariat.Base.DataBase
 			get
 			{
 				string rt = KontaktKodpocztowy;
-				if (KontaktUlica != "")
+				if (!string.IsNullOrEmpty(KontaktUlica))
 				{
-					if (KontaktPoczta != "" && KontaktPoczta.ToUpper() != KontaktMiejscowosc.ToUpper())
+					if (!string.IsNullOrEmpty(KontaktPoczta) && KontaktPoczta.ToUpper() != KontaktMiejscowosc.ToUpper())
 					{
 						rt = KontaktMiejscowosc + ", " + rt + " " + KontaktPoczta;
 					}
@@ -246,7 +246,7 @@ namespace Sekretariat.Base.DataBase
 						rt = rt + " " + KontaktMiejscowosc;
 					}
 				}
-				else if (KontaktPoczta != "")
+				else if (!string.IsNullOrEmpty(KontaktPoczta))
 				{
 					rt = rt + " " + KontaktPoczta;
 				}
