@@ -139,9 +139,9 @@ namespace Sekretariat.Base.DataBase
         // Podmiot is recomputed on every read from the loaded related entity, so a value assigned
         // through the setter survives only while neither Pracownik nor Kontrahent has a value.
         // When both keys are set, the Kontrahenci check runs second and wins.
-        if (this.Pracownik.HasValue)
+        if (this.Pracownik.HasValue && this.Operatorzy != null)
           this._Podmiot = this.Operatorzy.ToString();
-        if (this.Kontrahent.HasValue)
+        if (this.Kontrahent.HasValue && this.Kontrahenci != null)
           this._Podmiot = this.Kontrahenci.ToString();
         return this._Podmiot;
       }
