@@ -392,7 +392,7 @@ namespace Sekretariat.Base
                         if (false == int.TryParse(value.Substring(4, 2), out DD))
                             return false;
                         YY = YY >= 50 ? YY + 1900 : YY + 2000;
-                        if (YY < MinValid.Year || YY > MaxValid.Year || MM < 1 || MM > 12)
+                        if (YY < MinValid.Year || YY > MaxValid.Year || MM < 1 || MM > 12 || !IsValidDate(YY, MM, DD))
                             return false;
                         result = new Date(YY, MM, DD);
                     }
@@ -405,7 +405,7 @@ namespace Sekretariat.Base
                             return false;
                         if (false == int.TryParse(value.Substring(6, 2), out DD))
                             return false;
-                        if (YYYY < MinValid.Year || YYYY > MaxValid.Year || MM < 1 || MM > 12)
+                        if (YYYY < MinValid.Year || YYYY > MaxValid.Year || MM < 1 || MM > 12 || !IsValidDate(YYYY, MM, DD))
                             return false;
 
                         result = new Date(YYYY, MM, DD);
