@@ -138,12 +138,12 @@ namespace Sekretariat.Base
                     cmd.Connection = con;
                     cmd.CommandText = sql;
                     cmd.CommandTimeout = 2200;
-                    // The query runs twice when the result is not null, so a statement with side
-                    // effects is executed twice.
-                    if (cmd.ExecuteScalar() == null)
+                    // The query runs once and its result is checked for null before conversion.
+                    object wartosc = cmd.ExecuteScalar();
+                    if (wartosc == null)
                         wynik = "";
                     else
-                        wynik = cmd.ExecuteScalar().ToString();
+                        wynik = wartosc.ToString();
                     PoprawnieWyk = true;
                 }
             }
