@@ -118,6 +118,7 @@ namespace Sekretariat.Edoreczenia
             };
             //////////////////
             /// LABEL 
+            if (message.MessageControlData.Labels != null)
             foreach (var label in message.MessageControlData.Labels)
             {
                 // One label entity is created per source label, keeping the name and the location
