@@ -4,7 +4,7 @@ namespace Sekretariat.Edoreczenia.SearchEngineModel.Model
 {
     public class AddressData
     {
-        [Newtonsoft.Json.JsonPropertyAttribute("addressType")]
+        [Newtonsoft.Json.JsonPropertyAttribute("addressType", ItemConverterType = typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
         public List<AddressTypeEnum> AddressType { get; set; }
 
         [Newtonsoft.Json.JsonPropertyAttribute("countryCode")]
