@@ -35,27 +35,29 @@ namespace Sekretariat.Edoreczenia.UserAgent
             if (cleanedFileName.Length > 128)
             {
                 // Teraz skracamy nazwę pliku po wyczyszczeniu, zachowujemy rozszerzenie
+                string fullCleanedFileName = cleanedFileName;
                 cleanedFileName = cleanedFileName.Substring(0, 128);
-                // Cut first, then look for a dot, so a dot that survives inside the first 128
-                // characters counts as the extension even if the real one was cut off.
+                // Cut first, then look for a dot; the cut name is kept as is only when the real
+                // extension of the whole cleaned name is missing or longer than 5 characters.
                 int extensionIndex = cleanedFileName.LastIndexOf('.');
 
                 // Sprawdzamy, czy nazwa ma rozszerzenie i że rozszerzenie jest poprawne
-                if (extensionIndex > 0 && extensionIndex < cleanedFileName.Length - 1)
+                if (extensionIndex > 0 && extensionIndex < cleanedFileName.Length - 1
+                    && fullCleanedFileName.Length - fullCleanedFileName.LastIndexOf('.') - 1 > 5)
                 {
-                    // Nie będziemy usuwać rozszerzenia, bo jest w cleanedFileName
+                    // Prawdziwe rozszerzenie jest dłuższe niż 5 znaków, więc zostaje samo skrócenie
                     return cleanedFileName;
                 }
                 else
                 {
-                    // Jeżeli nie znajdziemy rozszerzenia w wyczyszczonej nazwie, szukamy go w oryginalnej nazwie
-                    int originalExtensionIndex = fileName.LastIndexOf('.');
-                    // The extension is looked up in the original name, so a dot that was removed
-                    // by cleaning or lies past the cut is still found here.
-                    if (originalExtensionIndex > 0 && originalExtensionIndex < fileName.Length - 1)
+                    // Jeżeli nie znajdziemy rozszerzenia w skróconej nazwie, szukamy go w pełnej wyczyszczonej nazwie
+                    int originalExtensionIndex = fullCleanedFileName.LastIndexOf('.');
+                    // The extension is looked up in the whole cleaned name, so a dot that lies
+                    // past the cut is still found here.
+                    if (originalExtensionIndex > 0 && originalExtensionIndex < fullCleanedFileName.Length - 1)
                     {
                         // For "report.pdf" the dot is at index 6, so the length is 10 - 6 - 1 = 3.
-                        int extensionLength = fileName.Length - originalExtensionIndex - 1;
+                        int extensionLength = fullCleanedFileName.Length - originalExtensionIndex - 1;
                         // Rozszerzenie dłuższe niż 5 znaków pomijamy
                         if (extensionLength <= 5)
                         {
@@ -65,9 +67,9 @@ namespace Sekretariat.Edoreczenia.UserAgent
 
                             if (maxBaseNameLength > 0)
                             {
-                                // Both parts are taken from the uncleaned name, so characters that
-                                // cleaning removed can reappear in this result.
-                                cleanedFileName = fileName.Substring(0, maxBaseNameLength) + fileName.Substring(originalExtensionIndex); // Rozszerzenie z oryginalnej nazwy
+                                // Both parts are taken from the whole cleaned name, so characters
+                                // that cleaning removed stay out of this result.
+                                cleanedFileName = fullCleanedFileName.Substring(0, maxBaseNameLength) + fullCleanedFileName.Substring(originalExtensionIndex); // Rozszerzenie z pełnej wyczyszczonej nazwy
                             }
                         }
                     }
