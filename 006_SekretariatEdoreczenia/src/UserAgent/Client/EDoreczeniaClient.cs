@@ -176,25 +176,25 @@ namespace Sekretariat.Edoreczenia.UserAgent.Client
 
             // The "O" round-trip format writes seven fractional-second digits. It adds "Z" for Utc
             // values and a numeric offset for Local values, and nothing for Unspecified, so the
-            // DateTime's Kind decides how the server reads the instant. The value is not passed
+            // DateTime's Kind decides how the server reads the instant. The value is passed
             // through EscapeDataString.
             if (submissionDateFrom.HasValue)
-                queryParams.Add($"submissionDateFrom={submissionDateFrom.Value:O}");
+                queryParams.Add($"submissionDateFrom={Uri.EscapeDataString(submissionDateFrom.Value.ToString("O"))}");
 
             if (submissionDateTo.HasValue)
-                queryParams.Add($"submissionDateTo={submissionDateTo.Value:O}");
+                queryParams.Add($"submissionDateTo={Uri.EscapeDataString(submissionDateTo.Value.ToString("O"))}");
 
             if (eventDateFrom.HasValue)
-                queryParams.Add($"eventDateFrom={eventDateFrom.Value:O}");
+                queryParams.Add($"eventDateFrom={Uri.EscapeDataString(eventDateFrom.Value.ToString("O"))}");
 
             if (eventDateTo.HasValue)
-                queryParams.Add($"eventDateTo={eventDateTo.Value:O}");
+                queryParams.Add($"eventDateTo={Uri.EscapeDataString(eventDateTo.Value.ToString("O"))}");
 
             if (receiptDateFrom.HasValue)
-                queryParams.Add($"receiptDateFrom={receiptDateFrom.Value:O}");
+                queryParams.Add($"receiptDateFrom={Uri.EscapeDataString(receiptDateFrom.Value.ToString("O"))}");
 
             if (receiptDateTo.HasValue)
-                queryParams.Add($"receiptDateTo={receiptDateTo.Value:O}");
+                queryParams.Add($"receiptDateTo={Uri.EscapeDataString(receiptDateTo.Value.ToString("O"))}");
 
             if (attachments.HasValue)
                 queryParams.Add($"attachments={attachments.Value.ToString().ToLower()}");
@@ -290,22 +290,22 @@ namespace Sekretariat.Edoreczenia.UserAgent.Client
                 queryParams.Add($"subject={Uri.EscapeDataString(subject)}");
 
             if (submissionDateFrom.HasValue)
-                queryParams.Add($"submissionDateFrom={submissionDateFrom.Value:O}");
+                queryParams.Add($"submissionDateFrom={Uri.EscapeDataString(submissionDateFrom.Value.ToString("O"))}");
 
             if (submissionDateTo.HasValue)
-                queryParams.Add($"submissionDateTo={submissionDateTo.Value:O}");
+                queryParams.Add($"submissionDateTo={Uri.EscapeDataString(submissionDateTo.Value.ToString("O"))}");
 
             if (eventDateFrom.HasValue)
-                queryParams.Add($"eventDateFrom={eventDateFrom.Value:O}");
+                queryParams.Add($"eventDateFrom={Uri.EscapeDataString(eventDateFrom.Value.ToString("O"))}");
 
             if (eventDateTo.HasValue)
-                queryParams.Add($"eventDateTo={eventDateTo.Value:O}");
+                queryParams.Add($"eventDateTo={Uri.EscapeDataString(eventDateTo.Value.ToString("O"))}");
 
             if (receiptDateFrom.HasValue)
-                queryParams.Add($"receiptDateFrom={receiptDateFrom.Value:O}");
+                queryParams.Add($"receiptDateFrom={Uri.EscapeDataString(receiptDateFrom.Value.ToString("O"))}");
 
             if (receiptDateTo.HasValue)
-                queryParams.Add($"receiptDateTo={receiptDateTo.Value:O}");
+                queryParams.Add($"receiptDateTo={Uri.EscapeDataString(receiptDateTo.Value.ToString("O"))}");
 
             if (attachments.HasValue)
                 queryParams.Add($"attachments={attachments.Value.ToString().ToLower()}");
@@ -406,10 +406,10 @@ namespace Sekretariat.Edoreczenia.UserAgent.Client
             if (!string.IsNullOrEmpty(caseId)) queryParams.Add($"caseId={Uri.EscapeDataString(caseId)}");
             if (offset.HasValue) queryParams.Add($"offset={offset.Value}");
             if (limit.HasValue) queryParams.Add($"limit={limit.Value}");
-            if (submissionDateFrom.HasValue) queryParams.Add($"submissionDateFrom={submissionDateFrom.Value:O}");
-            if (submissionDateTo.HasValue) queryParams.Add($"submissionDateTo={submissionDateTo.Value:O}");
-            if (eventDateFrom.HasValue) queryParams.Add($"eventDateFrom={eventDateFrom.Value:O}");
-            if (eventDateTo.HasValue) queryParams.Add($"eventDateTo={eventDateTo.Value:O}");
+            if (submissionDateFrom.HasValue) queryParams.Add($"submissionDateFrom={Uri.EscapeDataString(submissionDateFrom.Value.ToString("O"))}");
+            if (submissionDateTo.HasValue) queryParams.Add($"submissionDateTo={Uri.EscapeDataString(submissionDateTo.Value.ToString("O"))}");
+            if (eventDateFrom.HasValue) queryParams.Add($"eventDateFrom={Uri.EscapeDataString(eventDateFrom.Value.ToString("O"))}");
+            if (eventDateTo.HasValue) queryParams.Add($"eventDateTo={Uri.EscapeDataString(eventDateTo.Value.ToString("O"))}");
             if (!string.IsNullOrEmpty(messageTitle)) queryParams.Add($"messageTitle={Uri.EscapeDataString(messageTitle)}");
             // Both sort values are inserted unescaped, so they must already be URL-safe, for
             // example "asc" or "desc".
