@@ -33,7 +33,7 @@ namespace Sekretariat.Edoreczenia.UserAgent
                 { "csv", new[] { "text/x-comma-separated-values", "text/x-csv", "application/csv", "application/x-csv", "text/csv" } },
 
                 // Obrazy
-                { "jpg", new[] { "application/jpg", "application/x-jpg", "image/jpg" } },
+                { "jpg", new[] { "image/jpeg", "application/jpg", "application/x-jpg", "image/jpg" } },
                 { "jpeg", new[] { "image/jpeg", "application/jpg", "application/x-jpg", "image/jpg" } },
                 { "tif", new[] { "application/x-tif", "application/x-tiff", "application/tif", "application/tiff", "image/tif", "image/tiff", "image/x-tif", "image/x-tiff" } },
                 { "tiff", new[] { "application/x-tif", "application/x-tiff", "application/tif", "application/tiff", "image/tif", "image/tiff", "image/x-tif", "image/x-tiff" } },
