@@ -140,7 +140,10 @@ namespace Sekretariat.Edoreczenia.UserAgent.Model
             return this.Op == other.Op
                 && this.Path == other.Path
                 && object.Equals(this.Value, other.Value)
-                && this.AdditionalProperties == other.AdditionalProperties;
+                && (this.AdditionalProperties == other.AdditionalProperties
+                    || (this.AdditionalProperties != null && other.AdditionalProperties != null
+                        && this.AdditionalProperties.Count == other.AdditionalProperties.Count
+                        && !this.AdditionalProperties.Except(other.AdditionalProperties).Any()));
         }
 
         /// <summary>
@@ -162,7 +165,7 @@ namespace Sekretariat.Edoreczenia.UserAgent.Model
                     hashCode = (hashCode * 59) + this.Value.GetHashCode();
 
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + this.AdditionalProperties.Count.GetHashCode();
                 return hashCode;
             }
         }
