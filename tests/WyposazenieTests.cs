@@ -48,6 +48,7 @@ namespace Sekretariat.Tests
             monitor.Zasob.Nazwa = "Monitor";
             monitor.Zasob.Zestaw = zestaw.Zasob.Id;
             monitor.Save();
+            Assert.DoesNotContain(new ZasobClass(zestaw.Zasob, admin).GetZasobyDoZestawu(), z => z.Id == monitor.Zasob.Id);
 
             var przypisanie = new ZasobClass(zestaw.Zasob, admin);
             przypisanie.AddPracownik(admin);

@@ -413,9 +413,11 @@ FROM         Slowniki RIGHT OUTER JOIN
 
         public List<Zasoby> GetZasobyDoZestawu()
         {
-            // The item itself is excluded so it cannot be picked as its own set. The placeholder
-            // with Id 0 stands for "no set" and is sorted in with the others by name.
-            List<Zasoby> lista = new List<Zasoby>( _dc.Zasobies.Where( w => w.Id != _zasob.Id ).ToList() );
+            // The item itself and its nested items are excluded so none of them can be picked as
+            // its set. The placeholder with Id 0 stands for "no set" and is sorted in with the
+            // others by name.
+            List<int> dzieci = _zasob.Id != 0 ? GetZasobDzieci( _zasob ).Select( s => s.Id ).ToList() : new List<int>();
+            List<Zasoby> lista = new List<Zasoby>( _dc.Zasobies.Where( w => w.Id != _zasob.Id ).ToList().Where( w => !dzieci.Contains( w.Id ) ).ToList() );
             lista.Add( new Zasoby() { Nazwa = "<brak>", Id = 0 } );
             return lista.OrderBy( o => o.Nazwa ).ToList();
         }
@@ -583,7 +585,8 @@ FROM         Slowniki RIGHT OUTER JOIN
 
         /// <summary>
         /// Does nothing for an unsaved item (Id 0). Changes to nested items stay pending on _dc
-        /// until Save. Only the field for the given holder type is set on each nested item.
+        /// until Save. The field for the given holder type is set on each nested item and the
+        /// other holder field is cleared.
         /// </summary>
         private void DodajPodmiotDoZestawu( object podmiot )
         {
@@ -608,10 +611,16 @@ FROM         Slowniki RIGHT OUTER JOIN
                 foreach( var z in zasoby )
                 {
                     if( pracownik != null )
+                    {
                         z.Pracownik = pracownik.ID;
+                        z.Kontrahent = null;
+                    }
                     else
                     if( kontrahent != null )
+                    {
                         z.Kontrahent = kontrahent.Id;
+                        z.Pracownik = null;
+                    }
                     else
                     {
                         z.Pracownik = null;
