@@ -94,6 +94,26 @@ namespace Sekretariat.Tests
         }
 
         [Fact]
+        public void DeletedContractLeavesBothTheListAndTheEndingList()
+        {
+            int Nowa()
+            {
+                var umowa = new UmowaItemClass(null, baza.Administrator);
+                umowa.Umowa.Rodzaj = umowa.GetRodzaje().First().Id;
+                umowa.Umowa.Archiwalna = false;
+                umowa.Umowa.OkresDo = DateTime.Today;
+                umowa.Save();
+                return umowa.Umowa.Id;
+            }
+            int pierwsza = Nowa(), druga = Nowa();
+            var lista = new ListaUmowClass();
+            lista.WczytajUmowy(DateTime.Today, DateTime.Today);
+            lista.UsunUmowe(lista.View.Single(u => u.Id == pierwsza));
+            lista.UsunUmowe(lista.KonczaceView.Single(u => u.Id == druga));
+            Assert.DoesNotContain(lista.View.Concat(lista.KonczaceView), u => u.Id == pierwsza || u.Id == druga);
+        }
+
+        [Fact]
         public void BillTypedInItsScreenIsSavedWithItsSumAndTheChosenQuartersPeriod()
         {
             var umowa = new UmowaItemClass(null, baza.Administrator);

@@ -46,12 +46,10 @@ namespace Sekretariat.Umowy
             var c = _dc.ZmianyObiektows.Where(w => w.Obiekt == data.Guid.Value);
             _dc.ZmianyObiektows.DeleteAllOnSubmit(c);
             _dc.SubmitChanges();
-            // Removal is by reference, so the instance passed in must be the one held in View for
-            // it to leave that list.
-            this._view.Remove(umowa);
-            // The check matches by Id, but Remove still matches by reference; if KonczaceView
-            // holds a different instance with the same Id, it stays in the list.
-            if (_konczaceView.Where(w => w.Id == umowa.Id).FirstOrDefault() != null) _konczaceView.Remove(umowa);
+            // Both lists are matched by Id, so the contract leaves each of them whichever list the
+            // instance passed in was taken from.
+            this._view.RemoveAll(w => w.Id == umowa.Id);
+            if (_konczaceView.Where(w => w.Id == umowa.Id).FirstOrDefault() != null) _konczaceView.RemoveAll(w => w.Id == umowa.Id);
         }
 
         [Obsolete]
