@@ -18,7 +18,7 @@ namespace Sekretariat.Wydruki.Korespondencja.Koperty
 
         private void TestKopertaDLReport_BeforePrint(object sender, CancelEventArgs e)
         {
-            xrLabel1.Visible = false;
+            xrLabel1.Visible = true;
 
             Wyslana wyslana = (Wyslana)DetailReport.GetCurrentRow();
 
