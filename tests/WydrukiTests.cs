@@ -52,6 +52,17 @@ namespace Sekretariat.Tests
         }
 
         [Fact]
+        public void BuyersContactWithACorrespondenceAddressStaysAboveTheLineUnderTheParties()
+        {
+            var raport = new KsefFakturaReport(new Sekretariat.Korespondencja.KsefFakturaReportData
+            {
+                AdresKorespNabywcyL1 = "ul. Polna 1", KrajNabywcyKoresp = "PL", EmailNabywcy = "biuro@nabywca.pl"
+            });
+            var email = raport.AllControls<XRLabel>().Single(l => l.Text == "E-mail: biuro@nabywca.pl");
+            Assert.True(email.TopF + email.HeightF <= raport.AllControls<XRLine>().Single(l => l.Name == "xrLine2").TopF);
+        }
+
+        [Fact]
         public void SavedLayoutIsRestoredUntilItIsReset()
         {
             string nazwa = typeof(WyjsciaReport).FullName;

@@ -715,6 +715,7 @@ namespace Sekretariat.Wydruki.Korespondencja
 
             float ySprzedawca = y;
             float yNabywca = yNabywcaKoresp;
+            var istniejaceKontrolki = Detail.Controls.Cast<XRControl>().ToList();
 
             if (maDaneSprzedawcy)
             {
@@ -780,7 +781,7 @@ namespace Sekretariat.Wydruki.Korespondencja
             if (maxEndY > granicaY - 4)
             {
                 float dodatkowaWysokosc = maxEndY - granicaY + 8;
-                foreach (XRControl ctrl in Detail.Controls)
+                foreach (XRControl ctrl in istniejaceKontrolki)
                 {
                     if (ctrl.LocationFloat.Y >= granicaY)
                     {
