@@ -21,7 +21,7 @@ namespace Sekretariat.Wydruki
     {
         #region Kody QR
 
-        internal const string ZnakiQRAlphaNumeric = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZ $%*+-./:)";
+        internal const string ZnakiQRAlphaNumeric = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZ $%*+-./:";
 
         public static void KodyQR(XtraReport raport)
         {
