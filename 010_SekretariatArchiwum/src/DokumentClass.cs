@@ -273,8 +273,8 @@ namespace Sekretariat.Archiwum
 
                     foreach (ZalacznikSQL z in lista)
                     {
-                        // The decoded name fills placeholder 3, directly after "?".
-                        z.AdresWWW = String.Format("{0}/Archiwum.aspx?{3}&&baza={1}&&zalacznik={2}", adres, s.Baza, z.Id, HttpUtility.HtmlDecode(z.Nazwa)) + System.Environment.NewLine;
+                        // The decoded, URL-encoded name fills placeholder 3, directly after "?".
+                        z.AdresWWW = String.Format("{0}/Archiwum.aspx?{3}&&baza={1}&&zalacznik={2}", adres, s.Baza, z.Id, HttpUtility.UrlEncode(HttpUtility.HtmlDecode(z.Nazwa))) + System.Environment.NewLine;
                     }
                 }
             }
