@@ -224,8 +224,9 @@ namespace Sekretariat.Administracja
                 DirectoryEntry entry = new DirectoryEntry(result.Path);
                 ADUserDetail user = ADUserDetail.GetUser(entry);
                 ret.Add(user);
-                
+                entry.Close();
             }
+            results.Dispose();
 
             // Obsługa wyszukiwania grup
             //--------------------------
@@ -240,10 +241,12 @@ namespace Sekretariat.Administracja
                     DirectoryEntry entry = new DirectoryEntry(result.Path);
                     ADUserDetail user = ADUserDetail.GetUser(entry);
                     ret.Add(user);
-
+                    entry.Close();
                 }
+                resultsGroup.Dispose();
             }
 
+            search.Dispose();
             return ret;
         }
 
@@ -271,6 +274,10 @@ namespace Sekretariat.Administracja
                     al.Add(sr[i].Properties["name"][0] as string);
             }
 
+            if (sr != null)
+                sr.Dispose();
+            ds.Dispose();
+            de.Dispose();
             return al.ToArray();
         }
 
@@ -293,6 +300,10 @@ namespace Sekretariat.Administracja
                         al.Add(sr[i].Properties["name"][0] as string);
                 }
 
+            if (sr != null)
+                sr.Dispose();
+            ds.Dispose();
+            de.Dispose();
             return al.ToArray();
         }
 
