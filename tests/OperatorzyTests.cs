@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Sekretariat.Administracja;
 using Sekretariat.Base;
 using Xunit;
@@ -32,6 +33,26 @@ namespace Sekretariat.Tests
             edycja.Opert.Zablokowany = true;
             edycja.Zapisz();
             Assert.Contains("zablokowane", Assert.Throws<InfoException>(() => new LoginClass(pracownik.Opert.Kod, "Tajne#1")).Message);
+        }
+
+        [Fact]
+        public void SentLettersNotificationGoesToItsDepartmentsOperatorsAndNoneToAMissingContractor()
+        {
+            using (var dc = new Base.DataBase.BazaDataContext())
+            {
+                int dzial = dc.Slownikis.Single(s => s.Typ == "Dzialy" && s.Nazwa == "Dział oprogramowania").Id;
+                var pracownik = new Pracownik(0);
+                pracownik.Opert.Kod = "P" + Guid.NewGuid().ToString("N").Substring(0, 8);
+                pracownik.Opert.Dzial = dzial;
+                pracownik.Opert.Email = pracownik.Opert.Kod + "@sekretariat.local";
+                pracownik.Zapisz();
+                var wyslana = new Base.DataBase.Wyslana { Dzial = dzial };
+                dc.Wyslanas.InsertOnSubmit(wyslana);
+                dc.SubmitChanges();
+                var dane = new Base.DataBase.KorespondencjaData { Id = wyslana.Id };
+                Assert.Contains(pracownik.Opert.Email, Mail.GetAdresyKorespondencjiWysylanej(dc, dane));
+                Assert.Empty(Mail.GetAdresyKorespondencjiWysylanejKontrahent(dc, dane));
+            }
         }
     }
 }

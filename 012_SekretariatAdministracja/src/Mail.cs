@@ -133,7 +133,7 @@ namespace Sekretariat.Administracja
             List<string> adresy = new List<string>();
             System.Collections.Generic.IEnumerable<string> mailAdresy = dc.ExecuteQuery<string>(
                         @"select email from operatorzy 
-                        where (Operatorzy.Dzial in (Select ot.dzial from otrzymana as ot
+                        where (Operatorzy.Dzial in (Select ot.dzial from wyslana as ot
                         where ot.id in ({0})) or 
                         Operatorzy.Dzial in (Select Przekazano.Grupa FROM         Wyslana  as ot INNER JOIN
                                               Przekazano ON ot.Id = Przekazano.Dokument
@@ -156,9 +156,9 @@ namespace Sekretariat.Administracja
             Wyslana wys = dc.Wyslanas.Where(w => w.Id == Korespondencja.Id).FirstOrDefault();
             if (wys != null)
             {
-                // Kontrahenci and KontaktEmail are dereferenced without a null check, so the
-                // document must have a contractor with a non-null contact address.
-                if (wys.Kontrahenci.KontaktEmail.ToString().Trim() != "")
+                // A document without a contractor or without a contact address gives an
+                // empty list.
+                if (wys.Kontrahenci != null && wys.Kontrahenci.KontaktEmail != null && wys.Kontrahenci.KontaktEmail.ToString().Trim() != "")
                 {
                     adresy.Add(wys.Kontrahenci.KontaktEmail.ToString().Trim());
                     foreach (OsobyKontaktowe o in wys.Kontrahenci.OsobyKontaktowes)
