@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Sekretariat.Base.DataBase;
+using Sekretariat.Base.Enum.Administracja;
 using Sekretariat.Umowy;
 using Xunit;
 
@@ -111,6 +112,15 @@ namespace Sekretariat.Tests
             lista.UsunUmowe(lista.View.Single(u => u.Id == pierwsza));
             lista.UsunUmowe(lista.KonczaceView.Single(u => u.Id == druga));
             Assert.DoesNotContain(lista.View.Concat(lista.KonczaceView), u => u.Id == pierwsza || u.Id == druga);
+        }
+
+        [Fact]
+        public void NumberTemplateKeepsItsSeparatorsAfterATokenAndNoneBeforeALeadingNumber()
+        {
+            var numer = new Sekretariat.Administracja.NumerDokumentu();
+            Assert.Equal("/'2026'/'UM'/Numer", numer.GetMaska("Rok4/'UM'/Numer/", '/', TypEwidencji.Umowy, new DateTime(2026, 5, 1), baza.Administrator, "", ""));
+            Assert.Equal("1/2026", numer.GetNumerPelny("/Numer/'2026'", '/', TypEwidencji.Umowy, DateTime.Today));
+            Assert.Equal("7/2026", numer.GetNumerPelny("/Numer/'2026'", '/', TypEwidencji.Umowy, DateTime.Today, 7));
         }
 
         [Fact]

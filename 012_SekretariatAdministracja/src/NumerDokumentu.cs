@@ -98,7 +98,7 @@ namespace Sekretariat.Administracja
                 if (m.Length == 0)
                     continue;
                 if (m.Substring(0, 1) == "'")
-                    Masknuma += m;
+                    Masknuma += (Masknuma.Length > 0 ? Separator.ToString() : "") + m;
 
                 if (m.Length > 6)
                 {
@@ -163,7 +163,7 @@ namespace Sekretariat.Administracja
                 if (m.Length == 0)
                     continue;
                 if (m.Substring(0, 1) == "'")
-                    Masknuma += m;
+                    Masknuma += (Masknuma.Length > 0 ? Separator.ToString() : "") + m;
 
                 if (m.Length > 6)
                 {
@@ -254,13 +254,13 @@ namespace Sekretariat.Administracja
                 {
                     if (m.Substring(0, 6).ToString() == "Numerx")
                     {
-                        Numer += Separator + Numerx(Maska, Convert.ToInt32(m.Replace(";", "").Replace("Numerx", "")), typ);
+                        Numer += (i == 0 ? "" : Separator.ToString()) + Numerx(Maska, Convert.ToInt32(m.Replace(";", "").Replace("Numerx", "")), typ);
                     }
                 }
                 switch (m)
                 {
                     case "Numer":
-                        Numer += Separator + Numer2(Maska, typ);
+                        Numer += (i == 0 ? "" : Separator.ToString()) + Numer2(Maska, typ);
                         break;
                 }
                 i++;
@@ -299,13 +299,13 @@ namespace Sekretariat.Administracja
                     {
                         // Nr is padded exactly as the database number would be, so a renumbered
                         // record keeps the same width.
-                        Numer += Separator + Nr.ToString().PadLeft(Convert.ToInt32(m.Replace(";", "").Replace("Numerx", "")), '0');
+                        Numer += (i == 0 ? "" : Separator.ToString()) + Nr.ToString().PadLeft(Convert.ToInt32(m.Replace(";", "").Replace("Numerx", "")), '0');
                     }
                 }
                 switch (m)
                 {
                     case "Numer":
-                        Numer += Separator + Nr.ToString();
+                        Numer += (i == 0 ? "" : Separator.ToString()) + Nr.ToString();
                         break;
                 }
                 i++;
