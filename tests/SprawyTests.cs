@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Xml.Linq;
 using Sekretariat.Administracja;
 using Sekretariat.Base.DataBase;
 using Sekretariat.Base.Enum.Administracja;
@@ -88,6 +89,16 @@ namespace Sekretariat.Tests
             sprawy.DeleteGroup(doUsuniecia);
             sprawy.Save();
             Assert.Equal(new[] { sprawa }, new SprawyClass().Sprawy.Where(s => s.Nazwa.StartsWith(nazwa)).Select(s => s.Id));
+        }
+
+        [Fact]
+        public void ClearedCaseStartDateReadsBackEmpty()
+        {
+            var dane = new SprawyData(new Slowniki { Typ = SlownikTyp.ST_SPRAWA.ToString(), Value = new XElement("Slownik") });
+            dane.DataRozpoczecia = new DateTime(2024, 3, 5);
+            Assert.Equal(new DateTime(2024, 3, 5), dane.DataRozpoczecia);
+            dane.DataRozpoczecia = null;
+            Assert.Null(dane.DataRozpoczecia);
         }
     }
 }
