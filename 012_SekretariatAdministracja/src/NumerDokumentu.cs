@@ -35,7 +35,7 @@ namespace Sekretariat.Administracja
                 if (m.Length == 0)
                     continue;
                 if (m.Substring(0, 1) == "'")
-                    Numer += m.Replace("'", "");
+                    Numer += Separator + m.Replace("'", "");
 
                 if (m.Length > 6)
                 {
@@ -79,7 +79,7 @@ namespace Sekretariat.Administracja
                         break;
                 }
             }
-            return Numer;
+            return Numer.TrimStart(Separator);
         }
 
         /// <summary>
