@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using Sekretariat.Administracja;
 using Sekretariat.Base.DataBase;
 using Sekretariat.ISO;
@@ -69,6 +71,31 @@ namespace Sekretariat.Tests
             lista.UsunDiagram(lista.View.Single(p => p.Id == proces.Diagram.Id));
             using (var dc = new BazaDataContext())
                 Assert.False(dc.ProcesyPozycjes.Any(p => p.Guid == sekretariat.Guid || p.Guid == ksiegowosc.Guid));
+        }
+
+        [Fact]
+        public void StaffRemovedInABoxWhoseEditIsCancelledStaysWithTheProcess()
+        {
+            var proces = new ProcesItem(null, baza.Administrator);
+            proces.Diagram.Nazwa = "Obieg umów";
+            var dzial = Pozycja("Dział prawny");
+            dzial.TableFontSize = dzial.RowsFontSize = 8;
+            dzial.TableFontColor = dzial.RowsFontColor = dzial.TableKolorElementu = dzial.TableKolorObramowania = -1;
+            dzial.ProcesyPracownicies.Add(new ProcesyPracownicy() { Nazwa = "Anna Lis", Telefon = "200" });
+            proces.Diagram.ProcesyPozycjes.Add(dzial);
+            proces.Save();
+            // The box's window → Pracownicy → Usuń, then Anuluj; the process is saved afterwards, as its Zapisz does.
+            Assert.Null(BazaFixture.NaWatkuOkna(() =>
+            {
+                var okno = new ElementFRM(null, TypFormy.edycja, dzial, proces.Dc, null, false);
+                okno.Show();
+                var pracownicy = (ButtonEdit)okno.Controls.Find("KasabuttonEdit", true).Single();
+                pracownicy.PerformClick(pracownicy.Properties.Buttons.Single(b => b.Caption == "Usuń"));
+                ((Button)okno.Controls.Find("AnulujsimpleButton", true).Single()).PerformClick();
+            }));
+            proces.Save();
+            using (var dc = new BazaDataContext())
+                Assert.Equal("Anna Lis", dc.ProcesyPracownicies.Single(p => p.ProcesPozycja == dzial.Id).Nazwa);
         }
 
         static ProcesyPozycje Pozycja(string nazwa)
