@@ -58,7 +58,9 @@ namespace Sekretariat.Słowniki
 							// delete still asks first.
 							if (rodzaje.MoznaUsunac(focusedRodzaj))
 							{
+								bool blokowalZapis = focusedRodzaj.Id == 0 && !rodzaje.MoznaDodac(focusedRodzaj);
 								rodzaje.Delete(focusedRodzaj);
+								if (blokowalZapis) ZapiszsimpleButton.Enabled = true;
 								RodzajegridControl.RefreshDataSource();
 							}
 							else
@@ -81,7 +83,8 @@ namespace Sekretariat.Słowniki
 				if (!rodzaje.MoznaDodac(row))
 				{
 					MsgInfo($"Instnieje już rodzaj o nazwie {row.Nazwa}. Zmień nazwę aby odblokować zapis. ");
-					// Save stays disabled until a later new-row update passes the check.
+					// Save stays disabled until a later new-row update passes the check or the
+					// row is deleted.
 					ZapiszsimpleButton.Enabled = false;
 				}
 				else
