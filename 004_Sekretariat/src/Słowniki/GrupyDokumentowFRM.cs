@@ -67,7 +67,9 @@ namespace Sekretariat.Słowniki
                             // use is kept and the user is told.
                             if (rodzaje.MoznaUsunac(item))
                             {
+                                bool blokowalZapis = item.Id == 0 && !rodzaje.MoznaDodac(item);
                                 rodzaje.Delete(item);
+                                if (blokowalZapis) ZapiszsimpleButton.Enabled = true;
                                 DodatkoweStatusygridControl.RefreshDataSource();
                             }
                             else
@@ -89,8 +91,8 @@ namespace Sekretariat.Słowniki
                 if (!rodzaje.MoznaDodac(s))
                 {
                     MsgInfo("Instnieje już rodzaj o nazwie " + s.Nazwa + ". Zmień nazwę aby odblokować zapis. ");
-                    // Save stays disabled until a later edit of a new row passes the name check;
-                    // deleting the clashing row does not enable it again.
+                    // Save stays disabled until a later edit of a new row passes the name check
+                    // or the clashing row is deleted.
                     ZapiszsimpleButton.Enabled = false;
                 }
                 else
