@@ -37,7 +37,9 @@ namespace Sekretariat.Słowniki
                         // A kind still used by an entry in the diary stays.
                         if (rodzaje.MoznaUsunac(s))
                         {
+                            bool blokowalZapis = s.Id == 0 && !rodzaje.MoznaDodac(s);
                             rodzaje.DeleteGroup(s);
+                            if (blokowalZapis) ZapiszsimpleButton.Enabled = true;
                             GrupygridControl.RefreshDataSource();
                         }
                         else
@@ -66,7 +68,7 @@ namespace Sekretariat.Słowniki
         }
 
         /// <summary>
-        /// A new kind whose name is taken blocks saving until it is renamed.
+        /// A new kind whose name is taken blocks saving until it is renamed or deleted.
         /// </summary>
         private void GrupygridView_RowUpdated(object sender, DevExpress.XtraGrid.Views.Base.RowObjectEventArgs e)
         {
