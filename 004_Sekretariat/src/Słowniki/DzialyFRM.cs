@@ -73,7 +73,9 @@ namespace Sekretariat.Słowniki
                             // the department.
                             if (dzialy.MoznaUsunac(s))
                             {
+                                bool blokowalZapis = s.Id == 0 && !dzialy.MoznaDodac(s);
                                 dzialy.DeleteDzial(s);
+                                if (blokowalZapis) ZapiszsimpleButton.Enabled = true;
                                 this.DzialygridControl.RefreshDataSource();
                             }
                             else
@@ -110,7 +112,7 @@ namespace Sekretariat.Słowniki
         /// <summary>
         /// Runs after a grid row is committed. Only rows with Id 0 (not yet saved) are checked for
         /// a duplicate name; renaming an existing row is not checked here. Save stays disabled
-        /// until a later new-row edit passes the check.
+        /// until a later new-row edit passes the check or the clashing row is deleted.
         /// </summary>
         private void DzialygridView_RowUpdated(object sender, DevExpress.XtraGrid.Views.Base.RowObjectEventArgs e)
         {
