@@ -42,7 +42,9 @@ namespace Sekretariat.Słowniki
                             // appears only after they answered Yes.
                             if (grupy.MoznaUsunac(rodzajrzecz))
                             {
+                                bool blokowalZapis = rodzajrzecz.Id == 0 && !grupy.MoznaDodac(rodzajrzecz);
                                 grupy.DeleteGroup(rodzajrzecz);
+                                if (blokowalZapis) ZapiszsimpleButton.Enabled = true;
                                 GrupygridControl.RefreshDataSource();
                             }
                             else
@@ -84,8 +86,8 @@ namespace Sekretariat.Słowniki
                 if (!grupy.MoznaDodac(rodzajrzecz)) //sprawdzanie czy można dodć grupę
                 {
                     MsgInfo("Instnieje już rodzaj o nazwie " + rodzajrzecz.Nazwa + ". Zmień nazwę aby odblokować zapis. ");
-                    // Save stays disabled until a later edit of a new row passes MoznaDodac;
-                    // deleting the offending row does not re-enable it.
+                    // Save stays disabled until a later edit of a new row passes MoznaDodac
+                    // or the offending row is deleted.
                     ZapiszsimpleButton.Enabled = false;
                 }
                 else
