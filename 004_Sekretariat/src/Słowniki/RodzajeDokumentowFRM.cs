@@ -96,7 +96,9 @@ namespace Sekretariat.Słowniki
                             // The check runs only after the user confirms.
                             if (rodzaje.MoznaUsunac(row))
                             {
+                                bool blokowalZapis = row.Id == 0 && !rodzaje.MoznaDodac(row);
                                 rodzaje.DeleteRodzaj(row);
+                                if (blokowalZapis) ZapiszsimpleButton.Enabled = true;
                                 RodzajegridControl.RefreshDataSource();
                             }
                             else
@@ -118,7 +120,7 @@ namespace Sekretariat.Słowniki
                 {
                     MsgInfo("Instnieje już rodzaj o nazwie " + row.Nazwa + ". Zmień nazwę aby odblokować zapis. ");
                     // Save stays disabled until a later row update on a new row passes the check
-                    // again.
+                    // again or the row is deleted.
                     ZapiszsimpleButton.Enabled = false;
                 }
                 else
