@@ -44,7 +44,9 @@ namespace Sekretariat.Słowniki
                             if(MsgYesNo("Czy na pewno usunąć grupę " + sl.Nazwa + " ?") == DialogResult.Yes)
                                 if (grupy.MoznaUsunac(sl) == true)
                                 {
+                                    bool blokowalZapis = sl.Id == 0 && !grupy.MoznaDodac(sl);
                                     grupy.DeleteGroup(sl);
+                                    if (blokowalZapis) ZapiszsimpleButton.Enabled = true;
                                     this.GrupygridControl.RefreshDataSource();
                                 }
                                 else MsgInfo("Nie można usunąć grupy. Istnieją kontrahenci z nią powiązani.");
@@ -83,7 +85,8 @@ namespace Sekretariat.Słowniki
                 if (grupy.MoznaDodac(sl) == false)
                 {
                     MsgInfo("Instnieje już grupa o nazwie " + sl.Nazwa + ". Zmień nazwę aby odblokować zapis. ");
-                    // Save stays disabled until a later edit of a new row passes the check.
+                    // Save stays disabled until a later edit of a new row passes the check or
+                    // the row is deleted.
                     ZapiszsimpleButton.Enabled = false;
                 }
                 else
