@@ -38,7 +38,9 @@ namespace Sekretariat.Słowniki
 							// removed and the grid is left as is.
 							if (rodzaje.MoznaUsunac(focusedGroup))
 							{
+								bool blokowalZapis = focusedGroup.Id == 0 && !rodzaje.MoznaDodac(focusedGroup);
 								rodzaje.DeleteGroup(focusedGroup);
+								if (blokowalZapis) ZapiszsimpleButton.Enabled = true;
 								GrupygridControl.RefreshDataSource();
 							}
 							else
@@ -83,7 +85,8 @@ namespace Sekretariat.Słowniki
 				if (!rodzaje.MoznaDodac(row))
 				{
 					MsgInfo($"Instnieje już rodzaj o nazwie {row.Nazwa}. Zmień nazwę aby odblokować zapis. ");
-					// Save is disabled until a later new-row update passes the check.
+					// Save is disabled until a later new-row update passes the check or the row
+					// is deleted.
 					ZapiszsimpleButton.Enabled = false;
 				}
 				else
