@@ -299,7 +299,9 @@ namespace Sekretariat.Korespondencja
                                 // to the case, after the user has already confirmed.
                                 if (sprawy.MoznaUsunac(row))
                                 {
+                                    bool blokowalZapis = row.Slownik.Id == 0 && !sprawy.MoznaDodac(row.Slownik);
                                     sprawy.DeleteGroup(row);
+                                    if (blokowalZapis) this.ZapiszsimpleButton.Enabled = true;
                                     SprawygridControl.RefreshDataSource();
                                 }
                                 else
@@ -347,8 +349,8 @@ namespace Sekretariat.Korespondencja
             {
                 Sekretariat.Słowniki.SprawyData row = (Sekretariat.Słowniki.SprawyData)e.Row;
                 // Id 0 marks a case not yet saved; only new cases are checked for a duplicate
-                // name, and Save stays disabled until the name is unique. Edits to saved rows
-                // never change the button state.
+                // name, and Save stays disabled until the name is unique or the case is
+                // deleted. Edits to saved rows never change the button state.
                 if (row.Slownik.Id == 0)
                 {
                     if (!sprawy.MoznaDodac(row.Slownik))
