@@ -72,7 +72,7 @@ namespace Sekretariat.Umowy
 
         private void OkresDodateEdit_EditValueChanged(object sender, EventArgs e)
         {
-            if ((OkresOddateEdit.DateTime.Date > OkresDodateEdit.DateTime.Date))
+            if (OkresDodateEdit.EditValue != null && (OkresOddateEdit.DateTime.Date > OkresDodateEdit.DateTime.Date))
             {
                 dxErrorProvider1.SetError(OkresDodateEdit, "Podana data nie może być mniejsza od początkowej");
             }
