@@ -337,7 +337,10 @@ namespace Sekretariat.Umowy
                     dxErrorProvider1.SetError(OkresOddateEdit, "Podana data nie może być większa od końcowej");
                 }
                 else
+                {
                     dxErrorProvider1.SetError(OkresOddateEdit, "");
+                    dxErrorProvider1.SetError(OkresDodateEdit, "");
+                }
             ObliczCzas();
         }
 
@@ -348,7 +351,10 @@ namespace Sekretariat.Umowy
                 dxErrorProvider1.SetError(OkresDodateEdit, "Podana data nie może być mniejsza od początkowej");
             }
             else
+            {
                 dxErrorProvider1.SetError(OkresDodateEdit, "");
+                dxErrorProvider1.SetError(OkresOddateEdit, "");
+            }
             ObliczCzas();
         }
 
