@@ -196,10 +196,11 @@ namespace Sekretariat.Umowy
             _aneks.Aneks.Data = DatadateEdit.DateTime;
             // The start date is always written back; an empty editor gives null.
             _aneks.Aneks.OkresOd = OkresOddateEdit.EditValue != null ? OkresOddateEdit.DateTime : (DateTime?)null;
-            // An empty end date leaves the earlier OkresDo on the record; it is not cleared,
-            // unlike DataWaloryzacji below.
+            // An empty end date clears OkresDo, like DataWaloryzacji below.
             if (OkresDodateEdit.EditValue != null)
                 _aneks.Aneks.OkresDo = OkresDodateEdit.DateTime;
+            else
+                _aneks.Aneks.OkresDo = null;
             _aneks.Aneks.Wartosc = WartoscspinEdit.Value;
             _aneks.Aneks.Przedmiot = PrzedmiotmemoEdit.Text;
             _aneks.Aneks.Uwagi = UwagimemoEdit.Text;
