@@ -57,7 +57,7 @@ namespace Sekretariat.Korespondencja
                 dane.Nazwa = NazwatextEdit.Text;
                 if (sprawa.Id == 0 && !new SprawyClass().MoznaDodac(sprawa))
                     throw new InfoException("Istnieje już sprawa o nazwie " + sprawa.Nazwa + ".");
-                dane.DataRozpoczecia = DataRozpoczeciadateEdit.DateTime;
+                dane.DataRozpoczecia = DataRozpoczeciadateEdit.EditValue as DateTime?;
                 dane.DataZakonczenia = DataZakonczeniadateEdit.EditValue as DateTime?;
                 dane.Status = StatuscomboBoxEdit.Text;
                 dane.Opis = OpismemoEdit.Text;
