@@ -41,17 +41,18 @@ namespace Sekretariat.Delegacje
         }
 
         private bool _isLoading = false;
+        private bool _ponownieWczytaj = false;
 
         /// <summary>
         /// Loads trips for the period picked in the date control. The query runs on a worker
         /// thread, so the form stays responsive while the wait form shows. If a load is already
-        /// running, the call returns at once and this request is dropped, not queued.
+        /// running, the call returns at once and the request is loaded once that load ends.
         /// </summary>
         public async Task WczytajDaneAsync()
         {
             // The flag is read and set only on the UI thread, so no lock is needed. Every caller
             // awaits from UI event handlers.
-            if (_isLoading) return;
+            if (_isLoading) { _ponownieWczytaj = true; return; }
             _isLoading = true;
 
             try
@@ -87,6 +88,12 @@ namespace Sekretariat.Delegacje
                 // Cleared in finally so a failed load does not block later F5 presses or period
                 // changes.
                 _isLoading = false;
+            }
+
+            if (_ponownieWczytaj)
+            {
+                _ponownieWczytaj = false;
+                await WczytajDaneAsync();
             }
         }
 
