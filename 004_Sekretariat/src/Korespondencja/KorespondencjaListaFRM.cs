@@ -64,6 +64,7 @@ namespace Sekretariat.Korespondencja
 		bool podgladPdfPrzywrocony = false; // Ustawienia podglądu PDF załączonego do korespondencji
 		bool bladTerminowPokazany = false;
         private bool _isLoading = false;
+        private bool _ponownieWczytaj = false;
         // Cache listy korespondencji (Id) mających zaległe zadanie - wyznaczane podczas ładowania danych
         HashSet<int> pismaZZaleglymTerminem = new HashSet<int>();
 
@@ -351,7 +352,7 @@ namespace Sekretariat.Korespondencja
         {
             // Ochrona przed wyścigiem - kolejne wywołanie (np. z taimera)
             // może przyjść zanim bieżące ładowanie się zakończy
-            if (_isLoading) return;
+            if (_isLoading) { _ponownieWczytaj = true; return; }
             _isLoading = true;
 
             string bladTerminow = null;
@@ -454,6 +455,12 @@ namespace Sekretariat.Korespondencja
             // This runs outside the try, after the wait form has closed, so the message box is not
             // hidden behind it. After the early return for a disposed form it is never reached.
             PokazBladTerminow(bladTerminow);
+
+            if (_ponownieWczytaj)
+            {
+                _ponownieWczytaj = false;
+                await WczytajDaneAsync(showWaitForm);
+            }
         }
 
         /// <summary>
