@@ -10,6 +10,7 @@ namespace Sekretariat.Umowy
         Main main;
         ListaAneksowClass lista;
         bool _isLoading = false;
+        bool _ponownieWczytaj = false;
         Sekretariat.Administracja.Rights prawa;
 
         public ListaAneksowFRM(Main main) : base()
@@ -64,8 +65,8 @@ namespace Sekretariat.Umowy
         public async Task WczytajDaneAsync()
         {
             // Reentry guard: F5, Shown and a date-range change can all start a load; a second call
-            // while one is running returns at once and reloads nothing.
-            if (_isLoading) return;
+            // while one is running returns at once and is loaded once the running load ends.
+            if (_isLoading) { _ponownieWczytaj = true; return; }
 
             _isLoading = true;
             try
@@ -112,6 +113,12 @@ namespace Sekretariat.Umowy
                     DevExpress.XtraSplashScreen.SplashScreenManager.CloseDefaultWaitForm();
                 }
                 _isLoading = false;
+            }
+
+            if (_ponownieWczytaj)
+            {
+                _ponownieWczytaj = false;
+                await WczytajDaneAsync();
             }
         }
 
