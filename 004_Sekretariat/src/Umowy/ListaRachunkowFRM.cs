@@ -15,6 +15,7 @@ namespace Sekretariat.Umowy
         Main main;
         ListaRachunkowClass lista;
         private bool _isLoading = false;
+        private bool _ponownieWczytaj = false;
         Rights prawa;
 
         /// <summary>
@@ -65,10 +66,11 @@ namespace Sekretariat.Umowy
         public async Task WczytajDaneAsync()
         {
             // Zapobiegaj wielokrotnemu ładowaniu
-            if (_isLoading) return;
+            if (_isLoading) { _ponownieWczytaj = true; return; }
 
             // Set before the first await so a second F5 or date change arriving while loading
-            // returns early instead of starting a parallel load on the same list object.
+            // returns early, to be loaded after this one, instead of starting a parallel load on
+            // the same list object.
             _isLoading = true;
 
             try
@@ -123,6 +125,12 @@ namespace Sekretariat.Umowy
 
                 // Cleared in finally so that a failed load still allows the next refresh.
                 _isLoading = false;
+            }
+
+            if (_ponownieWczytaj)
+            {
+                _ponownieWczytaj = false;
+                await WczytajDaneAsync();
             }
         }
 
