@@ -548,10 +548,11 @@ namespace Sekretariat.Korespondencja
 
                 foreach (XElement row in akcje)
                 {
+                    // A connector without a "Content" attribute has no action name and is
+                    // skipped. The caption doubles as the item name, which Item_ItemClick can use
+                    // to identify the action.
+                    if (row.Attribute("Content") == null) continue;
                     BarButtonItem item = new BarButtonItem();
-                    // Each action needs a "Content" attribute, and a missing one throws here. The
-                    // caption doubles as the item name, which Item_ItemClick can use to identify
-                    // the action.
                     item.Caption = row.Attribute("Content").Value;
                     item.Name = row.Attribute("Content").Value;
                     item.ImageOptions.ImageUri.Uri = "icon%20builder/actions_arrow1right";
