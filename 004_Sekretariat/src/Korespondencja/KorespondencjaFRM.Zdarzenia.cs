@@ -371,6 +371,8 @@ namespace Sekretariat.Korespondencja
 
         private void AddFileDragDrop(string sFile)
         {
+            try
+            {
             // With attachment saving turned off, a dropped file is ignored without any message.
             if (main._konfiguracja.ZapisywanieZalacznikow)
             {
@@ -403,6 +405,11 @@ namespace Sekretariat.Korespondencja
                         ZalacznikigridControl.DataSource = wyslana.ZalacznikiLista;
                     }
                 }
+            }
+            }
+            catch (Exception ex)
+            {
+                ShowDialogInfo(ex);
             }
         }
 
