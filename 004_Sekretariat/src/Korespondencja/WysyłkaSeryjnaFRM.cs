@@ -115,6 +115,8 @@ namespace Sekretariat.Korespondencja
 
         private void AddFileDragDrop(string sFile)
         {
+            try
+            {
             if (main._konfiguracja.ZapisywanieZalacznikow)
             {
                 FileInfo file = new FileInfo(sFile);
@@ -131,6 +133,11 @@ namespace Sekretariat.Korespondencja
                     zal.Nazwa = file.Name;
                     DodajZalacznik(zal);
                 }
+            }
+            }
+            catch (Exception ex)
+            {
+                ShowDialogInfo(ex);
             }
         }
 
