@@ -56,6 +56,7 @@ namespace Sekretariat.Wyjscie
         }
 
         private bool _isLoading = false;
+        private bool _ponownieWczytaj = false;
 
         /// <summary>
         /// Asynchroniczne wczytywanie danych z loaderem
@@ -63,9 +64,9 @@ namespace Sekretariat.Wyjscie
         public async System.Threading.Tasks.Task WczytajDaneAsync()
         {
             // Re-entry guard: F5, a period change and the Shown event can all start a load; a call
-            // that arrives while one is still running returns at once instead of running a second
-            // query alongside it.
-            if (_isLoading) return;
+            // that arrives while one is still running is loaded once that load ends instead of
+            // running a second query alongside it.
+            if (_isLoading) { _ponownieWczytaj = true; return; }
             _isLoading = true;
 
             try
@@ -106,6 +107,12 @@ namespace Sekretariat.Wyjscie
                 // Cleared in finally so that a failed load still allows the next F5 or period
                 // change to reload.
                 _isLoading = false;
+            }
+
+            if (_ponownieWczytaj)
+            {
+                _ponownieWczytaj = false;
+                await WczytajDaneAsync();
             }
         }
 
