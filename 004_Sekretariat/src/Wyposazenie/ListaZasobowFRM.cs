@@ -28,6 +28,7 @@ namespace Sekretariat.Wyposazenie
         public static OdswiezListe Odswiez;
         public delegate void OdswiezListe();
         private bool _isLoading = false;
+        private bool _ponownieWczytaj = false;
 
         public ListaZasobowFRM(Main main)
         {
@@ -65,10 +66,10 @@ namespace Sekretariat.Wyposazenie
         /// </summary>
         public async Task WczytajDaneAsync()
         {
-            // Drops the request when a load is already running. Without it a second F5 or an
+            // Defers the request until a running load ends. Without it a second F5 or an
             // import finishing mid-load would start another load over the same list and open a
             // second wait form.
-            if (_isLoading) return;
+            if (_isLoading) { _ponownieWczytaj = true; return; }
             _isLoading = true;
 
             try
@@ -100,6 +101,12 @@ namespace Sekretariat.Wyposazenie
                     SplashScreenManager.CloseDefaultWaitForm();
                 }
                 _isLoading = false;
+            }
+
+            if (_ponownieWczytaj)
+            {
+                _ponownieWczytaj = false;
+                await WczytajDaneAsync();
             }
         }
 
