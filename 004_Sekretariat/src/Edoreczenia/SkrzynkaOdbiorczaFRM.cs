@@ -28,6 +28,7 @@ namespace Sekretariat.Edoreczenia
         Main main;
         WiadomosciClass wiadomosci;
         private bool _isLoading = false;
+        private bool _ponownieWczytaj = false;
 
         public SkrzynkaOdbiorczaFRM(Main main)
         {
@@ -94,9 +95,9 @@ namespace Sekretariat.Edoreczenia
         public async Task WczytajDaneAsync(bool showWaitForm = true)
         {
             // Re-entry guard: a second request while a load is still running returns at once and
-            // is dropped, not queued. The flag is touched only on the UI thread, so no lock is
-            // needed; it is cleared in finally so a failed load does not block later ones.
-            if (_isLoading) return;
+            // is loaded once that load ends. The flag is touched only on the UI thread, so no
+            // lock is needed; it is cleared in finally so a failed load does not block later ones.
+            if (_isLoading) { _ponownieWczytaj = true; return; }
             _isLoading = true;
 
             try
@@ -136,6 +137,12 @@ namespace Sekretariat.Edoreczenia
                     SplashScreenManager.CloseDefaultWaitForm();
                 }
                 _isLoading = false;
+            }
+
+            if (_ponownieWczytaj)
+            {
+                _ponownieWczytaj = false;
+                await WczytajDaneAsync(showWaitForm);
             }
         }
 
