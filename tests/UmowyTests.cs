@@ -168,5 +168,37 @@ namespace Sekretariat.Tests
                 Assert.Equal(new DateTime(DateTime.Now.Year, 9, 30), zapisany.DataRozliczeniaDo);
             }
         }
+
+        [Fact]
+        public void ContractAndAnnexEndDatesClearedInTheirScreensAreSavedEmpty()
+        {
+            var umowa = new UmowaItemClass(null, baza.Administrator);
+            umowa.Umowa.Rodzaj = umowa.GetRodzaje().First().Id;
+            umowa.Umowa.Archiwalna = false;
+            umowa.Umowa.OkresDo = new DateTime(2030, 3, 31);
+            umowa.Save();
+            var aneks = new AneksItemClass(null, baza.Administrator, umowa.Umowa);
+            aneks.Aneks.Archiwalna = false;
+            aneks.Aneks.OkresDo = new DateTime(2030, 3, 31);
+            aneks.Save();
+            // In the contract's screen and then in the annex's the end date is cleared, then Zapisz.
+            Assert.Null(BazaFixture.NaWatkuOkna(() =>
+            {
+                var main = baza.OknoGlowne();
+                main.Show();
+                foreach (Form okno in new Form[] { new UmowaFRM(main, null, umowa.Umowa), new AneksFRM(aneks.Aneks, main, (ListaUmowFRM)null) })
+                {
+                    okno.MdiParent = main;
+                    okno.Show();
+                    ((DateEdit)okno.Controls.Find("OkresDodateEdit", true).Single()).EditValue = null;
+                    ((Button)okno.Controls.Find("ZapiszsimpleButton", true).Single()).PerformClick();
+                }
+            }));
+            using (var dc = new BazaDataContext())
+            {
+                Assert.Null(dc.Umowas.Single(u => u.Id == umowa.Umowa.Id).OkresDo);
+                Assert.Null(dc.UmowaAneksies.Single(a => a.Id == aneks.Aneks.Id).OkresDo);
+            }
+        }
     }
 }
