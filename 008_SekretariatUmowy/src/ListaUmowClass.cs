@@ -49,7 +49,7 @@ namespace Sekretariat.Umowy
             // Both lists are matched by Id, so the contract leaves each of them whichever list the
             // instance passed in was taken from.
             this._view.RemoveAll(w => w.Id == umowa.Id);
-            if (_konczaceView.Where(w => w.Id == umowa.Id).FirstOrDefault() != null) _konczaceView.RemoveAll(w => w.Id == umowa.Id);
+            _konczaceView.RemoveAll(w => w.Id == umowa.Id);
         }
 
         [Obsolete]
