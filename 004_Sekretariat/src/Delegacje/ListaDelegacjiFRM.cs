@@ -41,7 +41,7 @@ namespace Sekretariat.Delegacje
         }
 
         private bool _isLoading = false;
-        private bool _ponownieWczytaj = false;
+        private bool _ponowneLadowanie = false;
 
         /// <summary>
         /// Loads trips for the period picked in the date control. The query runs on a worker
@@ -52,7 +52,7 @@ namespace Sekretariat.Delegacje
         {
             // The flag is read and set only on the UI thread, so no lock is needed. Every caller
             // awaits from UI event handlers.
-            if (_isLoading) { _ponownieWczytaj = true; return; }
+            if (_isLoading) { _ponowneLadowanie = true; return; }
             _isLoading = true;
 
             try
@@ -90,9 +90,9 @@ namespace Sekretariat.Delegacje
                 _isLoading = false;
             }
 
-            if (_ponownieWczytaj)
+            if (_ponowneLadowanie)
             {
-                _ponownieWczytaj = false;
+                _ponowneLadowanie = false;
                 await WczytajDaneAsync();
             }
         }

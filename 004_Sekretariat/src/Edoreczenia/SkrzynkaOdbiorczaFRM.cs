@@ -28,7 +28,7 @@ namespace Sekretariat.Edoreczenia
         Main main;
         WiadomosciClass wiadomosci;
         private bool _isLoading = false;
-        private bool _ponownieWczytaj = false;
+        private bool _ponowneLadowanie = false;
 
         public SkrzynkaOdbiorczaFRM(Main main)
         {
@@ -97,7 +97,7 @@ namespace Sekretariat.Edoreczenia
             // Re-entry guard: a second request while a load is still running returns at once and
             // is loaded once that load ends. The flag is touched only on the UI thread, so no
             // lock is needed; it is cleared in finally so a failed load does not block later ones.
-            if (_isLoading) { _ponownieWczytaj = true; return; }
+            if (_isLoading) { _ponowneLadowanie = true; return; }
             _isLoading = true;
 
             try
@@ -139,9 +139,9 @@ namespace Sekretariat.Edoreczenia
                 _isLoading = false;
             }
 
-            if (_ponownieWczytaj)
+            if (_ponowneLadowanie)
             {
-                _ponownieWczytaj = false;
+                _ponowneLadowanie = false;
                 await WczytajDaneAsync(showWaitForm);
             }
         }

@@ -64,7 +64,7 @@ namespace Sekretariat.Korespondencja
 		bool podgladPdfPrzywrocony = false; // Ustawienia podglądu PDF załączonego do korespondencji
 		bool bladTerminowPokazany = false;
         private bool _isLoading = false;
-        private bool _ponownieWczytaj = false;
+        private bool _ponowneLadowanie = false;
         // Cache listy korespondencji (Id) mających zaległe zadanie - wyznaczane podczas ładowania danych
         HashSet<int> pismaZZaleglymTerminem = new HashSet<int>();
 
@@ -352,7 +352,7 @@ namespace Sekretariat.Korespondencja
         {
             // Ochrona przed wyścigiem - kolejne wywołanie (np. z taimera)
             // może przyjść zanim bieżące ładowanie się zakończy
-            if (_isLoading) { _ponownieWczytaj = true; return; }
+            if (_isLoading) { _ponowneLadowanie = true; return; }
             _isLoading = true;
 
             string bladTerminow = null;
@@ -456,9 +456,9 @@ namespace Sekretariat.Korespondencja
             // hidden behind it. After the early return for a disposed form it is never reached.
             PokazBladTerminow(bladTerminow);
 
-            if (_ponownieWczytaj)
+            if (_ponowneLadowanie)
             {
-                _ponownieWczytaj = false;
+                _ponowneLadowanie = false;
                 await WczytajDaneAsync(showWaitForm);
             }
         }

@@ -10,7 +10,7 @@ namespace Sekretariat.Umowy
         Main main;
         ListaAneksowClass lista;
         bool _isLoading = false;
-        bool _ponownieWczytaj = false;
+        bool _ponowneLadowanie = false;
         Sekretariat.Administracja.Rights prawa;
 
         public ListaAneksowFRM(Main main) : base()
@@ -66,7 +66,7 @@ namespace Sekretariat.Umowy
         {
             // Reentry guard: F5, Shown and a date-range change can all start a load; a second call
             // while one is running returns at once and is loaded once the running load ends.
-            if (_isLoading) { _ponownieWczytaj = true; return; }
+            if (_isLoading) { _ponowneLadowanie = true; return; }
 
             _isLoading = true;
             try
@@ -115,9 +115,9 @@ namespace Sekretariat.Umowy
                 _isLoading = false;
             }
 
-            if (_ponownieWczytaj)
+            if (_ponowneLadowanie)
             {
-                _ponownieWczytaj = false;
+                _ponowneLadowanie = false;
                 await WczytajDaneAsync();
             }
         }

@@ -15,7 +15,7 @@ namespace Sekretariat.Umowy
         Main main;
         ListaRachunkowClass lista;
         private bool _isLoading = false;
-        private bool _ponownieWczytaj = false;
+        private bool _ponowneLadowanie = false;
         Rights prawa;
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace Sekretariat.Umowy
         public async Task WczytajDaneAsync()
         {
             // Zapobiegaj wielokrotnemu ładowaniu
-            if (_isLoading) { _ponownieWczytaj = true; return; }
+            if (_isLoading) { _ponowneLadowanie = true; return; }
 
             // Set before the first await so a second F5 or date change arriving while loading
             // returns early, to be loaded after this one, instead of starting a parallel load on
@@ -127,9 +127,9 @@ namespace Sekretariat.Umowy
                 _isLoading = false;
             }
 
-            if (_ponownieWczytaj)
+            if (_ponowneLadowanie)
             {
-                _ponownieWczytaj = false;
+                _ponowneLadowanie = false;
                 await WczytajDaneAsync();
             }
         }

@@ -40,7 +40,7 @@ namespace Sekretariat.Umowy
         private bool _isLoading = false;
 
         /// <summary>W trakcie wczytywania zażądano ponownego wczytania (np. zmiana dat).</summary>
-        private bool _ponownieWczytaj = false;
+        private bool _ponowneLadowanie = false;
 
         public delegate void OdswiezAneksyDelegate();
 
@@ -106,7 +106,7 @@ namespace Sekretariat.Umowy
         {
             // Reentrancy guard. F5 or a date change that arrives while a load is running is
             // remembered and loaded once the running load has finished.
-            if (_isLoading) { _ponownieWczytaj = true; return; }
+            if (_isLoading) { _ponowneLadowanie = true; return; }
             _isLoading = true;
             try
             {
@@ -154,9 +154,9 @@ namespace Sekretariat.Umowy
             }
 
             // A request that arrived during the load is served now with the current range.
-            if (_ponownieWczytaj)
+            if (_ponowneLadowanie)
             {
-                _ponownieWczytaj = false;
+                _ponowneLadowanie = false;
                 await WczytajDaneAsync();
             }
         }

@@ -56,7 +56,7 @@ namespace Sekretariat.Wyjscie
         }
 
         private bool _isLoading = false;
-        private bool _ponownieWczytaj = false;
+        private bool _ponowneLadowanie = false;
 
         /// <summary>
         /// Asynchroniczne wczytywanie danych z loaderem
@@ -66,7 +66,7 @@ namespace Sekretariat.Wyjscie
             // Re-entry guard: F5, a period change and the Shown event can all start a load; a call
             // that arrives while one is still running is loaded once that load ends instead of
             // running a second query alongside it.
-            if (_isLoading) { _ponownieWczytaj = true; return; }
+            if (_isLoading) { _ponowneLadowanie = true; return; }
             _isLoading = true;
 
             try
@@ -109,9 +109,9 @@ namespace Sekretariat.Wyjscie
                 _isLoading = false;
             }
 
-            if (_ponownieWczytaj)
+            if (_ponowneLadowanie)
             {
-                _ponownieWczytaj = false;
+                _ponowneLadowanie = false;
                 await WczytajDaneAsync();
             }
         }

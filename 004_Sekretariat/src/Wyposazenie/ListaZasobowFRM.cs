@@ -28,7 +28,7 @@ namespace Sekretariat.Wyposazenie
         public static OdswiezListe Odswiez;
         public delegate void OdswiezListe();
         private bool _isLoading = false;
-        private bool _ponownieWczytaj = false;
+        private bool _ponowneLadowanie = false;
 
         public ListaZasobowFRM(Main main)
         {
@@ -69,7 +69,7 @@ namespace Sekretariat.Wyposazenie
             // Defers the request until a running load ends. Without it a second F5 or an
             // import finishing mid-load would start another load over the same list and open a
             // second wait form.
-            if (_isLoading) { _ponownieWczytaj = true; return; }
+            if (_isLoading) { _ponowneLadowanie = true; return; }
             _isLoading = true;
 
             try
@@ -103,9 +103,9 @@ namespace Sekretariat.Wyposazenie
                 _isLoading = false;
             }
 
-            if (_ponownieWczytaj)
+            if (_ponowneLadowanie)
             {
-                _ponownieWczytaj = false;
+                _ponowneLadowanie = false;
                 await WczytajDaneAsync();
             }
         }
