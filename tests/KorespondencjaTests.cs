@@ -154,6 +154,15 @@ namespace Sekretariat.Tests
                 Assert.All(wyslane, w => Assert.Equal(new byte[] { 1, 2, 3 }, w.ZalacznikiWyslanes.Single().Zalacznik));
                 Assert.All(wyslane, w => Assert.Equal(dzial.Id, dc.Przekazanos.Single(p => p.Dokument == w.Id && p.Typ == "Wyslana").Grupa));
             }
+
+            // Where attachments may not be stored in the database, the serial letter screen does not add one.
+            Assert.Null(BazaFixture.NaWatkuOkna(() =>
+            {
+                var main = baza.OknoGlowne();
+                main._konfiguracja.ZapisywanieZalacznikow = false;
+                var edycja = (DevExpress.XtraEditors.ButtonEdit)new KorespondencjaSeryjnaFRM(main).Controls.Find("MenubuttonEdit", true).Single();
+                Assert.Equal(new[] { false, true, true }, edycja.Properties.Buttons.Cast<DevExpress.XtraEditors.Controls.EditorButton>().Select(b => b.Enabled));
+            }));
         }
 
         [Fact]

@@ -24,6 +24,7 @@ namespace Sekretariat.Korespondencja
             groupControl1.Text = "Dodaj korespondencję seryjną";
 
             Validacja();
+            Prawa();
             Bindowanie();
             WygladListy();
 
@@ -61,8 +62,9 @@ namespace Sekretariat.Korespondencja
         /// </summary>
         private void Prawa()
         {
+            // Buttons[0] is "Dodaj": the serial letter is stored in the database as an attachment.
             if (!main._konfiguracja.ZapisywanieZalacznikow)
-                MenubuttonEdit.Properties.Buttons[1].Enabled = false;
+                MenubuttonEdit.Properties.Buttons[0].Enabled = false;
         }//Prawa
         /// <summary>
         /// Wygląd listy organizatora listy
