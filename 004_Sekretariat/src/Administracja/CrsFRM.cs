@@ -260,11 +260,11 @@ namespace Sekretariat.Administracja
                             File.WriteAllText(filePath, csr);
 
                             MsgInfo($"Wygenerowano pliku żądania certyfikatu (Certificate Signing Request)");
+                            // The form closes only once the file is saved; a cancelled dialog
+                            // leaves it open with the entered data.
+                            Close();
                         }
                     }
-                    // Reached whenever validation passes, whether a file was saved or the dialog
-                    // was cancelled.
-                    Close();
                 }
             }
             catch (Exception ex)
