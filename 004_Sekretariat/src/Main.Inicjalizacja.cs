@@ -2374,7 +2374,7 @@ namespace Sekretariat
             string logsDir = @".\logs";
             string outputDir = @".\Output";
             // Path.GetTempPath is the user's temp folder, not one owned by this application, so
-            // the sweep below also reaches subdirectories made by other programs.
+            // the sweep below takes only the Sekretariat_ subdirectories that this program makes there.
             string tempDir = Path.GetTempPath();
             string tempAppDir = @".\temp";
 
@@ -2414,7 +2414,7 @@ namespace Sekretariat
                 {
                     Directory.Delete(subDir);
                 }
-                var tempSubdirs = Directory.GetDirectories(tempDir);
+                var tempSubdirs = Directory.GetDirectories(tempDir, "Sekretariat_*");
                 foreach (var subDir in tempSubdirs)
                 {
                     Directory.Delete(subDir);
