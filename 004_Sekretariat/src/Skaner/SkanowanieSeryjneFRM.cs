@@ -105,10 +105,9 @@ namespace Sekretariat.Skaner
         /// </summary>
         public void DodajZalacznikSql(string sciezka)
         {
-            // The name has only second resolution and depends on the current culture's date
-            // format; only ':' is replaced, so any other characters the format produces stay in
-            // the name. Two scans saved within the same second get the same Nazwa.
-            string uniqueName = string.Format("Korespondencja {0}.pdf", DateTime.Now.ToString().Replace(':', '_'));
+            // The name takes the time to the millisecond in a fixed format without ':' or '/', so
+            // pages of one series get different names that are valid file names.
+            string uniqueName = string.Format("Korespondencja {0}.pdf", DateTime.Now.ToString("yyyy-MM-dd HH_mm_ss_fff"));
 
             // Throws if the file cannot be read; nothing is added in that case.
             byte[] fileData = File.ReadAllBytes(sciezka);
@@ -187,15 +186,15 @@ namespace Sekretariat.Skaner
                 TypcomboBoxEdit.Properties.ReadOnly = true;
                 if (TypcomboBoxEdit.Text == "Otrzymana" && ListaZalOtrzymanych == null)
                 {
-                    // Here the record list is replaced as well, which drops any records added
-                    // through DodajKorespondencje before the first database scan.
-                    ListaOtrzymanych = new List<Base.DataBase.Otrzymana>(); 
+                    // The record list is made only if there is none yet, so records added through
+                    // DodajKorespondencje before the first database scan stay.
+                    ListaOtrzymanych ??= new List<Base.DataBase.Otrzymana>(); 
                     ListaZalOtrzymanych = new List<ZalacznikiOtrzymane>();
                 }
                 if (TypcomboBoxEdit.Text == "Wysłana" && ListaZalWyslanych == null)
                 {
                     ListaZalWyslanych = new List<ZalacznikiWyslane>();
-                    ListaWyslanych = new List<Base.DataBase.Wyslana>(); 
+                    ListaWyslanych ??= new List<Base.DataBase.Wyslana>(); 
                 }
                               
                 skaner.SkanujObraz(main._konfiguracja, this, TypZalacznika.SQL, Convert.ToInt32(IloscScanowspinEdit.Value));
