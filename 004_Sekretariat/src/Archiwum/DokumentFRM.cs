@@ -215,10 +215,10 @@ namespace Sekretariat.Archiwum
                     throw new InfoException("Brak wolnego miejsca.");
 
                 ZalacznikSQL zalacznik = new ZalacznikSQL();
-                // The name comes from the current time with colons replaced, since ':' is not
-                // allowed in Windows file names and the name is later used as a file name when the
-                // attachment is opened or saved.
-                zalacznik.Nazwa = string.Format("Korespondencja {0}.pdf", System.DateTime.Now.ToString().Replace(':', '_'));
+                // The name comes from the current time to the millisecond in a fixed format
+                // without ':' or '/', which are not allowed in file names, since the name is later
+                // used as a file name when the attachment is opened or saved.
+                zalacznik.Nazwa = string.Format("Korespondencja {0}.pdf", System.DateTime.Now.ToString("yyyy-MM-dd HH_mm_ss_fff"));
 
                 dokument.AddZalacznik(zalacznik, blob);
                 ZalacznikigridControl.RefreshDataSource();

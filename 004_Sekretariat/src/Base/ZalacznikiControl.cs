@@ -113,10 +113,10 @@ namespace Sekretariat.Base
                 {
                     byte[] buffer = System.IO.File.ReadAllBytes(sciezka);
                     zal.Zalacznik = buffer;
-                    // DateTime.Now.ToString() uses the current culture and contains colons, which
-                    // are invalid in Windows file names; replacing them with underscores keeps the
-                    // name usable when it is later written to disk by Uruchom or Zapisz.
-                    zal.Nazwa = string.Format("Korespondencja {0}.pdf", DateTime.Now.ToString().Replace(':', '_'));
+                    // The time is written in a fixed format to the millisecond, without the colons
+                    // or slashes that are invalid in file names, so the name stays usable when it
+                    // is later written to disk by Uruchom or Zapisz, and pages of one scan differ.
+                    zal.Nazwa = string.Format("Korespondencja {0}.pdf", DateTime.Now.ToString("yyyy-MM-dd HH_mm_ss_fff"));
                 }
                 zalaczniki.DodajZalacznik(zal);
                 this.ZalacznikigridControl.DataSource = zalaczniki.ZalacznikiLista;

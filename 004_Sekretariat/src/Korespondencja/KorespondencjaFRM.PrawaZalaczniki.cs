@@ -204,11 +204,10 @@ namespace Sekretariat.Korespondencja
             {
                 byte[] buffer = File.ReadAllBytes(sciezka);
 
-                // The name always ends in .pdf, regardless of the source file's type. Colons from
-                // the current time are replaced because they are invalid in Windows file names.
-                // The date format follows the current culture, so names can differ between
-                // machines.
-                string nazwa = string.Format("Korespondencja {0}.pdf", DateTime.Now.ToString().Replace(':', '_'));
+                // The name always ends in .pdf, regardless of the source file's type. The current
+                // time is written to the millisecond in a fixed format, without the colons or
+                // slashes that are invalid in file names.
+                string nazwa = string.Format("Korespondencja {0}.pdf", DateTime.Now.ToString("yyyy-MM-dd HH_mm_ss_fff"));
 
                 if (typ == TypEwidencji.Otrzymana)
                 {

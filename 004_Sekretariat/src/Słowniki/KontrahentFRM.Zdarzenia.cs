@@ -601,12 +601,11 @@ namespace Sekretariat.Słowniki
                     try
                     {
                         bialaListaWorker.CreatePdf(wynik, path);
-                        // The attachment's display name replaces colons because the current
-                        // date-time text contains them and they cannot appear in Windows file
-                        // names.
+                        // The attachment's display name takes the date-time in a fixed format
+                        // without the colons or slashes that cannot appear in file names.
                         _zalacznikiControl.DodajZalacznik(path,
                             Base.Enum.Skaner.TypZalacznika.SQL,
-                            "Biała lista " + DateTime.Now.ToString().Replace(':', '_') + ".pdf");
+                            "Biała lista " + DateTime.Now.ToString("yyyy-MM-dd HH_mm_ss_fff") + ".pdf");
                     }
                     finally
                     {
