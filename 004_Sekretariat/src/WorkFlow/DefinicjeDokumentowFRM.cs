@@ -184,15 +184,14 @@ namespace Sekretariat.WorkFlow
                     fd.Filter = "Xml files (*.xml)|*.xml";
                     if (fd.ShowDialog() == DialogResult.OK)
                     {
-                        // Import runs only when some row is focused, although the file name is the
-                        // only value passed on.
+                        // Import needs no focused row: the file name is the only value passed on.
                         DefinicjeDokumentow d = (DefinicjeDokumentow)DefinicjeDokumentowgridView.GetFocusedRow();
                         if (d != null)
                         {
                             DefincjaDokumentuClass definicja = new DefincjaDokumentuClass(d.Id);
-                            _definicje.ImportujDefinicje(fd.FileName);
-                            WczytajDefinicje();
                         }
+                        _definicje.ImportujDefinicje(fd.FileName);
+                        WczytajDefinicje();
                     }
                 }
             }
