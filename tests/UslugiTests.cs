@@ -117,6 +117,14 @@ namespace Sekretariat.Tests
                 Assert.Contains("Czynny", tekst);
             }
 
+            // A natural person has no registered seat: the place of business stands under its own label.
+            new BialaListaWorkerClass().CreatePdf(await BialaListaWorkerClass.PobierzDaneKontrahenta("6771004565", dzis), pdf + "3");
+            using (var dokument = UglyToad.PdfPig.PdfDocument.Open(pdf + "3"))
+            {
+                string tekst = string.Concat(dokument.GetPages().Select(s => s.Text));
+                Assert.InRange(tekst.IndexOf("KRÓTKA"), 0, tekst.IndexOf("rejestracyjny"));
+            }
+
             string brak = await BialaListaWorkerClass.PobierzDaneKontrahenta("1234563218", dzis);
             Assert.Throws<InfoException>(() => new BialaListaWorkerClass().CreatePdf(brak, pdf + "2"));
 
@@ -220,6 +228,14 @@ namespace Sekretariat.Tests
             Assert.True(Uslugi.Czekaj(() => { import.ImportujKorespondencjezEmail(new Konfiguracja(), null); return zaimportowane() != null; }));
             using (var dc = new BazaDataContext())
                 Assert.Equal(Uslugi.Skrzynka, dc.Kontrahencis.Single(k => k.Id == zaimportowane().Kontrahent).KontaktEmail);
+
+            // Both notices fill the one template in the nineteen places that the contractor notice uses.
+            konfiguracja.SzablonEmailKontrahent = "{0}|{3}|{18}";
+            konfiguracja.Save();
+            Assert.Equal("PO/1|Pilne|Nowa", new TrescMail().KorespondencjaOtrzymana(new Otrzymana { NumerPelny = "PO/1", DataDokumentu = DateTime.Today, DataWprowadzenia = DateTime.Today, Uwagi = "Pilne", Status = "Nowa" }));
+            Assert.Equal("PW/1|Pilne|Nowa", new TrescMail().KorespondencjaWyslana(new Wyslana { NumerPelny = "PW/1", DataDokumentu = DateTime.Today, DataWprowadzenia = DateTime.Today, Uwagi = "Pilne", Status = "Nowa" }));
+            konfiguracja.SzablonEmailKontrahent = Konfiguracja.DomyslnySzablonEmailKontrahent;
+            konfiguracja.Save();
         }
 
         [Fact]

@@ -170,10 +170,10 @@ namespace Sekretariat.Base
             DodajWiersz(table, "Numer KRS jeżeli został nadany", Napis(subject, "krs") ?? "-");
             DodajWiersz(table,
                 "Adres siedziby działalności gospodarczej (Adres siedziby osoby fizycznej prowadzącej działalność gospodarczą)",
-                Napis(subject, "residenceAddress"));
+                Napis(subject, "workingAddress"));
             DodajWiersz(table,
                 "Adres rejestracyjny (Adres zamieszkania osoby fizycznej lub adres siedziby organizacji)",
-                Napis(subject, "workingAddress") ?? "-");
+                Napis(subject, "residenceAddress") ?? "-");
             DodajWiersz(table, "Data rejestracji jako podatnika VAT", Napis(subject, "registrationLegalDate") ?? "-");
             DodajRachunki(table, "Numery rachunków rozliczeniowych lub imiennych rachunków w SKOK", rachunki);
             DodajWiersz(table, "Data odmowy rejestracji jako podatnika VAT", Napis(subject, "registrationDenialDate") ?? "-");

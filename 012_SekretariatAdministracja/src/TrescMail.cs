@@ -70,12 +70,14 @@ namespace Sekretariat.Administracja
         /// </summary>
         public string KorespondencjaOtrzymana(Otrzymana korespondencja)
         {
-            // The template is filled by position: {0} full number, {1} counterparty, {2} address,
-            // {3} entry date, {4} subject, {5} document date, {6} URL-encoded id. Both dates must
-            // be non-null or .Value throws.
+            // The template is filled by position with the nineteen arguments, in the order that
+            // KorespondencjaWyslanaDoKontrahenta gives them; {3}, the message body, holds the remarks.
             string szablonMail = String.Format(konfiguracja.SzablonEmailKontrahent, Html(korespondencja.NumerPelny), Html(korespondencja.KontrahentNazwa),
-                Html(korespondencja.KontrahentAdres), korespondencja.DataWprowadzenia.Value.ToShortDateString(),
-                Html(korespondencja.Temat), korespondencja.DataDokumentu.Value.ToShortDateString(), QueryString.EncodeURL(korespondencja.Id.ToString()));
+                Html(korespondencja.KontrahentAdres), Html(korespondencja.Uwagi),
+                Html(korespondencja.Temat), korespondencja.DataDokumentu, korespondencja.DataPrzesylki, korespondencja.DataWprowadzenia,
+                Html(korespondencja.Dotyczy), korespondencja.Dzial, Html(korespondencja.DzialNazwa), korespondencja.Id,
+                Html(korespondencja.NrNadawczy), korespondencja.Numer, korespondencja.PismoTyp, Html(korespondencja.RodzajPrzesylkiNazwa),
+                korespondencja.Spolka, Html(korespondencja.SprawaNazwa), korespondencja.Status);
             return szablonMail;
         }
 
@@ -84,8 +86,11 @@ namespace Sekretariat.Administracja
             // Uses the same template and placeholder order as the received variant, so one
             // template serves both kinds.
             string szablonMail = String.Format(konfiguracja.SzablonEmailKontrahent, Html(korespondencja.NumerPelny), Html(korespondencja.KontrahentNazwa),
-                Html(korespondencja.KontrahentAdres), korespondencja.DataWprowadzenia.Value.ToShortDateString(),
-                Html(korespondencja.Temat), korespondencja.DataDokumentu.Value.ToShortDateString(), QueryString.EncodeURL(korespondencja.Id.ToString()));
+                Html(korespondencja.KontrahentAdres), Html(korespondencja.Uwagi),
+                Html(korespondencja.Temat), korespondencja.DataDokumentu, korespondencja.DataPrzesylki, korespondencja.DataWprowadzenia,
+                Html(korespondencja.Dotyczy), korespondencja.Dzial, Html(korespondencja.DzialNazwa), korespondencja.Id,
+                Html(korespondencja.NrNadawczy), korespondencja.Numer, korespondencja.PismoTyp, Html(korespondencja.RodzajPrzesylkiNazwa),
+                korespondencja.Spolka, Html(korespondencja.SprawaNazwa), korespondencja.Status);
             return szablonMail;
         }
 
@@ -107,9 +112,8 @@ namespace Sekretariat.Administracja
             // so {3} holds both.
             uwagi += NotatkiClass.GetNotatkiToString(korespondencja.GUID.Value.ToString());
 
-            // This template gets nineteen arguments ({0} to {18}) in a different order from the
-            // other methods; a template written for those would put the remarks where they expect
-            // the entry date.
+            // This template gets nineteen arguments ({0} to {18}), in the order that the two
+            // methods above also use.
             string szablonMail = String.Format(konfiguracja.SzablonEmailKontrahent, Html(korespondencja.NumerPelny),
                 Html(korespondencja.Kontrahenci.Nazwa), Html(korespondencja.Kontrahenci.AdresKoperta), uwagi,
                 Html(korespondencja.Temat), korespondencja.DataDokumentu, korespondencja.DataPrzesylki, korespondencja.DataWprowadzenia,
