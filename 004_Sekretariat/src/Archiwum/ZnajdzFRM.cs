@@ -466,14 +466,16 @@ namespace Sekretariat.Archiwum
 				GC.Collect();
 				DevExpress.XtraGrid.Views.Grid.GridView grid = (DevExpress.XtraGrid.Views.Grid.GridView)sender;
 				ZalacznikSQL zal = (ZalacznikSQL)grid.GetFocusedRow();
-				// The attachment's database is taken from the binder that holds its parent
-				// document. If no binder with that Id exists, the double-click does nothing.
-				Segregatory segregatory = dc.Segregatories.Where((Segregatory w) => w.Id == zal.Dokument11.Segregator).FirstOrDefault();
-				if (zal != null && segregatory != null)
+				// The attachment's database is taken from the binder, or for a document found in a
+				// folder the folder, that holds its parent document. If there is none with that Id,
+				// the double-click does nothing.
+				string baza = (zal.Dokument11.Archiwum == "Teczka") ? dc.Teczkis.Where((Teczki w) => w.Id == zal.Dokument11.Segregator.Value).Select((Teczki w) => w.Baza).FirstOrDefault()
+					: dc.Segregatories.Where((Segregatory w) => w.Id == zal.Dokument11.Segregator).Select((Segregatory w) => w.Baza).FirstOrDefault();
+				if (zal != null && baza != null)
 				{
-					// Each binder names its own database, so a context is opened against that
-					// database rather than reusing dc.
-					dk = new Sekretariat.Base.DataBase.DokumentyDataContext(conf.PolaczenieDoBazy(segregatory.Baza));
+					// Each binder or folder names its own database, so a context is opened against
+					// that database rather than reusing dc.
+					dk = new Sekretariat.Base.DataBase.DokumentyDataContext(conf.PolaczenieDoBazy(baza));
 					string sciezka = SciezkaZalacznika(zal.Nazwa);
 					// The file goes to a fixed name in the user data folder, so a second
 					// attachment with the same name overwrites the first. It is opened only if the
@@ -630,10 +632,12 @@ namespace Sekretariat.Archiwum
 					if (zal.Obiekt.GetType() == typeof(ZalacznikSQL))
 					{
 						ZalacznikSQL zalacznik = (ZalacznikSQL)zal.Obiekt;
-						Segregatory segregatory = dc.Segregatories.Where((Segregatory w) => w.Id == zalacznik.Dokument11.Segregator).FirstOrDefault();
-						if (zalacznik != null && segregatory != null)
+						// A row found in a folder holds a folder Id in Segregator.
+						string baza = (zal.Archiwum == "Segregator") ? dc.Segregatories.Where((Segregatory w) => w.Id == zalacznik.Dokument11.Segregator).Select((Segregatory w) => w.Baza).FirstOrDefault()
+							: dc.Teczkis.Where((Teczki w) => w.Id == zalacznik.Dokument11.Segregator.Value).Select((Teczki w) => w.Baza).FirstOrDefault();
+						if (zalacznik != null && baza != null)
 						{
-							dk = new Sekretariat.Base.DataBase.DokumentyDataContext(conf.PolaczenieDoBazy(segregatory.Baza));
+							dk = new Sekretariat.Base.DataBase.DokumentyDataContext(conf.PolaczenieDoBazy(baza));
 							string sciezka = SciezkaZalacznika(zalacznik.Nazwa);
 							File.WriteAllBytes(sciezka, ArchiwumWorker.GetZalacznik(dk, zalacznik));
 							if (File.Exists(sciezka))
