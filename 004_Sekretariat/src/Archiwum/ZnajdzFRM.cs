@@ -469,8 +469,7 @@ namespace Sekretariat.Archiwum
 				// The attachment's database is taken from the binder, or for a document found in a
 				// folder the folder, that holds its parent document. If there is none with that Id,
 				// the double-click does nothing.
-				string baza = (zal.Dokument11.Archiwum == "Teczka") ? dc.Teczkis.Where((Teczki w) => w.Id == zal.Dokument11.Segregator.Value).Select((Teczki w) => w.Baza).FirstOrDefault()
-					: dc.Segregatories.Where((Segregatory w) => w.Id == zal.Dokument11.Segregator).Select((Segregatory w) => w.Baza).FirstOrDefault();
+				string baza = BazaArchiwum(zal.Dokument11.Archiwum == "Teczka", zal.Dokument11.Segregator);
 				if (zal != null && baza != null)
 				{
 					// Each binder or folder names its own database, so a context is opened against
@@ -633,8 +632,7 @@ namespace Sekretariat.Archiwum
 					{
 						ZalacznikSQL zalacznik = (ZalacznikSQL)zal.Obiekt;
 						// A row found in a folder holds a folder Id in Segregator.
-						string baza = (zal.Archiwum == "Segregator") ? dc.Segregatories.Where((Segregatory w) => w.Id == zalacznik.Dokument11.Segregator).Select((Segregatory w) => w.Baza).FirstOrDefault()
-							: dc.Teczkis.Where((Teczki w) => w.Id == zalacznik.Dokument11.Segregator.Value).Select((Teczki w) => w.Baza).FirstOrDefault();
+						string baza = BazaArchiwum(zal.Archiwum != "Segregator", zalacznik.Dokument11.Segregator);
 						if (zalacznik != null && baza != null)
 						{
 							dk = new Sekretariat.Base.DataBase.DokumentyDataContext(conf.PolaczenieDoBazy(baza));
@@ -655,6 +653,16 @@ namespace Sekretariat.Archiwum
 				Cursor = Cursors.Default;
 				ShowDialogInfo(ex);
 			}
+		}
+
+		/// <summary>
+		/// The database named by the binder, or with teczka set the folder, whose Id a document
+		/// holds in Segregator; null if there is none with that Id.
+		/// </summary>
+		private string BazaArchiwum(bool teczka, int? segregator)
+		{
+			return teczka ? dc.Teczkis.Where((Teczki w) => w.Id == segregator.Value).Select((Teczki w) => w.Baza).FirstOrDefault()
+				: dc.Segregatories.Where((Segregatory w) => w.Id == segregator).Select((Segregatory w) => w.Baza).FirstOrDefault();
 		}
 
 		/// <summary>
